@@ -6,9 +6,9 @@ using ADODB;
 
 namespace hanbai200
 {
-    public class BusinessOfficeMasterForm : Form
+    public class mst_jigyousyo : Form
     {
-        public BusinessOfficeMasterForm()
+        public mst_jigyousyo()
         {
             InitializeComponent();
         }
@@ -1009,7 +1009,7 @@ namespace hanbai200
             this.lab_bt_print.Click += new System.EventHandler(this.メインボタン_リック処理);
             this.lab_bt_print.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
             // 
-            // BusinessOfficeMasterForm
+            // mst_jigyousyo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

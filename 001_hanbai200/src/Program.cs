@@ -16,7 +16,7 @@ namespace hanbai200
 			Application.SetCompatibleTextRenderingDefault(false);
 			// Application.Run blocks until the splash form closes, so first_flg is read only after
 			// st has run.
-			Application.Run(new st());
+			Application.Run(new SplashForm());
 			
 			// A value of 1 opens the setup form. That form may change first_flg before the next
 			// check.

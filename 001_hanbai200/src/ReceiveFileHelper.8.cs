@@ -5,7 +5,7 @@ using System.Diagnostics;using System.Data.OleDb;
 
 namespace hanbai200
 {
-	internal class ReceiveFileHelper
+	internal partial class ReceiveFileHelper
 	{
 		static public void 受信ファイル完了処理(string get_filename)
 		{

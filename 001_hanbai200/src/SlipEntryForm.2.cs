@@ -124,7 +124,7 @@ namespace hanbai200
 
 		private void tanka_un_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			short intRtn;
+			int intRtn;
 
 			// キー判定 returns 0 for a key to reject; Handled stops it reaching the box.
 			intRtn = clfun.キー判定(e.KeyChar, 1, 1, ((System.Windows.Forms.TextBox)sender).Text, ((System.Windows.Forms.TextBox)sender).SelectionStart, ((System.Windows.Forms.TextBox)sender).SelectionLength);
@@ -648,7 +648,7 @@ namespace hanbai200
 
 		private void ymd1_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			short intRtn;
+			int intRtn;
 			intRtn = clfun.文字入力制御(e.KeyChar, 1, 0, 1);
 			if (intRtn == 0) {
 				e.Handled = true;

@@ -35,7 +35,7 @@ namespace hanbai200
                             DetailGrid[3, hyouy].Value = clfun.VoucherDetails.商品名[hyouy];
                         }
                         break;
-                    case "remarksBox":
+                    case "bikou":
                         // Remarks follow the same rule as the name: nothing is stored until the
                         // row has a product number.
                         if (clfun.VoucherDetails.商品番号[hyouy] != "" && clfun.VoucherDetails.商品番号[hyouy] != null)
@@ -81,7 +81,7 @@ namespace hanbai200
             {
                 switch (((TextBox)sender).Name.ToString())
                 {
-                    case "ProductCode":
+                    case "scd":
                         kenmst kensaku = new kenmst();
                         // Screens 201 and 202 are the purchase screens, so they search purchase
                         // products. Every other screen searches sales products.

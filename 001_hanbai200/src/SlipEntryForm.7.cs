@@ -451,6 +451,144 @@ namespace hanbai200 {
 			g_jyu_mei.入力端末 = new string[clfun.DetailCapacity];
 		}
 
+		/// <summary>
+		/// 受注の一時変数（clfun.g_den_top / clfun.VoucherDetails の写し）
+		/// </summary>
+		private struct g_jyu_top {
+			public static string 存在フラグ = "";
+			public static short データー区分;
+			public static short 伝票区分;
+			public static string データー作成日時 = "";
+			public static string データー最終更新日時 = "";
+			public static short 明細区分;
+			public static short 行番号;
+			public static long システム売買番号;
+			public static string 売買番号 = "";
+			public static long システム見積番号;
+			public static string 見積番号 = "";
+			public static long システム予約番号;
+			public static string 予約番号 = "";
+			public static long 取引日付;
+			public static long 請求日付;
+			public static string 取引先番号 = "";
+			public static string 取引先名 = "";
+			public static string 社員番号 = "";
+			public static string 社員名 = "";
+			public static string 商品番号 = "";
+			public static string 商品名 = "";
+			public static decimal 単価;
+			public static decimal 単価消費税;
+			public static decimal 数量;
+			public static decimal 小計;
+			public static decimal 小計消費税;
+			public static decimal 税込小計;
+			public static string 単位 = "";
+			public static string 備考 = "";
+			public static decimal 残数;
+			public static short 取引方法;
+			public static short 計上フラグ;
+			public static string その他１ = "", その他２ = "", その他３ = "", その他４ = "";
+			public static decimal 仕入単価;
+			public static decimal 仕入単価消費税;
+			public static decimal 仕入小計;
+			public static decimal 仕入小計消費税;
+			public static decimal 仕入税込小計;
+			public static short 税区分;
+			public static long 請求区分;
+			public static long 入金区分;
+			public static string 入金時伝票番号 = "";
+			public static long 入金時システム伝票番号;
+			public static decimal 消費税固定売上;
+			public static decimal 消費税固定税額;
+			public static long ポイント;
+			public static decimal 消費税率;
+			public static decimal 消費税固定売上仕;
+			public static decimal 消費税固定税額仕;
+			public static short 入力画面;
+			public static decimal 受注数初期;
+			public static string キーコード = "";
+			public static string セット商品メイン番号 = "";
+			public static decimal セット商品数量;
+			public static decimal POS預かり金;
+			public static string 入力端末 = "";
+			public static string サブ明細項目01 = "";
+			public static string サブ明細項目02 = "";
+			public static string サブ明細項目03 = "";
+			public static string サブ明細項目04 = "";
+			public static string サブ明細項目05 = "";
+			public static string サブ明細項目06 = "";
+			public static string サブ明細項目07 = "";
+			public static string サブ明細項目08 = "";
+			public static string サブ明細項目09 = "";
+			public static string サブ明細項目10 = "";
+			public static double サブ明細項目101;
+			public static double サブ明細項目102;
+			public static double サブ明細項目103;
+			public static double サブ明細項目104;
+			public static double サブ明細項目105;
+		}
+		private struct g_jyu_mei {
+			public static string[] 存在フラグ = new string[clfun.DetailCapacity];
+			public static short[] データー区分 = new short[clfun.DetailCapacity];
+			public static short[] 伝票区分 = new short[clfun.DetailCapacity];
+			public static string[] データー作成日時 = new string[clfun.DetailCapacity];
+			public static string[] データー最終更新日時 = new string[clfun.DetailCapacity];
+			public static short[] 明細区分 = new short[clfun.DetailCapacity];
+			public static short[] 行番号 = new short[clfun.DetailCapacity];
+			public static long[] システム売買番号 = new long[clfun.DetailCapacity];
+			public static string[] 売買番号 = new string[clfun.DetailCapacity];
+			public static long[] システム見積番号 = new long[clfun.DetailCapacity];
+			public static string[] 見積番号 = new string[clfun.DetailCapacity];
+			public static long[] システム予約番号 = new long[clfun.DetailCapacity];
+			public static string[] 予約番号 = new string[clfun.DetailCapacity];
+			public static long[] 取引日付 = new long[clfun.DetailCapacity];
+			public static long[] 請求日付 = new long[clfun.DetailCapacity];
+			public static string[] 取引先番号 = new string[clfun.DetailCapacity];
+			public static string[] 取引先名 = new string[clfun.DetailCapacity];
+			public static string[] 社員番号 = new string[clfun.DetailCapacity];
+			public static string[] 社員名 = new string[clfun.DetailCapacity];
+			public static string[] 商品番号 = new string[clfun.DetailCapacity];
+			public static string[] 商品名 = new string[clfun.DetailCapacity];
+			public static decimal[] 単価 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 単価消費税 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 数量 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 小計 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 小計消費税 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 税込小計 = new decimal[clfun.DetailCapacity];
+			public static string[] 単位 = new string[clfun.DetailCapacity];
+			public static string[] 備考 = new string[clfun.DetailCapacity];
+			public static decimal[] 残数 = new decimal[clfun.DetailCapacity];
+			public static short[] 取引方法 = new short[clfun.DetailCapacity];
+			public static short[] 計上フラグ = new short[clfun.DetailCapacity];
+			public static string[] その他１ = new string[clfun.DetailCapacity];
+			public static string[] その他２ = new string[clfun.DetailCapacity];
+			public static string[] その他３ = new string[clfun.DetailCapacity];
+			public static string[] その他４ = new string[clfun.DetailCapacity];
+			public static decimal[] 仕入単価 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 仕入単価消費税 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 仕入小計 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 仕入小計消費税 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 仕入税込小計 = new decimal[clfun.DetailCapacity];
+			public static short[] 税区分 = new short[clfun.DetailCapacity];
+			public static long[] 請求区分 = new long[clfun.DetailCapacity];
+			public static long[] 入金区分 = new long[clfun.DetailCapacity];
+			public static string[] 入金時伝票番号 = new string[clfun.DetailCapacity];
+			public static long[] 入金時システム伝票番号 = new long[clfun.DetailCapacity];
+			public static decimal[] 消費税固定売上 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 消費税固定税額 = new decimal[clfun.DetailCapacity];
+			public static long[] ポイント = new long[clfun.DetailCapacity];
+			public static decimal[] 消費税率 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 消費税固定売上仕 = new decimal[clfun.DetailCapacity];
+			public static decimal[] 消費税固定税額仕 = new decimal[clfun.DetailCapacity];
+			public static short[] 入力画面 = new short[clfun.DetailCapacity];
+			public static decimal[] 受注数初期 = new decimal[clfun.DetailCapacity];
+			public static string[] キーコード = new string[clfun.DetailCapacity];
+			public static string[] セット商品メイン番号 = new string[clfun.DetailCapacity];
+			public static decimal[] セット商品数量 = new decimal[clfun.DetailCapacity];
+			public static decimal[] POS預かり金 = new decimal[clfun.DetailCapacity];
+			public static string[] 入力端末 = new string[clfun.DetailCapacity];
+		}
+
 		#endregion
 	}
 }

@@ -20,7 +20,7 @@ namespace hanbai200 {
             clfun.g_kihon.soft_s_ver = "23";
             clfun.g_kihon.soft_m_ver = "0";
             clfun.g_kihon.soft_ver = "製品バージョン：H" + clfun.g_kihon.soft_b_ver + "-" + clfun.g_kihon.soft_s_ver;
-            clfun.g_kihon.soft_no_ver = (int)(clfun.Val(clfun.g_kihon.soft_b_ver) * 100 + clfun.Val(clfun.g_kihon.soft_s_ver));
+            clfun.g_kihon.soft_no_ver = System.Convert.ToInt32(clfun.Val(clfun.g_kihon.soft_b_ver)) * 100 + System.Convert.ToInt32(clfun.Val(clfun.g_kihon.soft_s_ver));
             lab_ver.Text = clfun.g_kihon.soft_ver;
             if (clfun.g_kihon.soft_m_ver != "0") {
                 lab_ver.Text = lab_ver.Text + "-" + clfun.g_kihon.soft_m_ver;
@@ -58,7 +58,11 @@ namespace hanbai200 {
                 clfun.f_dwrite("losystem", "ローカルＰＣ", clfun.g_kihon.lopath);
             }
             clfun.g_kihon.exepath = System.Environment.GetFolderPath(Environment.SpecialFolder.System);
-            clfun.g_kihon.exepath = clfun.g_kihon.exepath.Trim().Substring(0, 1) + @":\Program Files\zaldalia\tk\" + clfun.g_kihon.softpath + @"\system\exe\exe";
+            if (clfun.g_kihon.exepath.Trim() == "") {          // Mono にはシステムフォルダーが無いので起動フォルダー
+                clfun.g_kihon.exepath = Application.StartupPath;
+            } else {
+                clfun.g_kihon.exepath = clfun.g_kihon.exepath.Trim().Substring(0, 1) + @":\Program Files\zaldalia\tk\" + clfun.g_kihon.softpath + @"\system\exe\exe";
+            }
             string ストリ2 = clfun.レジ取得("pcid");
             string ストリ3 = clfun.f_dread("losystem", "pcid", "", 0);
             if (ストリ2 == "" || ストリ2 == null) {
@@ -219,7 +223,7 @@ namespace hanbai200 {
             clfun.g_posdis.use = System.Convert.ToInt16(clfun.Val(clfun.f_dread("losystem", "POSカスタマ使用", "0", 1)));
             clfun.g_posdis.mojisize = System.Convert.ToInt16(clfun.Val(clfun.f_dread("losystem", "POSカスタマサイズ", "28", 2)));
             clfun.g_posdis.time = System.Convert.ToInt16(clfun.Val(clfun.f_dread("losystem", "POSカスタマ表示時間", "10", 3)));
-            int db_ver = (int)clfun.Val(clfun.f_dread("han_kihon", "DBソフトバージョン", "0", 0));
+            int db_ver = System.Convert.ToInt32(clfun.Val(clfun.f_dread("han_kihon", "DBソフトバージョン", "0", 0)));
             if (db_ver < clfun.g_kihon.soft_no_ver) {
                 clfun.f_dwrite("han_kihon", "DBソフトバージョン", System.Convert.ToString(clfun.g_kihon.soft_no_ver));
             }
@@ -314,6 +318,7 @@ namespace hanbai200 {
         private void timer_st_Tick(object sender, EventArgs e) {
             string ストキー = System.Convert.ToString(timer_st.Tag);
             if (ストキー == "9") {
+                clfun.g_kihon.first_flg = 9;            // main を開かない
                 Application.Exit();
                 return;
             }
@@ -333,6 +338,7 @@ namespace hanbai200 {
             if (obj == "") {
                 st_set ss = new st_set();
                 ss.ShowDialog();
+                和暦変数取得();                     // 初期設定で登録した和暦を読み直す
             }
             db更新処理();
             伝票ファイル追加処理();
@@ -382,6 +388,7 @@ namespace hanbai200 {
                 pd.ShowDialog();
                 if (clfun.g_kihon.pcid == "") {          // 接続しているPC名が空欄で戻ってきた場合
                     timer_st.Tag = "9";
+                    clfun.g_kihon.first_flg = 9;
                     Application.Exit();
                     return;
                 }
@@ -416,7 +423,7 @@ namespace hanbai200 {
         }
 
         private void db更新処理() {
-            long ver = (long)clfun.Val(clfun.f_dread("han_kihon", "uridata_ver", "", 0));
+            long ver = System.Convert.ToInt64(clfun.Val(clfun.f_dread("han_kihon", "uridata_ver", "", 0)));
             if (ver == 0) {
                 return;
             }
@@ -1578,19 +1585,19 @@ namespace hanbai200 {
             long sum_4_yoyaku = 0;
             int sum_1_gyono = 0;
             while (joinsub.EOF == false) {
-                sum_1_gyono = (int)clfun.Val(joinsub.Fields["行番号"].Value);
+                sum_1_gyono = System.Convert.ToInt32(clfun.Val(joinsub.Fields["行番号"].Value));
                 if (sum_1_gyono == 1) {
-                    sum_3_yoyaku = (long)clfun.Val(joinsub.Fields["システム予約番号"].Value);
-                    sum_1_tori = (long)clfun.Val(joinsub.Fields["取引日付"].Value);
-                    sum_1_seikyu = (long)clfun.Val(joinsub.Fields["請求日付"].Value);
+                    sum_3_yoyaku = System.Convert.ToInt64(clfun.Val(joinsub.Fields["システム予約番号"].Value));
+                    sum_1_tori = System.Convert.ToInt64(clfun.Val(joinsub.Fields["取引日付"].Value));
+                    sum_1_seikyu = System.Convert.ToInt64(clfun.Val(joinsub.Fields["請求日付"].Value));
                     sum_4_yoyaku = 0;
                     sum_2_tori = 0;
                     sum_2_seikyu = 0;
                 }
                 if (sum_1_gyono == 0) {
-                    sum_4_yoyaku = (long)clfun.Val(joinsub.Fields["システム予約番号"].Value);
-                    sum_2_tori = (long)clfun.Val(joinsub.Fields["取引日付"].Value);
-                    sum_2_seikyu = (long)clfun.Val(joinsub.Fields["請求日付"].Value);
+                    sum_4_yoyaku = System.Convert.ToInt64(clfun.Val(joinsub.Fields["システム予約番号"].Value));
+                    sum_2_tori = System.Convert.ToInt64(clfun.Val(joinsub.Fields["取引日付"].Value));
+                    sum_2_seikyu = System.Convert.ToInt64(clfun.Val(joinsub.Fields["請求日付"].Value));
                     if (sum_4_yoyaku == sum_3_yoyaku) {
                         if (sum_2_tori != sum_1_tori) {
                             joinsub.Fields["取引日付"].Value = sum_1_tori;
@@ -1657,10 +1664,10 @@ namespace hanbai200 {
             while (joinsub.EOF == false) {
                 switch (System.Convert.ToString(joinsub.Fields["番号名"].Value)) {
                     case "システム事業所番号":
-                        system_num1 = (int)clfun.Val(joinsub.Fields["値"].Value);
+                        system_num1 = System.Convert.ToInt32(clfun.Val(joinsub.Fields["値"].Value));
                         break;
                     case "システム会社番号":
-                        system_num2 = (int)clfun.Val(joinsub.Fields["値"].Value);
+                        system_num2 = System.Convert.ToInt32(clfun.Val(joinsub.Fields["値"].Value));
                         break;
                 }
                 joinsub.MoveNext();
@@ -1691,7 +1698,7 @@ namespace hanbai200 {
             string ストsql = "select max(支払方法番号) as 最大値支払方法番号 from pos_siharai_mst";
             rs.Open(ストsql, Cn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
             if (rs.EOF == false) {
-                支払名番号 = (int)(clfun.Val(rs.Fields["最大値支払方法番号"].Value) + 1);
+                支払名番号 = System.Convert.ToInt32(clfun.Val(rs.Fields["最大値支払方法番号"].Value)) + 1;
             }
             rs.Close();
             Cn.Close();
@@ -1757,7 +1764,7 @@ namespace hanbai200 {
             string ストsql = "select max(支払方法番号) as 最大値支払方法番号 from pos_siharai_mst";
             rs.Open(ストsql, Cn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
             if (rs.EOF == false) {
-                支払名番号 = (int)(clfun.Val(rs.Fields["最大値支払方法番号"].Value) + 1);
+                支払名番号 = System.Convert.ToInt32(clfun.Val(rs.Fields["最大値支払方法番号"].Value)) + 1;
             }
             rs.Close();
             Cn.Close();
@@ -1839,9 +1846,9 @@ namespace hanbai200 {
                 rs1.Open("set_den_print", db1, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
                 rs3.Open("set_den_print", db2, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
                 while (rs2.EOF == false) {
-                    den_set_gyou = (Int16)(clfun.Val(rs2.Fields["行番号"].Value));
+                    den_set_gyou = System.Convert.ToInt16(clfun.Val(rs2.Fields["行番号"].Value));
                     if (den_set_gyou == 0) {
-                        den_set_num = (Int16)(clfun.Val(rs2.Fields["伝票印刷設定番号"].Value));
+                        den_set_num = System.Convert.ToInt16(clfun.Val(rs2.Fields["伝票印刷設定番号"].Value));
                         rs1.Close();
                         rs3.Close();
                         if (den_set_num <= 0) {
@@ -1853,8 +1860,8 @@ namespace hanbai200 {
                         rs1.Open("set_den_print", db1, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
                         rs3.Open("set_den_print", db2, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
                     }
-                    rs1.AddNew("データー区分", (Int16)(clfun.Val(rs2.Fields["データー区分"].Value)));
-                    rs3.AddNew("データー区分", (Int16)(clfun.Val(rs2.Fields["データー区分"].Value)));
+                    rs1.AddNew("データー区分", System.Convert.ToInt16(clfun.Val(rs2.Fields["データー区分"].Value)));
+                    rs3.AddNew("データー区分", System.Convert.ToInt16(clfun.Val(rs2.Fields["データー区分"].Value)));
                     for (ii = 0; ii <= (rs1.Fields.Count - 1); ii++) {
                         Application.DoEvents();
                         フィールド名 = System.Convert.ToString(rs1.Fields[ii].Name);
@@ -1865,8 +1872,8 @@ namespace hanbai200 {
                     }
                     rs1.Fields["伝票印刷設定番号"].Value = System.Convert.ToString(den_set_num);
                     rs3.Fields["伝票印刷設定番号"].Value = System.Convert.ToString(den_set_num);
-                    rs1.Update("データー区分", (Int16)(clfun.Val(rs2.Fields["データー区分"].Value)));
-                    rs3.Update("データー区分", (Int16)(clfun.Val(rs2.Fields["データー区分"].Value)));
+                    rs1.Update("データー区分", System.Convert.ToInt16(clfun.Val(rs2.Fields["データー区分"].Value)));
+                    rs3.Update("データー区分", System.Convert.ToInt16(clfun.Val(rs2.Fields["データー区分"].Value)));
                     rs2.MoveNext();
                 }
                 rs1.Close();

@@ -244,6 +244,88 @@ namespace hanbai200
             co.Close();
             行番号設定(0, 0);
         }
+        private void 集計_時間帯別売上集計表()
+        {
+            //時間帯 10分,15分,30分,1時間
+            int[] 幅一覧 = { 10, 15, 30, 60 };
+            int 幅 = 幅一覧[cb_syurui.SelectedIndex];
+            string jn = "urimei";
+            //商品で絞るときは明細行、それ以外は伝票行(明細区分=2)の金額と件数。数量は明細行から
+            int 明細区分 = 2;
+            string w品番 = 設定SQL_CD("syouhin", "c-c");
+            string w担当 = 設定SQL_CD("syain", "c-c");
+            string w集計単位 = 設定SQL_グループ(1, 0, 1, 0);
+            if (w品番 != "" || w集計単位.IndexOf("syouhin") != -1)
+            {
+                jn = 設定SQL_FROMテーブル設定(jn, "syouhin");
+                明細区分 = 1;
+            }
+            if (w担当 != "" || w集計単位.IndexOf("syain") != -1)
+            {
+                jn = 設定SQL_FROMテーブル設定(jn, "syain");
+            }
+            表クリア処理(1);
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_CD();
+            設定見出表示_gr();
+            設定見出表示_日付();
+
+            //データー作成日時 yyyyMMddHHmmss の HHmm ごとに集計
+            string km = "明細区分=" + 明細区分;
+            string cm = "select val(mid(データー作成日時,9,4)) as 時分,sum(iif(" + km + ",1,0)) as 件数,";
+            cm += "sum(iif(" + km + ",iif(データー区分=2,小計*-1,小計),0)) as 売上額,";
+            cm += "sum(iif(" + km + ",iif(データー区分=2,小計消費税*-1,小計消費税),0)) as 消費税額,";
+            cm += "sum(iif(" + km + ",iif(データー区分=2,税込小計*-1,税込小計),0)) as 税込額,";
+            cm += "sum(iif(明細区分=1,iif(データー区分=2,数量*-1,数量),0)) as 数量";
+            string cv = " where (データー区分=1 or データー区分=2) and (明細区分=1 or " + km + ") " + 設定SQL_連結設定(jn) + 設定SQL_日付("ymd", "取引日付", "") + w品番 + w担当 + w集計単位;
+            string cw = cm + " from " + jn + cv + " group by val(mid(データー作成日時,9,4))";
+            ADODB.Connection co = new ADODB.ConnectionClass();
+            co.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            ADODB.Recordset rs = new ADODB.RecordsetClass();
+            rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            rs.Open(cw, co, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            string[] 項目 = { "件数", "売上額", "消費税額", "税込額", "数量" };
+            decimal[,] dt = new decimal[1440, 5];
+            decimal[] gk = new decimal[5];
+            while (!rs.EOF)
+            {
+                int 時分 = Convert.ToInt32(Convert.ToDecimal(clfun.Val(rs.Fields["時分"].Value)));
+                int 分 = (時分 / 100 * 60 + 時分 % 100) / 幅 * 幅;
+                for (int i = 0; i <= 4; i++)
+                {
+                    dt[分, i] += Convert.ToDecimal(clfun.Val(rs.Fields[項目[i]].Value));
+                }
+                rs.MoveNext();
+            }
+            rs.Close();
+            co.Close();
+
+            //行0は合計、件数のある時間帯だけを並べる
+            ResultGrid.RowCount = 1440 / 幅 + 2;
+            int rowpos = 1;
+            for (int 分 = 0; 分 < 1440; 分 += 幅)
+            {
+                if (dt[分, 0] != 0)
+                {
+                    ResultGrid[1, rowpos].Value = (分 / 60).ToString("00") + ":" + (分 % 60).ToString("00") + "～" + ((分 + 幅) / 60).ToString("00") + ":" + ((分 + 幅) % 60).ToString("00");
+                    for (int i = 0; i <= 4; i++)
+                    {
+                        ResultGrid[i + 2, rowpos].Value = clfun.数字表示(dt[分, i]);
+                        gk[i] += dt[分, i];
+                    }
+                    rowpos++;
+                }
+            }
+            ResultGrid.RowCount = rowpos + 1;
+            ResultGrid[1, 0].Value = "合　計";
+            for (int i = 0; i <= 4; i++)
+            {
+                ResultGrid[i + 2, 0].Value = clfun.数字表示(gk[i]);
+            }
+            行色設定(0, "薄青");
+            行番号設定(0, 0);
+        }
         private void 集計_受注一覧表()
         {
             string kw = "";

@@ -21,7 +21,7 @@ namespace hanbai200
 
             表クリア処理(1);
 
-            switch (this.clfun.g_kihon.gamenno)
+            switch (clfun.g_kihon.gamenno)
             {
                 case 1902:
                     zf1 = "仕入先名";
@@ -64,7 +64,7 @@ namespace hanbai200
             }
 
             string zl1 = "";
-            if (2000 <= this.clfun.g_kihon.gamenno && this.clfun.g_kihon.gamenno <= 2999)
+            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999)
             {
                 zl1 = this.設定SQL_グループ(1, 1, 1, 0);
             }
@@ -107,7 +107,7 @@ namespace hanbai200
             ADODB.Recordset rs1;
 
             con1 = new ADODB.Connection();
-            con1.Open( System.Convert.ToString(this.clfun.f_dbpro("uridata")), "", "", 0);
+            con1.Open( System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
             rs1 = new ADODB.Recordset();
             rs1.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
             rs1.Open(zdsn, con1, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockOptimistic, 0);
@@ -122,8 +122,8 @@ namespace hanbai200
                 if (System.Convert.ToString(rs1.Fields["行番号"].Value) == "0")
                 {
                     this.行色設定(i, "");
-                    this.ResultGrid[1, i].Value = this.clfun.datestoh(System.Convert.ToString(rs1.Fields["取引日付"].Value), 99);
-                    this.ResultGrid[2, i].Value = this.clfun.datestoh(System.Convert.ToString(rs1.Fields["請求日付"].Value), 99);
+                    this.ResultGrid[1, i].Value = clfun.datestoh(System.Convert.ToString(rs1.Fields["取引日付"].Value), 99);
+                    this.ResultGrid[2, i].Value = clfun.datestoh(System.Convert.ToString(rs1.Fields["請求日付"].Value), 99);
                     this.ResultGrid[3, i].Value = System.Convert.ToString(rs1.Fields["予約番号"].Value);
                     this.ResultGrid[4, i].Value = System.Convert.ToString(rs1.Fields[zf2].Value);
                     this.ResultGrid[5, i].Value = System.Convert.ToString(rs1.Fields[zf1].Value);
@@ -134,15 +134,15 @@ namespace hanbai200
                     this.ResultGrid[5, i].Value = System.Convert.ToString(rs1.Fields["商品名"].Value);
                 }
 
-                this.ResultGrid[6, i].Value = this.clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(this.clfun.Val(System.Convert.ToString(rs1.Fields["数量"].Value)))));
-                decSTanka = System.Convert.ToDecimal(this.clfun.Val(System.Convert.ToString(rs1.Fields["単価"].Value)));
-                decSTankaZei = System.Convert.ToDecimal(this.clfun.Val(System.Convert.ToString(rs1.Fields["単価消費税"].Value)));
+                this.ResultGrid[6, i].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(clfun.Val(System.Convert.ToString(rs1.Fields["数量"].Value)))));
+                decSTanka = System.Convert.ToDecimal(clfun.Val(System.Convert.ToString(rs1.Fields["単価"].Value)));
+                decSTankaZei = System.Convert.ToDecimal(clfun.Val(System.Convert.ToString(rs1.Fields["単価消費税"].Value)));
                 if (zi1 == 1)
                 {
                     decSTanka = decSTanka + decSTankaZei;
                 }
-                this.ResultGrid[7, i].Value = this.clfun.数字表示(System.Convert.ToString(decSTanka));
-                this.ResultGrid[8, i].Value = this.clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(this.clfun.Val(System.Convert.ToString(rs1.Fields[zs3].Value)))));
+                this.ResultGrid[7, i].Value = clfun.数字表示(System.Convert.ToString(decSTanka));
+                this.ResultGrid[8, i].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(clfun.Val(System.Convert.ToString(rs1.Fields[zs3].Value)))));
 
                 rs1.MoveNext();
                 i = i + 1;
@@ -168,7 +168,7 @@ namespace hanbai200
 
             表クリア処理(1);
 
-            switch (this.clfun.g_kihon.gamenno)
+            switch (clfun.g_kihon.gamenno)
             {
                 case 1903:
                     zf1 = "仕入先名";
@@ -214,7 +214,7 @@ namespace hanbai200
 
             string zl1 = "";
 
-            if (2000 <= this.clfun.g_kihon.gamenno && this.clfun.g_kihon.gamenno <= 2999)
+            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999)
             {
                 zl1 = this.設定SQL_グループ(1, 1, 1, 0);
             }
@@ -257,7 +257,7 @@ namespace hanbai200
             ADODB.Recordset rs1;
 
             con1 = new ADODB.Connection();
-            con1.Open(System.Convert.ToString(this.clfun.f_dbpro("uridata")), "", "", 0);
+            con1.Open(System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
             rs1 = new ADODB.Recordset();
             rs1.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
             rs1.Open(zdsn, con1, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockOptimistic, 0);
@@ -267,14 +267,14 @@ namespace hanbai200
 
             while (rs1.EOF != true)
             {
-                this.ResultGrid[1, i].Value = this.clfun.datestoh(System.Convert.ToString(rs1.Fields["取引日付"].Value), 99);
-                this.ResultGrid[2, i].Value = this.clfun.datestoh(System.Convert.ToString(rs1.Fields["請求日付"].Value), 99);
+                this.ResultGrid[1, i].Value = clfun.datestoh(System.Convert.ToString(rs1.Fields["取引日付"].Value), 99);
+                this.ResultGrid[2, i].Value = clfun.datestoh(System.Convert.ToString(rs1.Fields["請求日付"].Value), 99);
                 this.ResultGrid[3, i].Value = System.Convert.ToString(rs1.Fields["予約番号"].Value);
                 this.ResultGrid[4, i].Value = "【" + System.Convert.ToString(rs1.Fields["取引先番号"].Value) + "】" + System.Convert.ToString(rs1.Fields["取引先名"].Value);
                 this.ResultGrid[5, i].Value = "【" + System.Convert.ToString(rs1.Fields[zw9].Value) + "】" + System.Convert.ToString(rs1.Fields[zw8].Value);
 
-                this.ResultGrid[6, i].Value = this.clfun.数字表示(System.Convert.ToString(System.Convert.ToDouble(this.clfun.Val(System.Convert.ToString(rs1.Fields["数量"].Value)))));
-                this.ResultGrid[7, i].Value = this.clfun.数字表示(System.Convert.ToString(System.Convert.ToDouble(this.clfun.Val(System.Convert.ToString(rs1.Fields["残数"].Value)))));
+                this.ResultGrid[6, i].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDouble(clfun.Val(System.Convert.ToString(rs1.Fields["数量"].Value)))));
+                this.ResultGrid[7, i].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDouble(clfun.Val(System.Convert.ToString(rs1.Fields["残数"].Value)))));
                 
                 rs1.MoveNext();
                 i = i + 1;
@@ -361,7 +361,7 @@ namespace hanbai200
                 zdsn = zdsn + zfrom + zwz + zgr + zio;
                
                 con1 = new ADODB.Connection();
-                con1.Open(System.Convert.ToString(this.clfun.f_dbpro("uridata")), "", "", 0);
+                con1.Open(System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
                 rs1 = new ADODB.Recordset();
                 rs1.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
                 rs1.Open(zdsn, con1, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockOptimistic, 0);
@@ -476,7 +476,7 @@ namespace hanbai200
             this.設定見出表示_日付();
 
                 con1 = new ADODB.Connection();
-                con1.Open(System.Convert.ToString(this.clfun.f_dbpro("trn_2026")), "", "", 0);
+                con1.Open(System.Convert.ToString(clfun.f_dbpro("trn_2026")), "", "", 0);
             
                 string zdbId_lanratra_out = clfun.f_dbpro("uridata_out");
                 zdsn = "select syouhin.商品番号,syouhin.商品名,siiresaki.仕入先番号,siiresaki.仕入先名,syouhin.ソート番号 as 商品ソート番号,siiresaki.ソート番号 as 仕入先ソート番号,"

@@ -248,6 +248,208 @@ namespace hanbai200
 		}
         #endregion
 
+        #region 在庫原価集計表
+        void 集計_在庫原価集計表()
+        {
+            表クリア処理(1);
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_CD();
+            設定見出表示_gr();
+            設定見出表示_日付();
+            string db_fm = "zaiko_meisai,syouhin";
+            string tmp_siborikomi = 設定SQL_日付("ymd", "処理日付", "");
+            tmp_siborikomi = tmp_siborikomi.Substring(tmp_siborikomi.IndexOf(")") - 8, 8);//SQL_日付を切り取る
+            string tmp_joken = 設定SQL_CD("syouhin", "c-c");
+            string tmp_syain = 設定SQL_CD("syain", "c-c");
+            string tmp_gr = 設定SQL_グループ(1, 1, 1, 0);
+            if (tmp_syain != "" || tmp_gr.IndexOf("syain") != -1)
+            {
+                db_fm = 設定SQL_FROMテーブル設定(db_fm, "syain");
+            }
+            在庫trn集計データー作成(tmp_siborikomi, tmp_joken, tmp_syain, tmp_gr);
+
+            //末残は在庫一覧表と同じ：当日の棚卸が１件ならその数、以外は前残数＋当日の増減
+            string db_sk = "select syouhin.商品名 as 表示商品名,syouhin.商品番号 as 表示商品番号,syouhin.仕入単価税抜 as 原価,";
+            db_sk = db_sk + "sum(iif(処理日付<" + tmp_siborikomi + ",iif((データー区分=11 or データー区分=2 or データー区分=9  or データー区分=6),数量,数量*-1),0)) as 前残数,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分<>6,iif((データー区分=11 or データー区分=12 or データー区分=9),数量,数量*-1),0)) as 当日増減,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分=6,数量,0)) as 当日棚数,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分=6,1,0)) as 当日棚数フラグ";
+            string tmp_sql = db_sk + " from " + db_fm + " where (在庫管理=1) " + 設定SQL_連結設定(db_fm) + tmp_gr + tmp_syain + tmp_joken
+                + " group by syouhin.商品名,syouhin.商品番号,syouhin.ソート番号,syouhin.仕入単価税抜 order by syouhin.ソート番号 asc";
+
+            ADODB.Connection db_ado = new ADODB.Connection();
+            db_ado.Open(Convert.ToString(clfun.f_dbpro("zaiko_syukei")), "", "", 0);
+            ADODB.Recordset db_rec = new ADODB.Recordset();
+            db_rec.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            db_rec.Open(tmp_sql, db_ado, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            //仕入平均単価・仕入最新単価は集計日までの仕入明細（新しい順）から
+            ADODB.Connection db_ado2 = new ADODB.Connection();
+            db_ado2.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            ADODB.Recordset db_rec2 = new ADODB.Recordset();
+            db_rec2.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            db_rec2.Open("select 商品番号,単価,数量,小計 from urimei where データー区分=11 and 明細区分=1 and 取引日付<=" + tmp_siborikomi + " order by 取引日付 desc,システム売買番号 desc", db_ado2, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            ResultGrid.RowCount = db_rec.RecordCount + 2;
+            int aa = 1;//1行目は合計
+            decimal tmp_zansuryo = 0;
+            decimal tmp_tanka = 0;
+            decimal tmp_sgaku = 0;
+            decimal tmp_ssuryo = 0;
+            decimal tmp_rzansuryo = 0;
+            decimal tmp_rkingaku = 0;
+            while (db_rec.EOF == false)
+            {
+                tmp_zansuryo = Convert.ToDecimal(clfun.Val(db_rec.Fields["前残数"].Value)) + Convert.ToDecimal(clfun.Val(db_rec.Fields["当日増減"].Value));
+                if (Convert.ToInt16(clfun.Val(db_rec.Fields["当日棚数フラグ"].Value)) == 1)
+                {
+                    tmp_zansuryo = Convert.ToDecimal(clfun.Val(db_rec.Fields["当日棚数"].Value));
+                }
+                if (tmp_zansuryo != 0)
+                {
+                    //仕入の無い商品は商品マスターの仕入単価
+                    tmp_tanka = Convert.ToDecimal(clfun.Val(db_rec.Fields["原価"].Value));
+                    db_rec2.Filter = "商品番号='" + Convert.ToString(db_rec.Fields["表示商品番号"].Value).Replace("'", "''") + "'";
+                    if (db_rec2.EOF == false && cb_syurui.SelectedIndex == 2)
+                    {
+                        tmp_tanka = Convert.ToDecimal(clfun.Val(db_rec2.Fields["単価"].Value));
+                    }
+                    tmp_sgaku = 0;
+                    tmp_ssuryo = 0;
+                    while (db_rec2.EOF == false && cb_syurui.SelectedIndex == 1)
+                    {
+                        tmp_sgaku = tmp_sgaku + Convert.ToDecimal(clfun.Val(db_rec2.Fields["小計"].Value));
+                        tmp_ssuryo = tmp_ssuryo + Convert.ToDecimal(clfun.Val(db_rec2.Fields["数量"].Value));
+                        db_rec2.MoveNext();
+                    }
+                    if (tmp_ssuryo != 0)
+                    {
+                        tmp_tanka = tmp_sgaku / tmp_ssuryo;
+                    }
+                    db_rec2.Filter = "";
+                    ResultGrid[1, aa].Value = Convert.ToString(db_rec.Fields["表示商品番号"].Value);
+                    ResultGrid[2, aa].Value = Convert.ToString(db_rec.Fields["表示商品名"].Value);
+                    ResultGrid[3, aa].Value = clfun.数字表示(tmp_zansuryo);
+                    ResultGrid[4, aa].Value = clfun.数字表示(clfun.f_端数処理(tmp_zansuryo * tmp_tanka, 0, 0));
+                    tmp_rzansuryo = tmp_rzansuryo + tmp_zansuryo;
+                    tmp_rkingaku = tmp_rkingaku + clfun.f_端数処理(tmp_zansuryo * tmp_tanka, 0, 0);
+                    aa++;
+                }
+                db_rec.MoveNext();
+            }
+            db_rec.Close();
+            db_rec2.Close();
+            db_ado.Close();
+            db_ado2.Close();
+            ResultGrid.RowCount = aa + 1;
+            ResultGrid[2, 0].Value = "合　　計";
+            ResultGrid[3, 0].Value = clfun.数字表示(tmp_rzansuryo);
+            ResultGrid[4, 0].Value = clfun.数字表示(tmp_rkingaku);
+            行番号設定(0, 0);
+        }
+        #endregion
+
+        #region 在庫数予測表
+        void 集計_在庫数予測表()
+        {
+            表クリア処理(1);
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_CD();
+            設定見出表示_gr();
+            設定見出表示_日付();
+            string db_fm = "zaiko_meisai,syouhin";
+            string tmp_siborikomi = 設定SQL_日付("ymd", "処理日付", "");
+            tmp_siborikomi = tmp_siborikomi.Substring(tmp_siborikomi.IndexOf(")") - 8, 8);//SQL_日付を切り取る
+            string tmp_joken = 設定SQL_CD("syouhin", "c-c");
+            string tmp_syain = 設定SQL_CD("syain", "c-c");
+            string tmp_gr = 設定SQL_グループ(1, 1, 1, 0);
+            if (tmp_syain != "" || tmp_gr.IndexOf("syain") != -1)
+            {
+                db_fm = 設定SQL_FROMテーブル設定(db_fm, "syain");
+            }
+            在庫trn集計データー作成(tmp_siborikomi, tmp_joken, tmp_syain, tmp_gr);
+
+            //末残は在庫一覧表と同じ
+            string db_sk = "select syouhin.商品名 as 表示商品名,syouhin.商品番号 as 表示商品番号,syouhin.ソート番号 as 表示ソート番号,syouhin.最低在庫 as 表示最低在庫,";
+            db_sk = db_sk + "sum(iif(処理日付<" + tmp_siborikomi + ",iif((データー区分=11 or データー区分=2 or データー区分=9  or データー区分=6),数量,数量*-1),0)) as 前残数,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分<>6,iif((データー区分=11 or データー区分=12 or データー区分=9),数量,数量*-1),0)) as 当日増減,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分=6,数量,0)) as 当日棚数,";
+            db_sk = db_sk + "sum(iif(処理日付=" + tmp_siborikomi + " and データー区分=6,1,0)) as 当日棚数フラグ";
+            string tmp_sql = db_sk + " from " + db_fm + " where (在庫管理=1) " + 設定SQL_連結設定(db_fm) + tmp_gr + tmp_syain + tmp_joken
+                + " group by syouhin.商品名,syouhin.商品番号,syouhin.ソート番号,syouhin.最低在庫 order by syouhin.ソート番号 asc";
+
+            //集計期間：7日,15日,1ヶ月,2ヶ月,3ヶ月,6ヶ月,1年 (開始日の翌日から集計日まで)
+            int[] tmp_kikan = { -7, -15, -1, -2, -3, -6, -12 };
+            DateTime tmp_kijun = new DateTime(Convert.ToInt32(tmp_siborikomi.Substring(0, 4)), Convert.ToInt32(tmp_siborikomi.Substring(4, 2)), Convert.ToInt32(tmp_siborikomi.Substring(6, 2)));
+            DateTime tmp_kaisi = tmp_kijun.AddMonths(tmp_kikan[cb_syurui.SelectedIndex]);
+            if (cb_syurui.SelectedIndex < 2)
+            {
+                tmp_kaisi = tmp_kijun.AddDays(tmp_kikan[cb_syurui.SelectedIndex]);
+            }
+            decimal tmp_nissu = (tmp_kijun - tmp_kaisi).Days;
+            string tmp_kaisi_ymd = Convert.ToString(tmp_kaisi.Year) + Convert.ToString(tmp_kaisi.Month).PadLeft(2, '0') + Convert.ToString(tmp_kaisi.Day).PadLeft(2, '0');
+
+            ADODB.Connection db_ado = new ADODB.Connection();
+            db_ado.Open(Convert.ToString(clfun.f_dbpro("zaiko_syukei")), "", "", 0);
+            ADODB.Recordset db_rec = new ADODB.Recordset();
+            db_rec.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            db_rec.Open(tmp_sql, db_ado, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            //売数は棚卸で消されない売上明細から
+            ADODB.Connection db_ado2 = new ADODB.Connection();
+            db_ado2.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            ADODB.Recordset db_rec2 = new ADODB.Recordset();
+            db_rec2.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            db_rec2.Open("select 商品番号,sum(iif(データー区分=2,数量*-1,数量)) as 売数 from urimei where (データー区分=1 or データー区分=2) and 明細区分=1 and 取引日付>" + tmp_kaisi_ymd + " and 取引日付<=" + tmp_siborikomi + " group by 商品番号", db_ado2, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            ResultGrid.RowCount = db_rec.RecordCount + 1;
+            int aa = 0;
+            decimal tmp_zansuryo = 0;
+            decimal tmp_urisuryo = 0;
+            decimal tmp_saitei = 0;
+            while (db_rec.EOF == false)
+            {
+                tmp_zansuryo = Convert.ToDecimal(clfun.Val(db_rec.Fields["前残数"].Value)) + Convert.ToDecimal(clfun.Val(db_rec.Fields["当日増減"].Value));
+                if (Convert.ToInt16(clfun.Val(db_rec.Fields["当日棚数フラグ"].Value)) == 1)
+                {
+                    tmp_zansuryo = Convert.ToDecimal(clfun.Val(db_rec.Fields["当日棚数"].Value));
+                }
+                tmp_urisuryo = 0;
+                db_rec2.Filter = "商品番号='" + Convert.ToString(db_rec.Fields["表示商品番号"].Value).Replace("'", "''") + "'";
+                if (db_rec2.EOF == false)
+                {
+                    tmp_urisuryo = Convert.ToDecimal(clfun.Val(db_rec2.Fields["売数"].Value)) / tmp_nissu;
+                }
+                db_rec2.Filter = "";
+                //売れていない商品は残り日数が出ないので載せない（一括発注の対象外）
+                if (tmp_urisuryo > 0)
+                {
+                    tmp_saitei = Convert.ToDecimal(clfun.Val(db_rec.Fields["表示最低在庫"].Value));
+                    ResultGrid[1, aa].Value = Convert.ToString(db_rec.Fields["表示商品番号"].Value);
+                    ResultGrid[2, aa].Value = Convert.ToString(db_rec.Fields["表示商品名"].Value);
+                    ResultGrid[3, aa].Value = clfun.数字表示(tmp_zansuryo);
+                    ResultGrid[4, aa].Value = clfun.数字表示(clfun.f_端数処理(tmp_urisuryo, 0, 1));
+                    ResultGrid[5, aa].Value = clfun.数字表示(tmp_saitei);
+                    //残り日数：在庫切れまで、または最低在庫を割るまで
+                    if (cb_meisai.SelectedIndex != 1)
+                    {
+                        tmp_saitei = 0;
+                    }
+                    ResultGrid[6, aa].Value = clfun.数字表示(clfun.f_端数処理((tmp_zansuryo - tmp_saitei) / tmp_urisuryo, 1, 0));
+                    ResultGrid[7, aa].Value = Convert.ToString(db_rec.Fields["表示ソート番号"].Value);
+                    aa++;
+                }
+                db_rec.MoveNext();
+            }
+            db_rec.Close();
+            db_rec2.Close();
+            db_ado.Close();
+            db_ado2.Close();
+            ResultGrid.RowCount = aa + 1;
+            行番号設定(0, 0);
+        }
+        #endregion
+
         #region 在庫入力７ｂ（伝票別）
         void 集計_在庫入力一覧表()
         {

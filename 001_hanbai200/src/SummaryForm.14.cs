@@ -542,7 +542,7 @@ namespace hanbai200
                 case "lab_bt_end":
                     if (1000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 1999)
                     {
-                        clfun.g_kihon.gamenno = 100;
+                        clfun.g_kihon.gamenno = 200;
                         siire siire = new siire();
                         siire.MdiParent = this.MdiParent;
                         this.Close();
@@ -550,7 +550,7 @@ namespace hanbai200
                     }
                     if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999)
                     {
-                        clfun.g_kihon.gamenno = 200;
+                        clfun.g_kihon.gamenno = 100;
                         uriage uriage = new uriage();
                         uriage.MdiParent = this.MdiParent;
                         this.Close();

@@ -9,10 +9,10 @@ namespace hanbai200
         /// </summary>
         public struct ymd_chusyutu
         {
-            public static long StartDate;
-            public static long EndDate;
-            public static string StartDateText;
-            public static string EndDateText;
+            public static long st_ymd;
+            public static long en_ymd;
+            public static string st_h_ymd;
+            public static string en_h_ymd;
         }
 
     }

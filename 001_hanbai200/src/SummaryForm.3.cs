@@ -24,18 +24,18 @@ namespace hanbai200
             //項目データ
             switch (clfun.g_kihon.gamenno)
             {
-                // 2021/2022 are sales screens and use 売上 as the amount heading. The purchase
-                // screens below use 仕入 in the same position.
+                // 2021/2022 and the POS screens 4021/4022 are sales screens and use 売上 as the
+                // amount heading. The purchase screens below use 仕入 in the same position.
                 case 2021: //売上
                 case 2022:
+                case 4021:
+                case 4022:
                     //列データ　表項目名,幅,見出し文字数■
                     wk_hsetti = " ,50,22■第１GP,180,21■第２GP,180,21■第３GP,180,21"
                         + "■売上,100,23■消費税,100,23■合計,100,23■";
                     break;
                 case 1021: //仕入
                 case 1022:
-                case 4021:
-                case 4022:
                     wk_hsetti = " ,50,22■第１GP,180,21■第２GP,180,21■第３GP,180,21"
                         + "■仕入,100,23■消費税,100,23■合計,100,23■";
                     break;

@@ -529,5 +529,106 @@ namespace hanbai200
             }
             行番号設定(0, 0);
         }
+
+        void 集計_グループ別集計表()
+        {
+            // 商品グループは明細行、取引先グループは伝票行(明細区分=2)で集計する。gl の区分は 1顧客 2仕入先 3商品
+            string グループテーブル = "syouhin";
+            int gl区分 = 3;
+            int 明細区分 = 1;
+            string 売上条件 = "データー区分=1";
+            string 返品条件 = "データー区分=2";
+            switch (clfun.g_kihon.gamenno)
+            {
+                case 1022:
+                    グループテーブル = "siiresaki";
+                    gl区分 = 2;
+                    明細区分 = 2;
+                    break;
+                case 2022:
+                case 4022:
+                    グループテーブル = "kokyaku";
+                    gl区分 = 1;
+                    明細区分 = 2;
+                    break;
+            }
+            if (clfun.g_kihon.gamenno == 1021 || clfun.g_kihon.gamenno == 1022)
+            {
+                売上条件 = "データー区分=11";
+                返品条件 = "データー区分=12";
+            }
+            表クリア処理(1);
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_日付();
+
+            // 集計グループ(第1GP,第2GP,第3GP)の深さまでグループ番号で分ける。使わない段は 0
+            string 第２列 = "0";
+            string 第３列 = "0";
+            string groupby句 = " group by " + グループテーブル + ".第１グループ";
+            if (cb_meisai.SelectedIndex >= 1)
+            {
+                第２列 = グループテーブル + ".第２グループ";
+                groupby句 += "," + 第２列;
+            }
+            if (cb_meisai.SelectedIndex >= 2)
+            {
+                第３列 = グループテーブル + ".第３グループ";
+                groupby句 += "," + 第３列;
+            }
+            string fromテーブル = "urimei," + グループテーブル;
+            string sql = "select " + グループテーブル + ".第１グループ as GP1," + 第２列 + " as GP2," + 第３列 + " as GP3,"
+                + "sum(iif(" + 返品条件 + ",小計*-1,小計)) as 金額,sum(iif(" + 返品条件 + ",小計消費税*-1,小計消費税)) as 消費税,sum(iif(" + 返品条件 + ",税込小計*-1,税込小計)) as 合計"
+                + " from " + fromテーブル
+                + " where (" + 売上条件 + " or " + 返品条件 + ") " + 設定SQL_連結設定(fromテーブル) + " and (明細区分=" + 明細区分 + ")"
+                + 設定SQL_日付("ymd-ymd", Convert.ToString(cb_ymdselect.SelectedItem), "")
+                + groupby句 + groupby句.Replace(" group by ", " order by ");
+
+            ADODB.Connection cn = new ADODB.Connection();
+            cn.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            ADODB.Recordset rs = new ADODB.Recordset();
+            rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            rs.Open(sql, cn, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            ADODB.Recordset rsgl = new ADODB.Recordset();
+            rsgl.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            rsgl.Open("select * from gl where 区分=" + gl区分, cn, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            decimal[] 合計 = new decimal[7];
+            ResultGrid.RowCount = rs.RecordCount + 2;
+            int 行 = 1;
+            while (!rs.EOF)
+            {
+                string[] 番号 = { clfun.Val(rs.Fields["GP1"].Value), clfun.Val(rs.Fields["GP2"].Value), clfun.Val(rs.Fields["GP3"].Value) };
+                for (int 段 = 0; 段 <= cb_meisai.SelectedIndex && 段 <= 2; 段++)
+                {
+                    rsgl.Filter = "GL1=" + 番号[0] + " and GL2=" + (段 >= 1 ? 番号[1] : "0") + " and GL3=" + (段 >= 2 ? 番号[2] : "0");
+                    if (!rsgl.EOF)
+                    {
+                        ResultGrid[段 + 1, 行].Value = Convert.ToString(rsgl.Fields["名称"].Value);
+                    }
+                }
+                rsgl.Filter = "";
+                ResultGrid[4, 行].Value = clfun.数字表示(clfun.Val(rs.Fields["金額"].Value));
+                ResultGrid[5, 行].Value = clfun.数字表示(clfun.Val(rs.Fields["消費税"].Value));
+                ResultGrid[6, 行].Value = clfun.数字表示(clfun.Val(rs.Fields["合計"].Value));
+                for (int 列 = 4; 列 <= 6; 列++)
+                {
+                    合計[列] += Convert.ToDecimal(clfun.Val(ResultGrid[列, 行].Value));
+                }
+                rs.MoveNext();
+                行++;
+            }
+            rs.Close();
+            rsgl.Close();
+            cn.Close();
+
+            ResultGrid[1, 0].Value = "合\u3000計";
+            for (int 列 = 4; 列 <= 6; 列++)
+            {
+                ResultGrid[列, 0].Value = clfun.数字表示(合計[列]);
+            }
+            行色設定(0, "薄青");
+            行番号設定(0, 0);
+        }
     }
 }

@@ -134,7 +134,7 @@ namespace hanbai200
                     ResultGrid[6, ii].Value = Convert.ToString(rs.Fields["取引先名"].Value);
                     clfun.データー区分変換(Convert.ToString(rs.Fields["データー区分"].Value), Convert.ToString(rs.Fields["取引方法"].Value), "");
                     ResultGrid[4, ii].Value = clfun.g_data_kubun.name;
-                    行色設定(ii);
+                    行色設定(ii, "");
                 }
                 else
                 {
@@ -159,7 +159,7 @@ namespace hanbai200
             //'１列固定
             this.ResultGrid.Columns[0].Frozen = true;
 
-            行番号設定();
+            行番号設定(0, 0);
 
         }
 
@@ -338,8 +338,8 @@ namespace hanbai200
                 ResultGrid[i,0].Value = clfun.数字表示(Convert.ToString(i_hiju[i]));
             }
             
-            行色設定(0);
-            行番号設定();
+            行色設定(0, "");
+            行番号設定(0, 0);
         }
         
         //集計_入出金一覧表
@@ -504,7 +504,7 @@ namespace hanbai200
 
                 if (ii_com == -1)
                 {
-                    行色設定(ii);
+                    行色設定(ii, "");
                     行色設定(ii + 1, "薄ピンク");
                 }
                 for (int i = 4; i <= 10; i++)
@@ -527,9 +527,9 @@ namespace hanbai200
             {
                 ResultGrid[i, 0].Value = clfun.数字表示(Convert.ToString(i_hiju[i]));
             }
-            行色設定(0);
+            行色設定(0, "");
 
-            行番号設定();
+            行番号設定(0, 0);
 
         }
 

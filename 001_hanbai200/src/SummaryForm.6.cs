@@ -80,7 +80,7 @@ namespace hanbai200
             }
             if (System.Convert.ToString(this.cb_syurui.SelectedItem) == "現金") paymentCondition = " and (取引方法=1)";
             if (System.Convert.ToString(this.cb_syurui.SelectedItem) == "売掛" || System.Convert.ToString(this.cb_syurui.SelectedItem) == "買掛") paymentCondition = " and (取引方法=0)";
-            dateCondition = 設定SQL_日付("ymd-ymd", System.Convert.ToString(cb_ymdselect.SelectedItem));
+            dateCondition = 設定SQL_日付("ymd-ymd", System.Convert.ToString(cb_ymdselect.SelectedItem), "");
 
             string partnerCondition = "";
             string productCondition = "";
@@ -88,13 +88,13 @@ namespace hanbai200
             {
                 case 1007:
                 case 2007:
-                    partnerCondition = 設定SQL_CD(partnerTable);
+                    partnerCondition = 設定SQL_CD(partnerTable, "c");
                     productCondition = 設定SQL_CD("syouhin", "c-c");
                     break;
                 case 1008:
                 case 2008:
                     partnerCondition = 設定SQL_CD(partnerTable, "c-c");
-                    productCondition = 設定SQL_CD("syouhin");
+                    productCondition = 設定SQL_CD("syouhin", "c");
                     break;
             }
             if (clfun.g_kihon.gamenno == 1007)
@@ -116,7 +116,7 @@ namespace hanbai200
             string staffCondition = 設定SQL_CD("syain", "c-c");
             if (staffCondition != "") fromTables = 設定SQL_FROMテーブル設定(fromTables, "syain");
             string groupCondition = "";
-            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999) groupCondition = 設定SQL_グループ();
+            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999) groupCondition = 設定SQL_グループ(1, 1, 1, 0);
             else groupCondition = 設定SQL_グループ(1, 0, 1, 1);
             if (groupCondition != "")
             {
@@ -155,50 +155,50 @@ namespace hanbai200
             rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
             rs.Open(sql, conn, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
 
-            hyou.Columns[0].Frozen = false;
-            hyou.Rows[0].Frozen = false;
-            hyou.RowCount = rs.RecordCount + 2;
+            ResultGrid.Columns[0].Frozen = false;
+            ResultGrid.Rows[0].Frozen = false;
+            ResultGrid.RowCount = rs.RecordCount + 2;
             int row = 1;
             int sign = 1;
             while (!rs.EOF)
             {
                 sign = 1;
                 if (System.Convert.ToString(rs.Fields["データー区分"].Value) == "2" || System.Convert.ToString(rs.Fields["データー区分"].Value) == "12") sign = -1;
-                this.hyou[0, row].Value = "";
-                this.hyou[1, row].Value = clfun.datestoh(System.Convert.ToString(rs.Fields["取引日付"].Value), clfun.g_kihon.和西暦表示フラグ);
-                this.hyou[2, row].Value = System.Convert.ToString(rs.Fields["売買番号"].Value);
-                this.hyou[3, row].Value = System.Convert.ToString(rs.Fields["取引区分1"].Value) + System.Convert.ToString(rs.Fields["取引区分2"].Value);
-                this.hyou[4, row].Value = System.Convert.ToString(rs.Fields[codeField].Value);
-                this.hyou[5, row].Value = System.Convert.ToString(rs.Fields[nameField].Value);
-                this.hyou[6, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["小計"].Value)) * sign);
-                this.hyou[7, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["小計消費税"].Value)) * sign);
-                this.hyou[8, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["税込小計"].Value)) * sign);
-                this.hyou[9, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["数量"].Value)) * sign);
-                for (int col = 0; col <= hyou.ColumnCount - 1; col++)
+                this.ResultGrid[0, row].Value = "";
+                this.ResultGrid[1, row].Value = clfun.datestoh(System.Convert.ToString(rs.Fields["取引日付"].Value), clfun.g_kihon.和西暦表示フラグ);
+                this.ResultGrid[2, row].Value = System.Convert.ToString(rs.Fields["売買番号"].Value);
+                this.ResultGrid[3, row].Value = System.Convert.ToString(rs.Fields["取引区分1"].Value) + System.Convert.ToString(rs.Fields["取引区分2"].Value);
+                this.ResultGrid[4, row].Value = System.Convert.ToString(rs.Fields[codeField].Value);
+                this.ResultGrid[5, row].Value = System.Convert.ToString(rs.Fields[nameField].Value);
+                this.ResultGrid[6, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["小計"].Value)) * sign);
+                this.ResultGrid[7, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["小計消費税"].Value)) * sign);
+                this.ResultGrid[8, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["税込小計"].Value)) * sign);
+                this.ResultGrid[9, row].Value = clfun.数字表示(System.Convert.ToDecimal(clfun.Val(rs.Fields["数量"].Value)) * sign);
+                for (int col = 0; col <= ResultGrid.ColumnCount - 1; col++)
                 {
-                    if (6 <= col && col <= 9) totals[col] += System.Convert.ToDecimal(hyou[col, row].Value);
+                    if (6 <= col && col <= 9) totals[col] += System.Convert.ToDecimal(ResultGrid[col, row].Value);
                 }
                 if (sign == 1)
                 {
-                    hyou[3, row].Style.BackColor = System.Drawing.Color.FromArgb(230, 230, 255);
+                    ResultGrid[3, row].Style.BackColor = System.Drawing.Color.FromArgb(230, 230, 255);
 
                 }
                 else
                 {
-                    hyou[3, row].Style.BackColor = System.Drawing.Color.FromArgb(255, 200, 200);
+                    ResultGrid[3, row].Style.BackColor = System.Drawing.Color.FromArgb(255, 200, 200);
                 }
                 rs.MoveNext();
                 row++;
             }
             rs.Close();
             conn.Close();
-            hyou[0, hyou.RowCount - 1].Value = "";
-            hyou.Columns[0].Frozen = true;
-            hyou[5, 0].Value = "合　計";
+            ResultGrid[0, ResultGrid.RowCount - 1].Value = "";
+            ResultGrid.Columns[0].Frozen = true;
+            ResultGrid[5, 0].Value = "合　計";
 
             for (int col = 6; col <= 9; col++)
             {
-                hyou[col, 0].Value = clfun.数字表示(System.Convert.ToString(totals[col]));
+                ResultGrid[col, 0].Value = clfun.数字表示(System.Convert.ToString(totals[col]));
             }
 
             行色設定(0, "");
@@ -300,7 +300,7 @@ namespace hanbai200
             if (System.Convert.ToString(this.cb_syurui.SelectedItem) == "売掛" || System.Convert.ToString(this.cb_syurui.SelectedItem) == "買掛") paymentCondition = " and (取引方法=0)";
 
             string dateCondition = "";
-            dateCondition = this.設定SQL_日付("y-m" + System.Convert.ToString(cb_ymdselect.SelectedItem), "-11");
+            dateCondition = this.設定SQL_日付("y-m" + System.Convert.ToString(cb_ymdselect.SelectedItem), "-11", "");
 
             string dateField = "取引日付";
             if (System.Convert.ToString(this.cb_ymdselect.SelectedItem) == "請求日付") dateField = "請求日付";
@@ -327,7 +327,7 @@ namespace hanbai200
             string staffCondition = 設定SQL_CD("syain", "c-c");
             if (staffCondition != "") fromTables = 設定SQL_FROMテーブル設定(fromTables, "syain");
             string groupCondition = "";
-            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999) groupCondition = 設定SQL_グループ();
+            if (2000 <= clfun.g_kihon.gamenno && clfun.g_kihon.gamenno <= 2999) groupCondition = 設定SQL_グループ(1, 1, 1, 0);
             else groupCondition = 設定SQL_グループ(1, 0, 1, 1);
             if (groupCondition != "")
             {
@@ -359,17 +359,17 @@ namespace hanbai200
             rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
             rs.Open(sql, conn, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
 
-            hyou.Columns[0].Frozen = false;
-            hyou.Rows[0].Frozen = false;
-            hyou.RowCount = rs.RecordCount + 2;
+            ResultGrid.Columns[0].Frozen = false;
+            ResultGrid.Rows[0].Frozen = false;
+            ResultGrid.RowCount = rs.RecordCount + 2;
 
-            string startDate = clfun.datehtos(System.Convert.ToString(this.ymd3_y.Text) + "/" + System.Convert.ToString(this.ymd3_m.Text) + "/01");
+            string startDate = clfun.datehtos(System.Convert.ToString(this.YearBox.Text) + "/" + System.Convert.ToString(this.MonthBox.Text) + "/01");
             long yearMonth = System.Convert.ToInt64(startDate);
             for (int month = 1; month <= 12; month++)
             {
                 clfun.datestohyouji(System.Convert.ToString(yearMonth), clfun.g_kihon.和西暦表示フラグ);
-                hyou.Columns[15 - month].HeaderText = clfun.DateParts.h_yy + clfun.DateParts.h_mm;
-                hyou[15 - month, 0].Value = System.Convert.ToString(yearMonth).Substring(0, 6);
+                ResultGrid.Columns[15 - month].HeaderText = clfun.DateParts.h_yy + clfun.DateParts.h_mm;
+                ResultGrid[15 - month, 0].Value = System.Convert.ToString(yearMonth).Substring(0, 6);
                 yearMonth -= 100;
                 if (System.Convert.ToString(yearMonth).Substring(4, 2) == "00") yearMonth -= 8800;
             }
@@ -379,21 +379,21 @@ namespace hanbai200
             while (!rs.EOF)
             {
                 displayNumber = System.Convert.ToString(rs.Fields["表示番号"].Value);
-                if (displayNumber != System.Convert.ToString(hyou[1, row].Value))
+                if (displayNumber != System.Convert.ToString(ResultGrid[1, row].Value))
                 {
                     row++;
-                    this.hyou[1, row].Value = System.Convert.ToString(rs.Fields["表示番号"].Value);
-                    this.hyou[2, row].Value = System.Convert.ToString(rs.Fields["表示名"].Value);
+                    this.ResultGrid[1, row].Value = System.Convert.ToString(rs.Fields["表示番号"].Value);
+                    this.ResultGrid[2, row].Value = System.Convert.ToString(rs.Fields["表示名"].Value);
                 }
                 for (int col = 3; col <= 15; col++)
                 {
                     recordMonth = System.Convert.ToString(rs.Fields["設定取引年月"].Value);
-                    if (System.Convert.ToString(hyou[col, 0].Value) == recordMonth)
+                    if (System.Convert.ToString(ResultGrid[col, 0].Value) == recordMonth)
                     {
                         decimal amount = System.Convert.ToDecimal(clfun.Val(System.Convert.ToString(rs.Fields["取得値"].Value)));
-                        hyou[col, row].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(hyou[col, row].Value) + amount));
-                        hyou[hyou.ColumnCount - 1, row].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(hyou[hyou.ColumnCount - 1, row].Value) + amount));
-                        totals[hyou.ColumnCount - 1] += amount;
+                        ResultGrid[col, row].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(ResultGrid[col, row].Value) + amount));
+                        ResultGrid[ResultGrid.ColumnCount - 1, row].Value = clfun.数字表示(System.Convert.ToString(System.Convert.ToDecimal(ResultGrid[ResultGrid.ColumnCount - 1, row].Value) + amount));
+                        totals[ResultGrid.ColumnCount - 1] += amount;
                         totals[col] += amount;
                     }
                 }
@@ -401,22 +401,22 @@ namespace hanbai200
             }
             rs.Close();
             conn.Close();
-            hyou[0, hyou.RowCount - 1].Value = "";
-            hyou.Columns[0].Frozen = true;
-            hyou[2, 0].Value = "合　計";
-            hyou[9, 0].Value = "".PadLeft(81, '0');
-            for (int col = 3; col <= hyou.ColumnCount - 1; col++)
+            ResultGrid[0, ResultGrid.RowCount - 1].Value = "";
+            ResultGrid.Columns[0].Frozen = true;
+            ResultGrid[2, 0].Value = "合　計";
+            ResultGrid[9, 0].Value = "".PadLeft(81, '0');
+            for (int col = 3; col <= ResultGrid.ColumnCount - 1; col++)
             {
-                hyou[col, 0].Value = clfun.数字表示(System.Convert.ToString(totals[col]));
+                ResultGrid[col, 0].Value = clfun.数字表示(System.Convert.ToString(totals[col]));
             }
 
             行色設定(0, "");
-            for (int r = 0; r <= hyou.RowCount - 1; r++)
+            for (int r = 0; r <= ResultGrid.RowCount - 1; r++)
             {
-                if (System.Convert.ToString(hyou[2, r].Value) != null && System.Convert.ToString(hyou[2, r].Value) != "") hyou[0, r].Value = r + 1;
+                if (System.Convert.ToString(ResultGrid[2, r].Value) != null && System.Convert.ToString(ResultGrid[2, r].Value) != "") ResultGrid[0, r].Value = r + 1;
                 else
                 {
-                    hyou.RowCount = r + 1;
+                    ResultGrid.RowCount = r + 1;
                     return;
                 }
             }

@@ -731,5 +731,184 @@ namespace hanbai200
 			行色設定(0, "");//セルのフォントカラーを変える
 
 		}
+
+        //*************************************************************
+        //*      売掛台帳の集計                     2020             *
+        //*************************************************************
+        private void 集計_売掛台帳()
+        {
+            string sql, cd, cdmei, prevcd, joken, kikan;
+            long ymd_from, ymd_to, ym, simebi, st_ymd, en_ymd;
+            int rc = -1;
+
+            表クリア処理(1);
+
+            //見出表示
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_CD();
+            設定見出表示_gr();
+            設定見出表示_日付();
+
+            //CD指定とグループ条件
+            joken = 設定SQL_CD("kokyaku", "c-c") + 設定SQL_グループ(0, 1, 0, 0);
+
+            //指定月の締（どの締日の締も取るので31）
+            kikan = 設定SQL_日付("y-m-y-m", "売上年月日", "31");
+            ymd_from = Convert.ToInt64(kikan.Substring(6, 8));
+            ymd_to = Convert.ToInt64(kikan.Substring(kikan.Length - 9, 8));
+            ymd_from = ymd_from - 100; //前月から（締日の翌日から始まる伝票のため）
+            if (Convert.ToString(ymd_from).Substring(4, 2) == "00") { ymd_from = ymd_from - 8800; }
+
+            ADODB.Connection adoc = new ADODB.Connection();
+            adoc.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+
+            //締ごとの繰越・売上・入金（syuuri）
+            sql = "select kokyaku.顧客番号 as 表示番号,顧客名 as 表示名,売上年月,syuuri.締日 as 締日,前繰越額,売上,消費税,入金,末繰越額";
+            sql += " from syuuri,kokyaku where (kokyaku.顧客番号=対象取引先番号)" + kikan + joken;
+            sql += " order by kokyaku.ソート番号 asc,売上年月日 asc";
+            ADODB.Recordset adors = new ADODB.Recordset();
+            adors.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            adors.Open(sql, adoc, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            //掛売上・返品と入金の伝票（締と同じ抜き出し）
+            sql = "select 取引先番号,取引日付,請求日付,データー区分,明細区分,取引方法,売買番号,商品番号,商品名,単価,備考,";
+            sql += "iif(データー区分=2,数量*-1,数量) as 表示数量,iif(データー区分=2,小計*-1,小計) as 表示小計,";
+            sql += "iif(データー区分=2,税込小計*-1,iif(データー区分=3,仕入税込小計,税込小計)) as 伝票額";
+            sql += " from urimei,kokyaku where (((データー区分=1 or データー区分=2) and 取引方法=0) or データー区分=3)" + 設定SQL_連結設定("urimei,kokyaku") + joken;
+            sql += " and (請求日付>" + Convert.ToString(ymd_from) + " and 請求日付<=" + Convert.ToString(ymd_to) + ")";
+            sql += " order by 取引日付 asc,システム売買番号 asc,明細区分 desc,行番号 asc";
+            ADODB.Recordset adors2 = new ADODB.Recordset();
+            adors2.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            adors2.Open(sql, adoc, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            string[] simekoumoku = { "売上", "消費税", "入金", "末繰越額" };
+            string[] simemei = { "当月売上", "消費税", "当月入金", "今回残高" };
+            prevcd = "";
+            while (!(adors.EOF))
+            {
+                cd = Convert.ToString(adors.Fields["表示番号"].Value);
+                cdmei = Convert.ToString(adors.Fields["表示名"].Value);
+                if (prevcd != cd)
+                {
+                    prevcd = cd;
+                    ResultGrid.RowCount = ++rc + 2;
+                    ResultGrid[1, rc].Value = "■" + cd;
+                    ResultGrid[4, rc].Value = cdmei;
+                    行色設定(rc, "薄青");
+                }
+
+                //締の期間（月末締は1日～末日、以外は前月締日の翌日～締日）
+                ym = Convert.ToInt64(clfun.Val(adors.Fields["売上年月"].Value));
+                simebi = Convert.ToInt64(clfun.Val(adors.Fields["締日"].Value));
+                st_ymd = ym * 100 + 1;
+                en_ymd = ym * 100 + 31;
+                if (simebi != 31)
+                {
+                    en_ymd = ym * 100 + simebi;
+                    st_ymd = (ym - 1) * 100 + simebi + 1;
+                    if ((ym - 1) % 100 == 0) { st_ymd = st_ymd - 8800; }
+                }
+
+                ResultGrid.RowCount = ++rc + 2;
+                clfun.datestohyouji(Convert.ToString(ym * 100 + 1), 99);
+                ResultGrid[1, rc].Value = clfun.DateParts.h_yy + clfun.DateParts.h_mm;
+                ResultGrid[2, rc].Value = "前回繰越";
+                ResultGrid[7, rc].Value = clfun.数字表示(clfun.Val(adors.Fields["前繰越額"].Value));
+
+                adors2.Filter = "取引先番号='" + cd.Replace("'", "''") + "' and 請求日付>=" + Convert.ToString(st_ymd) + " and 請求日付<=" + Convert.ToString(en_ymd);
+                while (!(adors2.EOF))
+                {
+                    ResultGrid.RowCount = ++rc + 2;
+                    if (Convert.ToString(adors2.Fields["明細区分"].Value) == "1")
+                    {
+                        ResultGrid[3, rc].Value = Convert.ToString(adors2.Fields["商品番号"].Value);
+                        ResultGrid[4, rc].Value = Convert.ToString(adors2.Fields["商品名"].Value);
+                        ResultGrid[5, rc].Value = clfun.数字表示(clfun.Val(adors2.Fields["表示数量"].Value));
+                        ResultGrid[6, rc].Value = clfun.数字表示(clfun.Val(adors2.Fields["単価"].Value));
+                        ResultGrid[7, rc].Value = clfun.数字表示(clfun.Val(adors2.Fields["表示小計"].Value));
+                    }
+                    else
+                    {
+                        clfun.データー区分変換(Convert.ToString(adors2.Fields["データー区分"].Value), Convert.ToString(adors2.Fields["取引方法"].Value), "");
+                        ResultGrid[1, rc].Value = clfun.datestoh(Convert.ToString(adors2.Fields["取引日付"].Value), clfun.g_kihon.和西暦表示フラグ);
+                        ResultGrid[2, rc].Value = clfun.g_data_kubun.name;
+                        ResultGrid[3, rc].Value = Convert.ToString(adors2.Fields["売買番号"].Value);
+                        ResultGrid[7, rc].Value = clfun.数字表示(clfun.Val(adors2.Fields["伝票額"].Value));
+                    }
+                    ResultGrid[8, rc].Value = Convert.ToString(adors2.Fields["備考"].Value);
+                    adors2.MoveNext();
+                }
+                adors2.Filter = "";
+
+                for (int i = 0; i <= 3; i++)
+                {
+                    ResultGrid.RowCount = ++rc + 2;
+                    ResultGrid[2, rc].Value = simemei[i];
+                    ResultGrid[7, rc].Value = clfun.数字表示(clfun.Val(adors.Fields[simekoumoku[i]].Value));
+                }
+                adors.MoveNext();
+            }
+            adors.Close();
+            adors2.Close();
+            adoc.Close();
+            行番号設定(0, 0);
+        }
+
+        //*************************************************************
+        //*      月締請求書一覧表の集計             2024             *
+        //*************************************************************
+        private void 集計_月締請求書一覧表()
+        {
+            string sql, cd;
+            int rc = 0;
+
+            表クリア処理(1);
+
+            //見出表示
+            設定見出表示_クリア();
+            設定見出表示_条件();
+            設定見出表示_日付();
+
+            //発行した請求書（1請求書に伝票の数だけ行があるのでまとめる）、顧客ごとに新しい発行から
+            sql = "select 顧客番号,顧客名,請求表示番号,請求書番号,発行年月日時間,請求締年月日,請求金額";
+            sql += " from seikyu_no,kokyaku where (顧客番号=取引先番号)" + 設定SQL_日付("y-m-d", "0", "").Replace("売上年月日", "請求締年月日");
+            sql += " group by 顧客番号,顧客名,請求表示番号,ソート番号,請求書番号,発行年月日時間,請求締年月日,請求金額";
+            sql += " order by ソート番号 asc,発行年月日時間 desc,請求書番号 desc";
+
+            ADODB.Connection adoc = new ADODB.Connection();
+            adoc.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            ADODB.Recordset adors = new ADODB.Recordset();
+            adors.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+            adors.Open(sql, adoc, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+
+            ResultGrid.RowCount = adors.RecordCount + 1;
+            cd = "";
+            while (!(adors.EOF))
+            {
+                //最終発行のみ：顧客の最初の行（一番新しい発行）だけ
+                if (cb_ikatu.SelectedIndex == 1 || cd != Convert.ToString(adors.Fields["顧客番号"].Value))
+                {
+                    cd = Convert.ToString(adors.Fields["顧客番号"].Value);
+                    ResultGrid[1, rc].Value = "個別";
+                    if (cd == Convert.ToString(adors.Fields["請求表示番号"].Value))
+                    {
+                        ResultGrid[1, rc].Value = "一括";
+                    }
+                    ResultGrid[2, rc].Value = cd;
+                    ResultGrid[3, rc].Value = Convert.ToString(adors.Fields["顧客名"].Value);
+                    ResultGrid[4, rc].Value = clfun.datestoh(Convert.ToString(adors.Fields["請求締年月日"].Value), clfun.g_kihon.和西暦表示フラグ);
+                    ResultGrid[5, rc].Value = clfun.datestoh(Convert.ToString(adors.Fields["発行年月日時間"].Value).PadRight(8, '0').Substring(0, 8), clfun.g_kihon.和西暦表示フラグ);
+                    ResultGrid[6, rc].Value = Convert.ToString(adors.Fields["請求書番号"].Value);
+                    ResultGrid[7, rc].Value = clfun.数字表示(clfun.Val(adors.Fields["請求金額"].Value));
+                    rc++;
+                }
+                adors.MoveNext();
+            }
+            adors.Close();
+            adoc.Close();
+            ResultGrid.RowCount = rc + 1;
+            行番号設定(0, 0);
+        }
     }
 }

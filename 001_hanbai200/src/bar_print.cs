@@ -2104,7 +2104,7 @@ namespace hanbai200
             get_date = get_date + get_mozi + "番号" + get_mozi + get_kanmatu;
             get_date = get_date + get_mozi + "名称(省略可)" + get_mozi + get_kanmatu;
             get_date = get_date + get_mozi + "数量" + get_mozi + get_kanmatu;
-            retcd = clfun.テキストファイル_作成追加(get_desktop_path, get_date);
+            clfun.テキストファイル_作成追加(get_desktop_path, get_date);
          
             MessageBox.Show( "デスクトップ上に「mstbarlist」という名前のファイルが作成されました"
                              + "\r\rエクセルなどの表計算ソフトで開いてください。");

@@ -69,7 +69,7 @@ class cl_tableset
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
         // 仕入先番号 1 matches the システム番号 of the first supplier row seeded below.
-        Adors.Update("仕入先番号", 1);
+        Adors.Update("基本仕入先番号", 1);
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         // The three group numbers pick a row of the gl table with 区分 "3": (1,0,0) is 商品タイプA,
@@ -98,7 +98,7 @@ class cl_tableset
         Adors.Update("基準数量", 2);
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
-        Adors.Update("仕入先番号", 1);
+        Adors.Update("基本仕入先番号", 1);
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         Adors.Update("第１グループ", 1);
@@ -126,7 +126,7 @@ class cl_tableset
         Adors.Update("基準数量", 1);
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
-        Adors.Update("仕入先番号", 1);
+        Adors.Update("基本仕入先番号", 1);
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         Adors.Update("第１グループ", 2);
@@ -454,6 +454,9 @@ class cl_tableset
         // The bangou table holds one row per named counter, and its value is stored as text. The
         // counters reflect the number of master rows seeded by this method: システム口座番号 3 for three
         // accounts and システム事業所番号 2 for two offices.
+        // The counters live in bangou_data, where the numbering (ReceiveFileHelper.7.cs) reads them.
+        Adocn.Close();
+        Adocn.Open(System.Convert.ToString(clfun.f_dbpro("bangou_data")), "", "", 0);
         strsql = "select * from bangou";
         Adors.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
         Adors.Open(strsql, Adocn, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockOptimistic, 1);
@@ -492,6 +495,8 @@ class cl_tableset
         Adors.Update("値", "4");
 
         Adors.Close();
+        Adocn.Close();
+        Adocn.Open(strURIcon, "", "", 0);
 
 
         // The gl table names each group-number combination. 区分 selects the kind: "3" for products,

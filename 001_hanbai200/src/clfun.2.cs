@@ -190,6 +190,18 @@ namespace hanbai200
 			}
 			return get_text;
 		}
+		//*************************************
+		//　検索電話番号作成（数字のみ）
+		//***********************************
+		static public string 文字検索電話番号作成(string get_tel)
+		{
+			string wkst = "";
+			foreach (char c in Convhanzen(get_tel ?? "", "zh"))
+			{
+				if (c >= '0' && c <= '9') { wkst = wkst + c; }
+			}
+			return wkst;
+		}
 		//*********************************************
 		//　SQL文字列（シングルクォートを二重化）
 		//*********************************************
@@ -601,6 +613,38 @@ namespace hanbai200
 			rd.Close();
 			cn.Close();
 		}
+		//************************************
+		//　発注数量取得（仕入先別発注数量 siire_set、無ければ直前のマスター取得の基準数量）
+		//***********************************
+		static public void 発注数量取得(string get_siirecd, string get_syoucd, int get_syori)
+		{
+			g_siire_hachu.put_suryou = System.Convert.ToDecimal(clfun.Val(MasterTable[12]));
+			g_siire_hachu.put_bikou = "";
+
+			ADOB.Connection cn = new ADOB.Connection();
+			ADOB.Recordset rd = new ADOB.Recordset();
+			ADOB.Command cmd = new ADOB.Command();
+			cn.Open(System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+			cmd.ActiveConnection = cn;
+			cmd.CommandText = "select 発注数量,備考 from siire_set where 仕入先番号=? and 商品番号=?";
+			foreach (string v in new string[] { get_siirecd ?? "", get_syoucd ?? "" })
+			{
+				cmd.Parameters.Append(cmd.CreateParameter("", ADOB.DataTypeEnum.adVarWChar, ADOB.ParameterDirectionEnum.adParamInput, Math.Max(v.Length, 1), v));
+			}
+			rd.CursorLocation = ADOB.CursorLocationEnum.adUseClient;
+			rd.Open(cmd, Type.Missing, ADOB.CursorTypeEnum.adOpenStatic, ADOB.LockTypeEnum.adLockReadOnly, -1);
+
+			if (rd.EOF != true)
+			{
+				// 数量0は基準数量のまま（ent_ikatu 一括発注と同じ）
+				decimal wk_su = System.Convert.ToDecimal(clfun.Val(rd.Fields["発注数量"].Value));
+				if (wk_su != 0) { g_siire_hachu.put_suryou = wk_su; }
+				g_siire_hachu.put_bikou = System.Convert.ToString(rd.Fields["備考"].Value);
+			}
+
+			rd.Close();
+			cn.Close();
+		}
 
 		//************************************
 		//　マスター変数クリア
@@ -609,6 +653,31 @@ namespace hanbai200
 		{
 			// Replaces the array with 25 null slots rather than empty strings.
 			MasterTable = new string[25];
+		}
+		//************************************
+		//　マスター文字数揃（前後の空白を除き get_mojisu 文字まで）
+		//***********************************
+		static public string マスター文字数揃(object get_atai, int get_mojisu)
+		{
+			string wkst = Convert.ToString(get_atai).Trim();
+			if (wkst.Length > get_mojisu) { wkst = wkst.Substring(0, get_mojisu); }
+			return wkst;
+		}
+		//************************************
+		//　マスターリスト取得（項目名.PadRight(get_haba) + 番号 の番号、無ければ "0"）
+		//***********************************
+		static public string マスターリスト取得(object get_item, int get_haba)
+		{
+			string wkst = マスターリスト取得文字列(get_item, get_haba);
+			if (wkst == "") { wkst = "0"; }
+			return wkst;
+		}
+		//************************************
+		//　マスターリスト取得文字列（番号を文字列のまま、無ければ ""）
+		//***********************************
+		static public string マスターリスト取得文字列(object get_item, int get_haba)
+		{
+			return Convert.ToString(get_item).PadRight(get_haba).Substring(get_haba).Trim();
 		}
 		//************************************
 		// マスタ番号取得

@@ -1371,6 +1371,11 @@ namespace hanbai200 {
 
     }
 
+    //■追加■文字列のバイト数（Shift-JIS、半角1・全角2）
+    public static int 文字バイト数(string get_moji) {
+      return System.Text.Encoding.GetEncoding("Shift-JIS").GetByteCount(get_moji);
+    }
+
     //■追加■文字列の印刷開始位置を算出
     //  output  print_kaigyou_moji
     //  output  print_moji_size

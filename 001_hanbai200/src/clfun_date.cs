@@ -754,6 +754,36 @@ namespace hanbai200
         }
 
         ///<summary>
+        ///機能説明： LeftB(): 左からShift-JISでiByteバイト（全角の途中で切らず、空白で埋める）
+        ///＜使用例＞
+        ///  LeftB("ＡBC", 5);
+        ///  "ＡBC "
+        ///</summary>
+        public static string LeftB(string stTarget, int iByte)
+        {
+            string rtn_data = "";
+            foreach (char c in stTarget ?? "")
+            {
+                if (文字バイト数(rtn_data + c) > iByte) break;
+                rtn_data += c;
+            }
+            return rtn_data + new string(' ', iByte - 文字バイト数(rtn_data));
+        }
+
+        ///<summary>
+        ///機能説明： 全角→半角変換（get_flg "zh"）
+        ///＜使用例＞
+        ///  Convhanzen("ＡＢ１２", "zh");
+        ///  "AB12"
+        ///</summary>
+        public static string Convhanzen(string get_atai, string get_flg)
+        {
+            if (get_flg == "zh")
+                return Microsoft.VisualBasic.Strings.StrConv(get_atai, Microsoft.VisualBasic.VbStrConv.Narrow, 0x411);
+            return get_atai;
+        }
+
+        ///<summary>
         ///機能説明： 数値か？
         ///機能説明： Trueまたは、False
         ///＜使用例＞
@@ -814,6 +844,17 @@ namespace hanbai200
             return System.Convert.ToString(System.DateTime.Now.ToString("yyyy/MM/dd", ci));
         }
 
+        // 時刻 "Hmmss"・"Hmm"（9:30 は "930"。呼び側で桁を揃える）
+        public static string time_now()
+        {
+            return System.DateTime.Now.ToString("Hmmss");
+        }
+
+        public static string time_now_hm()
+        {
+            return System.DateTime.Now.ToString("Hmm");
+        }
+
         ///<summary>
         ///機能説明： 値を前後の空白を除いた文字列で返す
         ///＜使用例＞
@@ -854,6 +895,20 @@ namespace hanbai200
 
             // Positive when the second date is later.
             return System.Convert.ToInt32(tmp_02.Days);
+        }
+
+        ///<summary>
+        ///機能説明： 二つの日付(yyyymmdd)の月数（両端の月を含む）
+        ///＜使用例＞
+        ///  datemonth("20240331", "20240115");
+        ///  3
+        ///</summary>
+        public static long datemonth(string get_ymd1, string get_ymd2)
+        {
+            long ym1 = System.Convert.ToInt64(get_ymd1.Substring(0, 6));
+            long ym2 = System.Convert.ToInt64(get_ymd2.Substring(0, 6));
+
+            return (ym1 / 100 - ym2 / 100) * 12 + (ym1 % 100 - ym2 % 100) + 1;
         }
     }
 }

@@ -319,6 +319,30 @@ namespace hanbai200
             public static string put_bikou;
         }
         /// <summary>
+        /// データー区分の値（データー区分変換 clfun.4.cs と同じ番号）
+        /// </summary>
+        public enum 在庫区分
+        {
+            売上 = 1,
+            返品 = 2,
+            受注 = 4,
+            見積 = 5,
+            仕入 = 11,
+            仕入返品 = 12,
+            仕入発注 = 14
+        }
+        /// <summary>
+        /// 伝票入力の画面番号（g_kihon.gamenno）
+        /// </summary>
+        public enum 入力フォーム
+        {
+            見積伝入力 = 101,
+            受注伝入力 = 102,
+            売上伝入力 = 103,
+            発注伝入力 = 201,
+            仕入伝入力 = 202
+        }
+        /// <summary>
         /// The output area of 消費税計算. Every call overwrites these values, so callers read them
         /// immediately.
         /// </summary>

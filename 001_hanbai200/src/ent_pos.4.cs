@@ -103,6 +103,82 @@ namespace hanbai200
                 clfun.g_posdis.go_hyouji = 1;
             }
         }
+
+        private void おつりクリア()
+        {
+            lab_g_azu.Text = "";
+            lab_g_oturi.Text = "";
+            lab_g_nokori.Text = "";
+        }
+        #endregion
+
+        #region "支払方法"
+        // Only the amounts are cleared: the method names and numbers in sonota_siharai come from
+        // pos_siharai_mst at start-up and stay matched to the boxes.
+        private void 支払種類変数クリア()
+        {
+            for (int f = 0; f <= 9; f++)
+            {
+                sonota_siharai.金額[f] = 0;
+            }
+        }
+
+        private decimal 支払方法金額合計取得()
+        {
+            decimal goukei = 0;
+            for (int f = 0; f <= 9; f++)
+            {
+                goukei += sonota_siharai.金額[f];
+            }
+            return goukei;
+        }
+
+        // Box txt_siharai_NN shows slot NN; a zero amount shows as blank.
+        private void 支払方法金額表示()
+        {
+            txt_siharai_00.Text = clfun.数字ゼロto空白(sonota_siharai.金額[0]);
+            txt_siharai_01.Text = clfun.数字ゼロto空白(sonota_siharai.金額[1]);
+            txt_siharai_02.Text = clfun.数字ゼロto空白(sonota_siharai.金額[2]);
+            txt_siharai_03.Text = clfun.数字ゼロto空白(sonota_siharai.金額[3]);
+            txt_siharai_04.Text = clfun.数字ゼロto空白(sonota_siharai.金額[4]);
+            txt_siharai_05.Text = clfun.数字ゼロto空白(sonota_siharai.金額[5]);
+            txt_siharai_06.Text = clfun.数字ゼロto空白(sonota_siharai.金額[6]);
+            txt_siharai_07.Text = clfun.数字ゼロto空白(sonota_siharai.金額[7]);
+            txt_siharai_08.Text = clfun.数字ゼロto空白(sonota_siharai.金額[8]);
+            txt_siharai_09.Text = clfun.数字ゼロto空白(sonota_siharai.金額[9]);
+            lab_ent_siharai_zan.Text = "残金額　" + clfun.数字表示(clfun.g_den_top.税込小計 - 支払方法金額合計取得());
+        }
+
+        // Payment rows are removed from the bottom up, so the rows that 伝票明細行削除 moves up have
+        // already been checked.
+        private void 支払方法商品明細削除処理()
+        {
+            for (int i = clfun.DetailCapacity - 1; i >= 0; i--)
+            {
+                if (clfun.VoucherDetails.商品番号[i] == "%POS支払種類")
+                {
+                    ReceiveFileHelper.伝票明細行削除(i);
+                }
+            }
+        }
+
+        // One payment row per method with an amount, laid out like the cash rows in おつり入力処理.
+        private void 現金以外項目商品明細追加()
+        {
+            int y = 0;
+            for (int f = 0; f <= 9; f++)
+            {
+                if (sonota_siharai.金額[f] != 0)
+                {
+                    y = ReceiveFileHelper.伝票明細最終行();
+                    clfun.VoucherDetails.商品番号[y] = "%POS支払種類";
+                    clfun.VoucherDetails.商品名[y] = sonota_siharai.支払種類[f];
+                    clfun.VoucherDetails.税区分[y] = 9;
+                    clfun.VoucherDetails.税込小計[y] = sonota_siharai.金額[f];
+                    clfun.VoucherDetails.小計[y] = sonota_siharai.金額[f];
+                }
+            }
+        }
         #endregion
 
         private void cb_posmode_SelectedIndexChanged(object sender, EventArgs e)

@@ -10,6 +10,35 @@ namespace hanbai200
     public partial class ent_pos : Form
     {
         /// <summary>
+        /// PrintPage of printDocument. set_pri_den picks the page routine; receipts carry a leading
+        /// "1" (see 領収書印字_A5タイプ_Click), and "000" and any unknown code use the layout table.
+        /// </summary>
+        private void pd_syu_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            switch (this.set_pri_den)
+            {
+                case "001":
+                    this.印刷処理_A5用紙タイプA型(sender, e);
+                    break;
+                case "002":
+                case "003":
+                    this.印刷処理_レシート用紙タイプ80TM884型(sender, e);
+                    break;
+                case "1000":
+                case "1001":
+                    this.印刷処理_領収書A5型(sender, e);
+                    break;
+                case "1002":
+                case "1003":
+                    this.印刷処理_領収書8058レシートTM884型(sender, e);
+                    break;
+                default:
+                    this.印刷処理_通常伝票(sender, e);
+                    break;
+            }
+        }
+
+        /// <summary>
         /// Print-page handler for layout-table slips. Pass one draws the header/footer rows
         /// (商品行数=0, 行番号&gt;0) on every page; pass two draws detail rows, one 商品行数 group per detail
         /// line, starting from print_flg.DetailCount so a later page resumes where the previous one
@@ -266,6 +295,76 @@ namespace hanbai200
             }
 
             ent_pos.print_flg.page_su++;
+        }
+
+        /// <summary>
+        /// Prints the customer's sales slip layout (set_den_print, データー区分 1, layout number
+        /// 売上伝票タイプ; number 0 and a layout without rows fall back to 1, as the slip print screen
+        /// does) for each ticked checkbox. ji_syurui follows the layout's headings (【%見出%】): 1
+        /// original, 3 invoice, 4 receipt, 2 copy. Nothing is printed when no layout exists, since
+        /// the page routine would then ask for pages without end.
+        /// </summary>
+        private void 印刷実行処理()
+        {
+            this.tabmain.SelectedTab = this.tab_printmsg;
+            Application.DoEvents();
+            string text = System.Convert.ToString(this.cb_printer_hon.SelectedItem);
+            this.printDocument.PrintController =
+                new System.Drawing.Printing.StandardPrintController();
+            ent_pos.print_flg.CustomerCode = clfun.g_den_top.取引先番号;
+            ent_pos.print_flg.denset_no = this.c_uri_den[0];
+            ent_pos.print_flg.datakubun = clfun.g_den_top.データー区分;
+            ent_pos.print_flg.sysdenno = clfun.g_den_top.システム売買番号;
+            ent_pos.print_flg.flgend = 0;
+            this.setcn.Open(System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            this.顧客マスター取得(ent_pos.print_flg.CustomerCode);
+            this.事業所マスター取得(this.kodata[67]);
+            this.setcn.Close();
+            this.printDocument.PrinterSettings.PrinterName = text;
+            int num = ent_pos.print_flg.denset_no;
+            if (num == 0)
+            {
+                num = 1;
+            }
+
+            string sql = "select * from set_den_print where データー区分=1 and 伝票印刷設定番号=? order by 行番号 asc,商品行数 asc";
+            this.setcn_print.Open(System.Convert.ToString(clfun.f_dbpro("set_den_data")), "", "", 0);
+            this.setrs_print.CursorLocation = CursorLocationEnum.adUseClient;
+            this.パラメータ付きオープン(this.setrs_print, sql, DataTypeEnum.adSmallInt, num, this.setcn_print);
+            if (this.setrs_print.EOF)
+            {
+                this.setrs_print.Close();
+                this.パラメータ付きオープン(this.setrs_print, sql, DataTypeEnum.adSmallInt, 1, this.setcn_print);
+            }
+
+            if (!this.setrs_print.EOF)
+            {
+                this.setrs_print.Filter = "行番号=0";
+                if (!this.setrs_print.EOF)
+                {
+                    this.用紙設定処理(System.Convert.ToString(this.setrs_print.Fields["全体用紙サイズ"].Value),
+                        System.Convert.ToString(this.setrs_print.Fields["全体用紙向"].Value));
+                }
+
+                this.setrs_print.Filter = "";
+                this.print_共通初期設定();
+                int[] syurui = { 1, 3, 4, 2 };
+                CheckBox[] check = { this.chkOriginal, this.billingCheckBox, this.chkReceipt, this.chkCopy };
+                for (int i = 0; i < 4; i++)
+                {
+                    if (check[i].Checked)
+                    {
+                        ent_pos.print_flg.DetailCount = 0;
+                        ent_pos.print_flg.page_su = 1;
+                        ent_pos.print_flg.ji_syurui = syurui[i];
+                        this.printDocument.Print();
+                    }
+                }
+            }
+
+            this.setrs_print.Close();
+            this.setcn_print.Close();
+            this.tabmain.SelectedTab = this.tab_uriage;
         }
 
         /// <summary>
@@ -658,7 +757,7 @@ namespace hanbai200
             // Slots are filled from index 1 after clearing. Kind 2 appears to be a separator, kind
             // 1 a label/value row and kind 3 the final barcode row. Slot 2 is left empty when tax
             // is included.
-            this.レシートエンド印字変数クリア();
+            ent_pos.レシートエンド印字変数クリア();
             ent_pos.resito_print.種類[1] = 2;
             ent_pos.resito_print.種類[2] = 1;
             if (this.kodata[42] == "0")

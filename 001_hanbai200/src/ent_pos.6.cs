@@ -473,12 +473,12 @@ namespace hanbai200
 			}
 		}
 		//--------------
-		//パラメータ付きで開く
+		//パラメータ付きで開く（接続の指定がなければsetcn）
 		//--------------
-		private void パラメータ付きオープン(ADODB.Recordset dr, string mysql, ADODB.DataTypeEnum p_type, object p_value)
+		private void パラメータ付きオープン(ADODB.Recordset dr, string mysql, ADODB.DataTypeEnum p_type, object p_value, ADODB.Connection p_cn = null)
 		{
 			ADODB.Command cmd = new ADODB.Command();
-			cmd.ActiveConnection = setcn;
+			cmd.ActiveConnection = p_cn ?? setcn;
 			cmd.CommandText = mysql;
 			cmd.Parameters.Append(cmd.CreateParameter("p1", p_type, ADODB.ParameterDirectionEnum.adParamInput, 255, p_value));
 			// The -1 passed as Options leaves the command type to the provider.

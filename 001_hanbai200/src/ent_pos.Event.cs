@@ -982,6 +982,62 @@ namespace hanbai200
         }
         #endregion
 
+        #region 支払方法入力
+        /// <summary>
+        /// Shared by the ten amount boxes. Enter moves to the next shown box, wrapping to
+        /// txt_siharai_00. F12 ends the entry: the payment rows are rebuilt, the remaining amount
+        /// is shown and the sales tab comes back.
+        /// </summary>
+        private void txt_siharai_08_KeyDown(object sender, KeyEventArgs e)
+        {
+            int f = System.Convert.ToInt16(((TextBox)sender).Name.Substring(12));
+            if (e.KeyCode == Keys.Return)
+            {
+                Control next = pl_siharai.Controls["txt_siharai_" + ((f + 1) % 10).ToString("00")];
+                if (next == null || !next.Visible)
+                {
+                    next = txt_siharai_00;
+                }
+                next.Focus();
+            }
+            if (e.KeyCode == Keys.F12)
+            {
+                txt_siharai_08_Leave(sender, e);
+                支払方法商品明細削除処理();
+                現金以外項目商品明細追加();
+                lab_g_nokori.Text = clfun.数字表示(clfun.g_den_top.税込小計 - 支払方法金額合計取得());
+                // In mode 9 the sale is booked next, so points are worked out again now that a
+                // point payment may have changed.
+                if (set_mode == 9)
+                {
+                    ポイント計算表示処理();
+                }
+                表示処理_商品明細情報();
+                tabmain.SelectedTab = tab_uriage;
+                posent.Focus();
+            }
+        }
+
+        /// <summary>
+        /// The box's number (txt_siharai_NN) is its slot in sonota_siharai.
+        /// </summary>
+        private void txt_siharai_08_Leave(object sender, EventArgs e)
+        {
+            int f = System.Convert.ToInt16(((TextBox)sender).Name.Substring(12));
+            sonota_siharai.金額[f] = System.Convert.ToDecimal(clfun.Val(((TextBox)sender).Text));
+            lab_ent_siharai_zan.Text = "残金額　" + clfun.数字表示(clfun.g_den_top.税込小計 - 支払方法金額合計取得());
+        }
+
+        private void txt_siharai_08_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter is rejected here too, which stops the beep.
+            if (clfun.キー判定(e.KeyChar, 1, 1, ((TextBox)sender).Text, ((TextBox)sender).SelectionStart, ((TextBox)sender).SelectionLength) == 0)
+            {
+                e.Handled = true;
+            }
+        }
+        #endregion
+
         private void txt_sonota_KeyDown(object sender, KeyEventArgs e)
         {
 

@@ -10,6 +10,8 @@ namespace hanbai200
 {
     public partial class entnyusyukin : Form
     {
+        public int flg_henkou = 0;                                     // 変更フラグ
+
         public entnyusyukin()
         {
             InitializeComponent();

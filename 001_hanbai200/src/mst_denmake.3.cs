@@ -14,11 +14,11 @@ namespace hanbai200
 		private void 画面クリア_表()
 		{
 			// The table is reset to exactly two blank rows.
-			this.hyou.RowCount = 2;
-			for (int i = 0; i <= this.hyou.ColumnCount - 1; i++)
+			this.DetailGrid.RowCount = 2;
+			for (int i = 0; i <= this.DetailGrid.ColumnCount - 1; i++)
 			{
-				this.hyou[i, 0].Value = "";
-				this.hyou[i, 1].Value = "";
+				this.DetailGrid[i, 0].Value = "";
+				this.DetailGrid[i, 1].Value = "";
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace hanbai200
 			// Unlike the other combo boxes, this one resets to its tenth entry instead of no
 			// selection.
 			this.cb_print_moji_max.SelectedIndex = 9;
-			this.lab_no.Text = "";
+			this.SlipNoLabel.Text = "";
 			this.txt_syurui.Text = "";
 			this.txt_syurui.Tag = "";
 			this.txt_koumoku_name.Text = "";
@@ -227,7 +227,7 @@ namespace hanbai200
 
 		private void bt_up_Click(object sender, EventArgs e)
 		{
-			int rowIndex = this.hyou.CurrentCell.RowIndex;
+			int rowIndex = this.DetailGrid.CurrentCell.RowIndex;
 			int num = 0;
 			int num2 = 0;
 			if (Convert.ToString(((Button)sender).Name) == "bt_up")
@@ -243,7 +243,7 @@ namespace hanbai200
 			else
 			{
 				// The last row cannot move down.
-				if (rowIndex >= this.hyou.RowCount - 1)
+				if (rowIndex >= this.DetailGrid.RowCount - 1)
 				{
 					return;
 				}
@@ -253,12 +253,12 @@ namespace hanbai200
 			string text = "";
 			string text2 = "";
 			// The two rows swap every column's value. Each value is stored back as a string.
-			for (int i = 0; i <= this.hyou.ColumnCount - 1; i++)
+			for (int i = 0; i <= this.DetailGrid.ColumnCount - 1; i++)
 			{
-				text = Convert.ToString(this.hyou[i, num].Value);
-				text2 = Convert.ToString(this.hyou[i, num2].Value);
-				this.hyou[i, num].Value = text2;
-				this.hyou[i, num2].Value = text;
+				text = Convert.ToString(this.DetailGrid[i, num].Value);
+				text2 = Convert.ToString(this.DetailGrid[i, num2].Value);
+				this.DetailGrid[i, num].Value = text2;
+				this.DetailGrid[i, num2].Value = text;
 			}
 			this.プレビュー表示処理();
 			this.pl_meisai.Visible = false;

@@ -172,7 +172,7 @@ namespace hanbai200
             {
                 // The test reads a version value from han_kihon. Success means the data could be
                 // reached, and the value itself is not used.
-                Int64 c = Convert.ToInt64(clfun.Val(clfun.f_dread("han_kihon", "uridata_ver")));
+                Int64 c = Convert.ToInt64(clfun.Val(clfun.f_dread("han_kihon", "uridata_ver", "", 0)));
                 lab_net_test.Text = "接続成功。画面右上の登録ボタンを押してください。";
             }
             catch

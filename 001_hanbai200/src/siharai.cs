@@ -78,7 +78,7 @@ namespace hanbai200
             yDb.Close();
 
             //ポイント設定-------------------------------
-            string work_val2 = Convert.ToString(clfun.Val(clfun.f_dread("han_kihon", "支払方法ポイント番号", "0")));
+            string work_val2 = Convert.ToString(clfun.Val(clfun.f_dread("han_kihon", "支払方法ポイント番号", "0", 0)));
             // Anything other than "1" to "10", including the "0" default, marks method 1. Saving
             // unchanged then writes "1", not "0".
             switch (work_val2)

@@ -93,6 +93,30 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
+		/// Entry point of hanbai200jyushin.exe: takes the local root from the registry value that
+		/// part 1 writes, the server root from losystem.サーバーＰＣ (the local root when empty),
+		/// and imports the receive folder once.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{	g_lopath=レジ取得("lopath");
+			ADODB.Connection cn=new ADODB.ConnectionClass();
+			ADODB.Recordset rs=new ADODB.RecordsetClass();
+			cn.Open(f_dbpro("losys"),"","",0);
+			rs.CursorLocation=ADODB.CursorLocationEnum.adUseClient;
+			rs.Open("select データ from losystem where 項目='サーバーＰＣ'",cn,ADODB.CursorTypeEnum.adOpenStatic,ADODB.LockTypeEnum.adLockReadOnly,0);
+			if(!rs.EOF)
+			{	g_svpath=read_string(rs.Fields["データ"].Value);
+			}
+			rs.Close();
+			cn.Close();
+			if(""==g_svpath)
+			{	g_svpath=g_lopath;
+			}
+			受信ファイル検索処理();
+		}
+
+		/// <summary>
 		/// Scans the local receive folder once, imports each matching file, deletes it, and then
 		/// ends the process.
 		/// </summary>

@@ -1,0 +1,10 @@
+-- comsys.mdb (svpath): f_dwrite fallback table
+-- Empty tables; columns in the order of the code's creators (cl_table.cs, SplashForm.cs upgrades).
+-- Starting rows are written by the program's first-start setup.
+
+-- no creator: f_dwrite fallback (InvoicePrintForm.6.cs:273)
+CREATE TABLE talnera (
+  項目 VARCHAR(50) COLLATE NOCASE,
+  データ VARCHAR(200) COLLATE NOCASE,
+  更新日 INTEGER
+);

@@ -1,0 +1,47 @@
+-- set_den_data.mdb (lopath): slip and print layouts
+-- Empty tables; columns in the order of the code's creators (cl_table.cs, SplashForm.cs upgrades).
+-- Starting rows are written by the program's first-start setup.
+
+-- cl_table.cs:2065 (old_set_den_print) + 更新日 (mst_denmake_Functions.cs:580)
+CREATE TABLE set_den_print (
+  データー区分 SMALLINT,
+  伝票印刷設定番号 SMALLINT,
+  伝票種類名 VARCHAR(40) COLLATE NOCASE,
+  削除 SMALLINT,
+  行番号 SMALLINT,
+  種類 SMALLINT,
+  表示内容 VARCHAR(80) COLLATE NOCASE,
+  合条件 VARCHAR(80) COLLATE NOCASE,
+  否条件 VARCHAR(80) COLLATE NOCASE,
+  条件値 VARCHAR(80) COLLATE NOCASE,
+  前文1 VARCHAR(80) COLLATE NOCASE,
+  前文2 VARCHAR(80) COLLATE NOCASE,
+  後文1 VARCHAR(80) COLLATE NOCASE,
+  後文2 VARCHAR(80) COLLATE NOCASE,
+  STX位置 DOUBLE,
+  STY位置 DOUBLE,
+  ENX位置 DOUBLE,
+  ENＹ位置 DOUBLE,
+  色 VARCHAR(20) COLLATE NOCASE,
+  サイズ INTEGER,
+  全体用紙サイズ VARCHAR(40) COLLATE NOCASE,
+  全体用紙向 VARCHAR(4) COLLATE NOCASE,
+  セット枚数 SMALLINT,
+  商品行数 SMALLINT,
+  見出売掛本伝 VARCHAR(100) COLLATE NOCASE,
+  見出現金本伝 VARCHAR(100) COLLATE NOCASE,
+  見出売掛返品本伝 VARCHAR(100) COLLATE NOCASE,
+  見出現金返品本伝 VARCHAR(100) COLLATE NOCASE,
+  見出売掛控伝 VARCHAR(100) COLLATE NOCASE,
+  見出現金控伝 VARCHAR(100) COLLATE NOCASE,
+  見出売掛返品控伝 VARCHAR(100) COLLATE NOCASE,
+  見出現金返品控伝 VARCHAR(100) COLLATE NOCASE,
+  見出請求書 VARCHAR(100) COLLATE NOCASE,
+  見出受領書 VARCHAR(100) COLLATE NOCASE,
+  ２枚目印刷フラグ SMALLINT,
+  その他1 VARCHAR(250) COLLATE NOCASE,
+  その他2 VARCHAR(250) COLLATE NOCASE,
+  その他3 VARCHAR(250) COLLATE NOCASE,
+  最大文字数 SMALLINT,
+  更新日 INTEGER
+);

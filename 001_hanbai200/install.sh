@@ -1,0 +1,19 @@
+#!/bin/bash
+# install.sh [tk folder]: lays out the data folder the product's installer made
+# (<tk>/hanbai200/data/...) and creates the empty databases from data/<name>.sql.
+# tk defaults to $HOME/zaldalia/tk (lopath; svpath is the same on one PC).
+# An existing .mdb is left as it is.
+set -e
+tk="${1:-$HOME/zaldalia/tk}"
+src="$(cd "$(dirname "$0")" && pwd)/data"
+d="$tk/hanbai200/data"
+mkdir -p "$d/system/bk" "$d/trn" "$d/jyushin" "$d/info/ver" "$d/img/poscd"
+for n in uridata losys point set_den_data set_den_data_trn bangou_data comsys; do
+	f="$d/system/$n.mdb"
+	if [ -e "$f" ]; then
+		echo "kept $f"
+	else
+		sqlite3 "$f" < "$src/$n.sql"
+		echo "made $f"
+	fi
+done

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace hanbai200
+{
+    public partial class bk_msg : Form
+    {
+        public bk_msg()
+        {
+            InitializeComponent();
+        }
+    }
+}
