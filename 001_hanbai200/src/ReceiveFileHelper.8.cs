@@ -144,7 +144,7 @@ namespace hanbai200
 		    if (clfun.g_kihon.pc_type == 0)
 		    {
 		    	Process p = new Process();
-			    p.StartInfo.FileName = clfun.g_kihon.exepath + @"\hanbai200jyushin.exe";
+			    p.StartInfo.FileName = System.IO.Path.Combine(clfun.g_kihon.exepath, "hanbai200jyushin.exe");
 			    p.Start();
 			    Application.DoEvents();
 		    }

@@ -42,7 +42,7 @@ namespace hanbai200
                 case Keys.Escape: lab_bt_dentou_Click(lab_bt_end, e); break;
                 case Keys.F8: lab_bt_dentou_Click(lab_bt_gamencls, e); break;
                 case Keys.F9: lab_bt_dentou_Click(lab_bt_denken, e); break;
-                case Keys.F10: lab_bt_dentou_Click(lab_bt_denprint, e); e.Handled = true; break;
+                case Keys.F10: lab_bt_dentou_Click(lab_bt_denprint, e); break;
                 case Keys.F11: lab_bt_dentou_Click(lab_bt_densaku, e); break;
                 case Keys.F12: lab_bt_dentou_Click(lab_bt_dentou, e); break;
                 case Keys.F1: マスター検索処理(); break;
@@ -406,35 +406,32 @@ namespace hanbai200
             pd.Print();
         }
 
+        // 伝票一枚（位置はポイント単位）
         private void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Graphics g = e.Graphics;
+            g.PageUnit = GraphicsUnit.Point;
             Font f_title = new Font("MS UI Gothic", 16F, FontStyle.Bold);
-            Font f_mei = new Font("MS UI Gothic", 10F);
+            Font f_mei = new Font("MS UI Gothic", 9F);
             Brush b = Brushes.Black;
-            float x = e.MarginBounds.Left;
-            float y = e.MarginBounds.Top;
-            e.Graphics.DrawString("在庫伝票（" + Convert.ToString(cb_data_kubun.SelectedItem).Substring(0, 20).Trim() + "）", f_title, b, x, y);
-            y += 40;
-            e.Graphics.DrawString("伝票番号：" + lab_denno.Text, f_mei, b, x, y);
-            e.Graphics.DrawString("処理日付：" + ymd.Text, f_mei, b, x + 300, y);
-            y += 20;
-            e.Graphics.DrawString("社員：" + syaincd.Text + "  " + lab_syain.Text, f_mei, b, x, y);
-            y += 30;
-            e.Graphics.DrawString("商品番号", f_mei, b, x, y);
-            e.Graphics.DrawString("商品名", f_mei, b, x + 150, y);
-            e.Graphics.DrawString("数量", f_mei, b, x + 480, y);
-            e.Graphics.DrawString("備考", f_mei, b, x + 560, y);
+            g.DrawString("在庫伝票（" + Convert.ToString(cb_data_kubun.SelectedItem).Substring(0, 20).Trim() + "）", f_title, b, 40, 40);
+            g.DrawString("伝票番号：" + lab_denno.Text + "　　処理日付：" + ymd.Text, f_mei, b, 40, 70);
+            g.DrawString("社員：" + syaincd.Text + "  " + lab_syain.Text, f_mei, b, 40, 84);
+            float y = 104;
+            g.DrawString("商品番号", f_mei, b, 40, y);
+            g.DrawString("商品名", f_mei, b, 130, y);
+            g.DrawString("数量", f_mei, b, 330, y);
+            g.DrawString("備考", f_mei, b, 380, y);
+            g.DrawLine(Pens.Black, 40, y + 14, 560, y + 14);
             y += 18;
-            e.Graphics.DrawLine(Pens.Black, x, y, e.MarginBounds.Right, y);
-            y += 4;
             for (int i = 0; i < hyou.RowCount; i++)
             {
                 if (Convert.ToString(hyou[0, i].Value).Trim() == "") { continue; }
-                e.Graphics.DrawString(Convert.ToString(hyou[0, i].Value), f_mei, b, x, y);
-                e.Graphics.DrawString(Convert.ToString(hyou[1, i].Value), f_mei, b, x + 150, y);
-                e.Graphics.DrawString(clfun.数字表示(hyou[2, i].Value), f_mei, b, x + 480, y);
-                e.Graphics.DrawString(Convert.ToString(hyou[3, i].Value), f_mei, b, x + 560, y);
-                y += 15;
+                g.DrawString(Convert.ToString(hyou[0, i].Value), f_mei, b, new RectangleF(40, y, 88, 14));
+                g.DrawString(Convert.ToString(hyou[1, i].Value), f_mei, b, new RectangleF(130, y, 195, 14));
+                g.DrawString(clfun.数字表示(hyou[2, i].Value), f_mei, b, 330, y);
+                g.DrawString(Convert.ToString(hyou[3, i].Value), f_mei, b, 380, y);
+                y += 13;
             }
             e.HasMorePages = false;
         }

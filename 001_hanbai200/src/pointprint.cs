@@ -49,33 +49,37 @@ namespace hanbai200
             this.Close();
         }
 
-        // 一枚ごとに枠を描き、ページに入るだけ縦に並べる
+        // 一枚ごとに枠を描き、ページに入るだけ縦に並べる（位置はポイント単位）
         private void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Graphics g = e.Graphics;
+            g.PageUnit = GraphicsUnit.Point;
             Font f_title = new Font("MS UI Gothic", 20F, FontStyle.Bold);
             Font f_kin = new Font("MS UI Gothic", 24F, FontStyle.Bold);
             Font f_msg = new Font("MS UI Gothic", 11F);
             StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Center;
-            float x = e.MarginBounds.Left;
-            float w = e.MarginBounds.Width;
-            float y = e.MarginBounds.Top;
-            const float h = 300;
+            // MarginBounds は 1/100 インチ
+            float x = e.MarginBounds.Left * 0.72F;
+            float w = e.MarginBounds.Width * 0.72F;
+            float y = e.MarginBounds.Top * 0.72F;
+            float bottom = e.MarginBounds.Bottom * 0.72F;
+            const float h = 210;
 
-            while (印字済枚数 < clfun.point.商品券印字_発行枚数 && (y + h <= e.MarginBounds.Bottom || y == e.MarginBounds.Top))
+            while (印字済枚数 < clfun.point.商品券印字_発行枚数 && (y + h <= bottom || y == e.MarginBounds.Top * 0.72F))
             {
-                e.Graphics.DrawRectangle(Pens.Black, x, y, w, h);
-                e.Graphics.DrawString(clfun.point.set_商品券タイトル, f_title, Brushes.Black, new RectangleF(x, y + 20, w, 40), sf);
-                e.Graphics.DrawString("￥" + string.Format("{0:#,0}", clfun.point.set_商品券発行額) + "－", f_kin, Brushes.Black, new RectangleF(x, y + 75, w, 50), sf);
-                e.Graphics.DrawString(clfun.point.set_商品券コメント1, f_msg, Brushes.Black, new RectangleF(x, y + 150, w, 25), sf);
-                e.Graphics.DrawString(clfun.point.set_商品券コメント2, f_msg, Brushes.Black, new RectangleF(x, y + 175, w, 25), sf);
-                e.Graphics.DrawString(clfun.point.set_商品券コメント3, f_msg, Brushes.Black, new RectangleF(x, y + 200, w, 25), sf);
+                g.DrawRectangle(Pens.Black, x, y, w, h);
+                g.DrawString(clfun.point.set_商品券タイトル, f_title, Brushes.Black, new RectangleF(x, y + 14, w, 30), sf);
+                g.DrawString("￥" + string.Format("{0:#,0}", clfun.point.set_商品券発行額) + "－", f_kin, Brushes.Black, new RectangleF(x, y + 54, w, 36), sf);
+                g.DrawString(clfun.point.set_商品券コメント1, f_msg, Brushes.Black, new RectangleF(x, y + 110, w, 18), sf);
+                g.DrawString(clfun.point.set_商品券コメント2, f_msg, Brushes.Black, new RectangleF(x, y + 128, w, 18), sf);
+                g.DrawString(clfun.point.set_商品券コメント3, f_msg, Brushes.Black, new RectangleF(x, y + 146, w, 18), sf);
                 if (clfun.point.商品券有効期限表示日 != "")
                 {
-                    e.Graphics.DrawString("有効期限：" + clfun.point.商品券有効期限表示日, f_msg, Brushes.Black, new RectangleF(x, y + 250, w, 25), sf);
+                    g.DrawString("有効期限：" + clfun.point.商品券有効期限表示日, f_msg, Brushes.Black, new RectangleF(x, y + 176, w, 18), sf);
                 }
                 印字済枚数++;
-                y += h + 20;
+                y += h + 14;
             }
             e.HasMorePages = 印字済枚数 < clfun.point.商品券印字_発行枚数;
         }

@@ -157,6 +157,14 @@ namespace ADODB
 		// a column, a literal, a function call or a bracketed expression
 		const string Operand = "((?:\\w+\\s*)?\\((?>[^()]+|\\((?<d>)|\\)(?<-d>))*(?(d)(?!))\\)|\u0001\\d+\u0001|[\\w.\"]+)";
 
+		// The files a statement names are attached for that statement only: the program deletes
+		// and recreates its scratch files between statements.
+		internal void DetachAll()
+		{
+			foreach (string alias in attached.Values) Run("DETACH DATABASE " + alias);
+			attached.Clear();
+		}
+
 		string Attach(string file)
 		{
 			string alias;

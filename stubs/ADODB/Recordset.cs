@@ -29,7 +29,7 @@ namespace ADODB
 
 		public CursorLocationEnum CursorLocation { get; set; } = CursorLocationEnum.adUseServer;
 		public int State { get { return open ? 1 : 0; } }
-		public bool EOF { get { Check(); return pos >= view.Count; } }
+		public bool EOF { get { Check(); return pos >= view.Count || view.Count == 0; } }
 		public bool BOF { get { Check(); return pos < 0 || view.Count == 0; } }
 		public int RecordCount { get { Check(); return view.Count; } }
 		public Fields Fields { get { return fields; } }
@@ -63,6 +63,12 @@ namespace ADODB
 			if (conn == null) throw _Connection.Error("接続が指定されていません。");
 			lockType = LockType;
 			if (Regex.IsMatch(sql.Trim(), @"^\w+$")) sql = "select * from " + sql.Trim();
+			try { Load(sql, prms); }
+			finally { if (conn.Db != null) conn.DetachAll(); }
+		}
+
+		void Load(string sql, IList<object> prms)
+		{
 			string target, list, rest;
 			sql = conn.Translate(sql, out target, out list, out rest);
 			if (target != null) { Affected = conn.SelectInto(target, list, rest, prms); return; }
@@ -205,11 +211,11 @@ namespace ADODB
 			{
 				string where = " WHERE rowid = ?";
 				vals.Add(row.Id);
-				// a pessimistic lock: the row must still hold what was read (another process may
-				// have taken the same number meanwhile)
+				// a pessimistic lock: the row must still hold the text that was read (another
+				// process may have taken the same number meanwhile)
 				if (lockType == LockTypeEnum.adLockPessimistic)
 					for (int i = 0; i < fields.Count; i++)
-						if (row.Dirty[i]) { where += " AND " + _Connection.Q(fields.List[i].Name) + " IS ?"; vals.Add(row.Orig[i]); }
+						if (row.Dirty[i] && fields.List[i].Type == DataTypeEnum.adVarWChar) { where += " AND " + _Connection.Q(fields.List[i].Name) + " IS ?"; vals.Add(row.Orig[i]); }
 				if (conn.Run("UPDATE " + table + " SET " + string.Join(",", cols.Select(x => x + " = ?")) + where, vals) == 0)
 					throw _Connection.Error("更新する行が見つかりません。最後に読み取ったときから、いくつかの値が変更されている可能性があります。");
 			}
@@ -268,7 +274,8 @@ namespace ADODB
 			var dup = names.GroupBy(x => x, StringComparer.OrdinalIgnoreCase).Where(g => g.Count() > 1).Select(g => g.Key).ToList();
 			if (dup.Count > 0)
 			{
-				DataTable st = r.GetSchemaTable();
+				DataTable st;
+				try { st = r.GetSchemaTable(); } catch (Exception) { return names; }
 				for (int i = 0; i < names.Length; i++)
 				{
 					string t = Convert.ToString(st.Rows[i]["BaseTableName"]);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Mono.Data.Sqlite;
 
 namespace hanbai200.Tests
@@ -39,6 +40,28 @@ namespace hanbai200.Tests
 			string tk = Path.Combine(Path.GetTempPath(), "hb200_" + Guid.NewGuid().ToString("N"), "tk");
 			Run("bash", "\"" + Path.Combine(Root, "001_hanbai200", "install.sh") + "\" \"" + tk + "\"");
 			return tk;
+		}
+
+		/// <summary>Waits until part 2 has imported every finished receive file of tk.</summary>
+		public static void WaitImport(string tk)
+		{
+			string dir = Path.Combine(tk, "hanbai200", "data", "jyushin");
+			Ui.Pump(() => !Directory.GetFiles(dir, "*.dat").Any(f => new FileInfo(f).Length >= 15)
+				&& Process.GetProcessesByName("hanbai200jyushin").Length == 0, 30000);
+		}
+
+		/// <summary>The text of the newest PDF that the cups-pdf queue wrote after since.</summary>
+		public static string PdfText(DateTime since)
+		{
+			string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+			string pdf = null;
+			Ui.Pump(() => (pdf = Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").Where(f => File.GetLastWriteTime(f) >= since)
+				.OrderBy(f => File.GetLastWriteTime(f)).LastOrDefault() : null) != null, 30000);
+			if (pdf == null) throw new Exception("no PDF printed");
+			Ui.Pump(null, 1000);
+			string txt = Path.GetTempFileName();
+			Run("pdftotext", "-layout \"" + pdf + "\" \"" + txt + "\"");
+			return File.ReadAllText(txt);
 		}
 
 		public static string Db(string tk, string name) => Path.Combine(tk, "hanbai200", "data", "system", name + ".mdb");
