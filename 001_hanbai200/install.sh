@@ -14,6 +14,11 @@ for n in uridata losys point set_den_data set_den_data_trn bangou_data comsys; d
 		echo "kept $f"
 	else
 		sqlite3 "$f" < "$src/$n.sql"
+		[ "$n" = set_den_data ] && made_den=1
 		echo "made $f"
 	fi
 done
+# The first layouts, merged into set_den_data(_trn) at the next start (SplashForm 伝票ファイル追加処理).
+if [ "$made_den" = 1 ]; then
+	cat "$src/set_den_data.sql" "$src/trn_denset.sql" | sqlite3 "$d/system/trn_denset01.mdb"
+fi

@@ -161,7 +161,11 @@ namespace hanbai200
 			cb_set_size.Items.Clear();
 			// The printer name is read from the combo's current selection, so cb_printer must
 			// already hold a selection before this runs.
-			PrintSettings.PrinterName = Convert.ToString(cb_printer.SelectedItem);
+			// An empty name means the default printer, as in .NET (Mono refuses the empty name).
+			if (Convert.ToString(cb_printer.SelectedItem) != "")
+			{
+				PrintSettings.PrinterName = Convert.ToString(cb_printer.SelectedItem);
+			}
 
 			string pysiz_na = "";
 			// The three arrays are rebuilt on every call and share one index with

@@ -70,9 +70,10 @@ namespace hanbai200.Tests
 		}
 
 		/// <summary>Starts the program on the data folder tk as Program.Main does; returns main with its home screen.</summary>
-		public static main Start(string tk)
+		public static main Start(string tk, Action setup = null)
 		{
 			Reset();
+			setup?.Invoke();
 			using (var k = Registry.CurrentUser.CreateSubKey(@"software\altevia\hanbai\200")) k.SetValue("lopath", tk);
 			clfun.g_kihon.flg_backup = 1;
 			Application.Run(new SplashForm());
