@@ -319,7 +319,7 @@ namespace hanbai200
 					@"\data\img\poscd\" + img_file;
 
 					g.Clear(Color.White);
-					g.DrawImage(Image.FromFile(img_file), 0, 0);
+					g.DrawImage(Image.FromStream(new MemoryStream(File.ReadAllBytes(img_file))), 0, 0);
 				}
 				else
 				{
