@@ -295,7 +295,7 @@ namespace hanbai200
 			}catch{
 				return;
 			}
-			e.Graphics.DrawImage(Image.FromFile(get_imgpath), (float)(pr_st_x - print_margin[0, 2]), (float)(pr_st_y - print_margin[0, 0]));
+			e.Graphics.DrawImage(Image.FromStream(new MemoryStream(File.ReadAllBytes(get_imgpath))), (float)(pr_st_x - print_margin[0, 2]), (float)(pr_st_y - print_margin[0, 0]));
 		}
 		//　バーコード出力
 		private void print_バーコード(string get_cd, double st_xichi, double st_yichi,double en_xichi,double en_yichi , System.Drawing.Printing.PrintPageEventArgs e)

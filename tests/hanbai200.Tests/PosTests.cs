@@ -9,6 +9,7 @@ namespace hanbai200.Tests
 	public class PosTests
 	{
 		string tk, uri;
+		static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
 		main m;
 
 		/// <summary>
@@ -75,6 +76,7 @@ namespace hanbai200.Tests
 		public void SaleOfThreeItemsPaidByCardAndCashShowsChangeImportsAndPrintsReceipt()
 		{
 			Start(points: true);
+			File.WriteAllBytes(Path.Combine(tk, "hanbai200", "data", "img", "img_logo80.bmp"), Png);   // the shop's logo on the receipt
 			var box = Pos(slip: 2, mode: 1);
 			Key(box, "1001", Keys.F2);
 			Ui.Type(box, "10000001");
@@ -192,8 +194,7 @@ namespace hanbai200.Tests
 		public void DisplayScheduleIsSavedAndCustomerDisplayShowsAmountDueAndChange()
 		{
 			Start();
-			File.WriteAllBytes(Path.Combine(tk, "hanbai200", "data", "img", "poscd", "ad1.png"), Convert.FromBase64String(
-				"iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg=="));
+			File.WriteAllBytes(Path.Combine(tk, "hanbai200", "data", "img", "poscd", "ad1.png"), Png);
 			Ui.Click(m, "top_pos");
 			Ui.Click(Ui.Child(m), "lab_mst_poscd");
 			var f = Application.OpenForms["mst01poscd"];
