@@ -139,6 +139,9 @@ namespace ADODB
 				s = "UPDATE " + u.Groups[1].Value + " SET " + string.Join(",", sets) + " FROM " + u.Groups[2].Value
 					+ " WHERE (" + u.Groups[3].Value + ")" + (u.Groups[5].Success ? " AND (" + u.Groups[5].Value + ")" : "");
 			}
+			// UPDATE a SET a.x = … → UPDATE a SET x = …
+			else if ((u = Regex.Match(s, @"^(update\s+\S+\s+set\s+)(.*?)(\s+where\s+.*)?$", RO)).Success)
+				s = u.Groups[1].Value + string.Join(",", SplitTop(u.Groups[2].Value).ConvertAll(a => Regex.Replace(a, @"^\s*[^\s.=()]+\.", ""))) + u.Groups[3].Value;
 			// Jet index names belong to their table; SQLite's to the whole file.
 			s = Regex.Replace(s, @"^create\s+(unique\s+)?index\s+(\S+)\s+on\s+(\S+)", m =>
 				"CREATE " + m.Groups[1].Value + "INDEX " + Q(m.Groups[3].Value.Trim('"') + "_" + m.Groups[2].Value.Trim('"')) + " ON " + m.Groups[3].Value, RO);
