@@ -1831,7 +1831,7 @@ namespace hanbai200 {
                 if (filename == "") {
                     continue;
                 }
-                denset_file = filename.Substring(searchpath.Length);
+                denset_file = Path.GetFileName(filename);
                 if (denset_file.Length < 10 || denset_file.Substring(0, 10) != "trn_denset" || clfun.Right(denset_file, 4) != ".mdb") {
                     continue;
                 }
