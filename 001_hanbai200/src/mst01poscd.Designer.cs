@@ -2,23 +2,8 @@ namespace hanbai200
 {
     partial class mst01poscd
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.lab_midasi = new System.Windows.Forms.Label();
-            this.pl_msg_ms = new System.Windows.Forms.Panel();
-            this.lab_komento = new System.Windows.Forms.Label();
-            this.lab_msg = new System.Windows.Forms.Label();
             this.lab_bt_end = new System.Windows.Forms.Label();
             this.lab_bt_del = new System.Windows.Forms.Label();
             this.lab_bt_tou = new System.Windows.Forms.Label();
@@ -40,88 +25,18 @@ namespace hanbai200
             this.hyou = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.hyou_img)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hyou)).BeginInit();
-            this.pl_msg_ms.SuspendLayout();
             this.SuspendLayout();
-            this.lab_midasi.BackColor = System.Drawing.Color.MediumBlue;
-            this.lab_midasi.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_midasi.ForeColor = System.Drawing.Color.White;
-            this.lab_midasi.Image = global::hanbai200.Properties.Resources.ent_midasi_uri;
-            this.lab_midasi.Location = new System.Drawing.Point(12, 6);
-            this.lab_midasi.Name = "lab_midasi";
-            this.lab_midasi.Size = new System.Drawing.Size(367, 23);
-            this.lab_midasi.Text = "　POSカスタマディスプレイ設定";
-            this.lab_midasi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.pl_msg_ms.BackgroundImage = global::hanbai200.Properties.Resources.msg_back;
-            this.pl_msg_ms.Controls.Add(this.lab_komento);
-            this.pl_msg_ms.Location = new System.Drawing.Point(16, 38);
-            this.pl_msg_ms.Name = "pl_msg_ms";
-            this.pl_msg_ms.Size = new System.Drawing.Size(569, 61);
-            this.lab_komento.BackColor = System.Drawing.Color.Transparent;
-            this.lab_komento.Location = new System.Drawing.Point(7, 6);
-            this.lab_komento.Name = "lab_komento";
-            this.lab_komento.Size = new System.Drawing.Size(534, 50);
-            this.lab_msg.BackColor = System.Drawing.Color.White;
-            this.lab_msg.Font = new System.Drawing.Font("MS UI Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_msg.ForeColor = System.Drawing.Color.Red;
-            this.lab_msg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_msg.Location = new System.Drawing.Point(22, 105);
-            this.lab_msg.Name = "lab_msg";
-            this.lab_msg.Size = new System.Drawing.Size(276, 30);
-            this.lab_bt_end.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_end.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_end.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_end.Location = new System.Drawing.Point(700, 4);
-            this.lab_bt_end.Name = "lab_bt_end";
-            this.lab_bt_end.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_end.Text = "閉じる\r\n[Esc]";
-            this.lab_bt_end.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_end.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_end.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_end.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_del.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_del.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_del.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_del.Location = new System.Drawing.Point(460, 105);
-            this.lab_bt_del.Name = "lab_bt_del";
-            this.lab_bt_del.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_del.Text = "削除\r\n[F11]";
-            this.lab_bt_del.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_del.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_del.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_del.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_tou.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_tou.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_tou.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_tou.Location = new System.Drawing.Point(540, 105);
-            this.lab_bt_tou.Name = "lab_bt_tou";
-            this.lab_bt_tou.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_tou.Text = "登録\r\n[F12]";
-            this.lab_bt_tou.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_tou.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_tou.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_tou.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_cls.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_cls.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_cls.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_cls.Location = new System.Drawing.Point(620, 105);
-            this.lab_bt_cls.Name = "lab_bt_cls";
-            this.lab_bt_cls.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_cls.Text = "画面クリア\r\n[F8]";
-            this.lab_bt_cls.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_cls.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_cls.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_cls.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
+            マスター見出設定("POSカスタマディスプレイ設定");
+            ボタン設定(this.lab_bt_end, "lab_bt_end", "閉じる\r\n[Esc]", 700, 4, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_del, "lab_bt_del", "削除\r\n[F11]", 460, 105, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_tou, "lab_bt_tou", "登録\r\n[F12]", 540, 105, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_cls, "lab_bt_cls", "画面クリア\r\n[F8]", 620, 105, this.メインボタン_リック処理);
             this.chk_use.Location = new System.Drawing.Point(16, 145);
             this.chk_use.Name = "chk_use";
             this.chk_use.Size = new System.Drawing.Size(260, 22);
             this.chk_use.TabIndex = 1;
             this.chk_use.Text = "カスタマディスプレイを使用する";
-            this.label1.BackColor = System.Drawing.Color.SteelBlue;
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(290, 145);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(90, 22);
-            this.label1.Text = "文字サイズ";
+            項目見出設定(this.label1, "label1", "文字サイズ", 290, 145, 90);
             this.mojisize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.mojisize.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.mojisize.Location = new System.Drawing.Point(383, 145);
@@ -129,12 +44,7 @@ namespace hanbai200
             this.mojisize.Size = new System.Drawing.Size(50, 22);
             this.mojisize.TabIndex = 2;
             this.mojisize.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label2.BackColor = System.Drawing.Color.SteelBlue;
-            this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(445, 145);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(100, 22);
-            this.label2.Text = "画像切替(秒)";
+            項目見出設定(this.label2, "label2", "画像切替(秒)", 445, 145, 100);
             this.hyouji_time.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.hyouji_time.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.hyouji_time.Location = new System.Drawing.Point(548, 145);
@@ -142,24 +52,14 @@ namespace hanbai200
             this.hyouji_time.Size = new System.Drawing.Size(50, 22);
             this.hyouji_time.TabIndex = 3;
             this.hyouji_time.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label3.BackColor = System.Drawing.Color.SteelBlue;
-            this.label3.ForeColor = System.Drawing.Color.White;
-            this.label3.Location = new System.Drawing.Point(16, 180);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(106, 22);
-            this.label3.Text = "曜日";
+            項目見出設定(this.label3, "label3", "曜日", 16, 180, 106);
             this.youbi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.youbi.Location = new System.Drawing.Point(125, 180);
             this.youbi.Name = "youbi";
             this.youbi.Size = new System.Drawing.Size(80, 21);
             this.youbi.TabIndex = 4;
             this.youbi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label4.BackColor = System.Drawing.Color.SteelBlue;
-            this.label4.ForeColor = System.Drawing.Color.White;
-            this.label4.Location = new System.Drawing.Point(16, 208);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(106, 22);
-            this.label4.Text = "表示時間";
+            項目見出設定(this.label4, "label4", "表示時間", 16, 208, 106);
             this.st_time.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.st_time.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.st_time.MaxLength = 4;
@@ -190,17 +90,7 @@ namespace hanbai200
             this.hyou_img.Name = "hyou_img";
             this.hyou_img.Size = new System.Drawing.Size(420, 280);
             this.hyou_img.TabIndex = 7;
-            this.lab_bt_img.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_img.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_img.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_img.Location = new System.Drawing.Point(445, 240);
-            this.lab_bt_img.Name = "lab_bt_img";
-            this.lab_bt_img.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_img.Text = "画像選択";
-            this.lab_bt_img.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_img.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_img.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_img.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
+            ボタン設定(this.lab_bt_img, "lab_bt_img", "画像選択", 445, 240, this.メインボタン_リック処理);
             this.hyou.AllowUserToAddRows = false;
             this.hyou.RowTemplate.Height = 21;
             this.hyou.TabStop = false;
@@ -249,10 +139,6 @@ namespace hanbai200
 
         }
 
-        private System.Windows.Forms.Label lab_midasi;
-        private System.Windows.Forms.Panel pl_msg_ms;
-        private System.Windows.Forms.Label lab_komento;
-        private System.Windows.Forms.Label lab_msg;
         private System.Windows.Forms.Label lab_bt_end;
         private System.Windows.Forms.Label lab_bt_del;
         private System.Windows.Forms.Label lab_bt_tou;

@@ -10,7 +10,7 @@ namespace hanbai200
     // POSカスタマディスプレイ設定：表示スケジュール（poscd）と losystem の POSカスタマ使用/サイズ/表示時間
     // poscd は 曜日（0:毎日 1:月～7:日）、st時間～en時間（hhmm、en時間は2400まで）、画像ファイル01～15
     // 画像は data\img\poscd に置き、ファイル名だけを持つ（posdis が順に表示）
-    public partial class mst01poscd : Form
+    public partial class mst01poscd : mst_kihon
     {
         private int sysno = 0;          // 表示中のシステム番号（0:新規）
         private string sakusei = "";    // 表示中のデーター作成日時
@@ -57,16 +57,6 @@ namespace hanbai200
             Location = new System.Drawing.Point(System.Windows.Forms.Form.ActiveForm.Location.X + 50, System.Windows.Forms.Form.ActiveForm.Location.Y + 50);
         }
 
-        private static void パラメータ付きオープン(ADODB.Recordset rs, ADODB.Connection cn, string sql, int no)
-        {
-            ADODB.Command cmd = new ADODB.Command();
-            cmd.ActiveConnection = cn;
-            cmd.CommandText = sql;
-            cmd.Parameters.Append(cmd.CreateParameter("no", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, no));
-            rs.CursorLocation = CursorLocationEnum.adUseClient;
-            rs.Open(cmd, Type.Missing, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockOptimistic, -1);
-        }
-
         private static string 時刻表示(object get_time)
         {
             int t = Convert.ToInt16(clfun.Val(get_time));
@@ -110,22 +100,6 @@ namespace hanbai200
                     Close();
                     break;
             }
-        }
-
-        private void メインボタン_マウスEnter(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_focus;
-            ((Label)sender).ForeColor = Color.White;
-
-            lab_komento.Text = HelpText.操作説明(this.Name, ((Label)sender).Name);      // 操作説明
-        }
-
-        private void メインボタン_マウスLeave(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_up;
-            ((Label)sender).ForeColor = Color.Black;
-
-            lab_komento.Text = "";
         }
 
         private void メインボタン_共通キー操作Keydown(object sender, KeyEventArgs e)
@@ -183,7 +157,7 @@ namespace hanbai200
                 }
                 else
                 {
-                    パラメータ付きオープン(rs, conn, "delete * from poscd where システム番号=?", sysno);
+                    パラメータ付きオープン(rs, conn, "delete * from poscd where システム番号=?", LockTypeEnum.adLockOptimistic, sysno);
                 }
                 rs.Open("poscd", conn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockOptimistic, 0);
                 rs.AddNew("システム番号", sysno);
@@ -223,7 +197,7 @@ namespace hanbai200
             ADODB.Connection conn = new ConnectionClass();
             ADODB.Recordset rs = new RecordsetClass();
             conn.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
-            パラメータ付きオープン(rs, conn, "delete * from poscd where システム番号=?", sysno);
+            パラメータ付きオープン(rs, conn, "delete * from poscd where システム番号=?", LockTypeEnum.adLockOptimistic, sysno);
             conn.Close();
 
             clfun.g_posdis.next_c_time = 0;
@@ -238,7 +212,7 @@ namespace hanbai200
             ADODB.Connection conn = new ConnectionClass();
             ADODB.Recordset rs = new RecordsetClass();
             conn.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
-            パラメータ付きオープン(rs, conn, "select * from poscd where システム番号=?", get_no);
+            パラメータ付きオープン(rs, conn, "select * from poscd where システム番号=?", LockTypeEnum.adLockOptimistic, get_no);
             if (!rs.EOF)
             {
                 sysno = get_no;

@@ -2,23 +2,8 @@ namespace hanbai200
 {
     partial class mst_gl
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.lab_midasi = new System.Windows.Forms.Label();
-            this.pl_msg_ms = new System.Windows.Forms.Panel();
-            this.lab_komento = new System.Windows.Forms.Label();
-            this.lab_msg = new System.Windows.Forms.Label();
             this.lab_bt_end = new System.Windows.Forms.Label();
             this.lab_bt_print = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -38,62 +23,12 @@ namespace hanbai200
             this.name_g3 = new System.Windows.Forms.TextBox();
             this.lab_bt_tou_gl3 = new System.Windows.Forms.Label();
             this.lab_bt_del_gl3 = new System.Windows.Forms.Label();
-            this.pl_msg_ms.SuspendLayout();
             this.SuspendLayout();
-            this.lab_midasi.BackColor = System.Drawing.Color.MediumBlue;
-            this.lab_midasi.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_midasi.ForeColor = System.Drawing.Color.White;
-            this.lab_midasi.Image = global::hanbai200.Properties.Resources.ent_midasi_uri;
-            this.lab_midasi.Location = new System.Drawing.Point(12, 6);
-            this.lab_midasi.Name = "lab_midasi";
-            this.lab_midasi.Size = new System.Drawing.Size(367, 23);
-            this.lab_midasi.Text = "　グループマスター";
-            this.lab_midasi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.pl_msg_ms.BackgroundImage = global::hanbai200.Properties.Resources.msg_back;
-            this.pl_msg_ms.Controls.Add(this.lab_komento);
-            this.pl_msg_ms.Location = new System.Drawing.Point(16, 38);
-            this.pl_msg_ms.Name = "pl_msg_ms";
-            this.pl_msg_ms.Size = new System.Drawing.Size(569, 61);
-            this.lab_komento.BackColor = System.Drawing.Color.Transparent;
-            this.lab_komento.Location = new System.Drawing.Point(7, 6);
-            this.lab_komento.Name = "lab_komento";
-            this.lab_komento.Size = new System.Drawing.Size(534, 50);
-            this.lab_msg.BackColor = System.Drawing.Color.White;
-            this.lab_msg.Font = new System.Drawing.Font("MS UI Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_msg.ForeColor = System.Drawing.Color.Red;
-            this.lab_msg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_msg.Location = new System.Drawing.Point(22, 105);
-            this.lab_msg.Name = "lab_msg";
-            this.lab_msg.Size = new System.Drawing.Size(276, 30);
-            this.lab_bt_end.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_end.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_end.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_end.Location = new System.Drawing.Point(540, 4);
-            this.lab_bt_end.Name = "lab_bt_end";
-            this.lab_bt_end.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_end.Text = "閉じる\r\n[Esc]";
-            this.lab_bt_end.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_end.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_end.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_end.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_print.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_print.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_print.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_print.Location = new System.Drawing.Point(460, 4);
-            this.lab_bt_print.Name = "lab_bt_print";
-            this.lab_bt_print.Size = new System.Drawing.Size(80, 30);
+            マスター見出設定("グループマスター");
+            ボタン設定(this.lab_bt_end, "lab_bt_end", "閉じる\r\n[Esc]", 540, 4, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_print, "lab_bt_print", "印　刷\r\n[F10]", 460, 4, this.メインボタン_リック処理);
             this.lab_bt_print.Tag = "gl";
-            this.lab_bt_print.Text = "印　刷\r\n[F10]";
-            this.lab_bt_print.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_print.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_print.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_print.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.label1.BackColor = System.Drawing.Color.SteelBlue;
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(16, 145);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(106, 22);
-            this.label1.Text = "グループ種類";
+            項目見出設定(this.label1, "label1", "グループ種類", 16, 145, 106);
             this.cb_gl_syurui.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_gl_syurui.Location = new System.Drawing.Point(125, 145);
             this.cb_gl_syurui.Name = "cb_gl_syurui";
@@ -102,12 +37,7 @@ namespace hanbai200
             this.cb_gl_syurui.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.cb_gl_syurui.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.cb_gl_syurui.SelectedIndexChanged += new System.EventHandler(this.cb_gl_syurui_SelectedIndexChanged);
-            this.label2.BackColor = System.Drawing.Color.SteelBlue;
-            this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(16, 180);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(190, 22);
-            this.label2.Text = "第１グループ";
+            項目見出設定(this.label2, "label2", "第１グループ", 16, 180, 190);
             this.list_g1.IntegralHeight = false;
             this.list_g1.Location = new System.Drawing.Point(16, 205);
             this.list_g1.Name = "list_g1";
@@ -122,34 +52,9 @@ namespace hanbai200
             this.name_g1.TabIndex = 3;
             this.name_g1.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.name_g1.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
-            this.lab_bt_tou_gl1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_tou_gl1.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_tou_gl1.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_tou_gl1.Location = new System.Drawing.Point(16, 480);
-            this.lab_bt_tou_gl1.Name = "lab_bt_tou_gl1";
-            this.lab_bt_tou_gl1.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_tou_gl1.Text = "登録";
-            this.lab_bt_tou_gl1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_tou_gl1.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_tou_gl1.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_tou_gl1.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_del_gl1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_del_gl1.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_del_gl1.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_del_gl1.Location = new System.Drawing.Point(126, 480);
-            this.lab_bt_del_gl1.Name = "lab_bt_del_gl1";
-            this.lab_bt_del_gl1.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_del_gl1.Text = "削除";
-            this.lab_bt_del_gl1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_del_gl1.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_del_gl1.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_del_gl1.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.label3.BackColor = System.Drawing.Color.SteelBlue;
-            this.label3.ForeColor = System.Drawing.Color.White;
-            this.label3.Location = new System.Drawing.Point(216, 180);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(190, 22);
-            this.label3.Text = "第２グループ";
+            ボタン設定(this.lab_bt_tou_gl1, "lab_bt_tou_gl1", "登録", 16, 480, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_del_gl1, "lab_bt_del_gl1", "削除", 126, 480, this.メインボタン_リック処理);
+            項目見出設定(this.label3, "label3", "第２グループ", 216, 180, 190);
             this.list_g2.IntegralHeight = false;
             this.list_g2.Location = new System.Drawing.Point(216, 205);
             this.list_g2.Name = "list_g2";
@@ -164,34 +69,9 @@ namespace hanbai200
             this.name_g2.TabIndex = 5;
             this.name_g2.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.name_g2.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
-            this.lab_bt_tou_gl2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_tou_gl2.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_tou_gl2.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_tou_gl2.Location = new System.Drawing.Point(216, 480);
-            this.lab_bt_tou_gl2.Name = "lab_bt_tou_gl2";
-            this.lab_bt_tou_gl2.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_tou_gl2.Text = "登録";
-            this.lab_bt_tou_gl2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_tou_gl2.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_tou_gl2.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_tou_gl2.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_del_gl2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_del_gl2.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_del_gl2.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_del_gl2.Location = new System.Drawing.Point(326, 480);
-            this.lab_bt_del_gl2.Name = "lab_bt_del_gl2";
-            this.lab_bt_del_gl2.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_del_gl2.Text = "削除";
-            this.lab_bt_del_gl2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_del_gl2.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_del_gl2.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_del_gl2.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.label4.BackColor = System.Drawing.Color.SteelBlue;
-            this.label4.ForeColor = System.Drawing.Color.White;
-            this.label4.Location = new System.Drawing.Point(416, 180);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(190, 22);
-            this.label4.Text = "第３グループ";
+            ボタン設定(this.lab_bt_tou_gl2, "lab_bt_tou_gl2", "登録", 216, 480, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_del_gl2, "lab_bt_del_gl2", "削除", 326, 480, this.メインボタン_リック処理);
+            項目見出設定(this.label4, "label4", "第３グループ", 416, 180, 190);
             this.list_g3.IntegralHeight = false;
             this.list_g3.Location = new System.Drawing.Point(416, 205);
             this.list_g3.Name = "list_g3";
@@ -206,28 +86,8 @@ namespace hanbai200
             this.name_g3.TabIndex = 7;
             this.name_g3.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.name_g3.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
-            this.lab_bt_tou_gl3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_tou_gl3.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_tou_gl3.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_tou_gl3.Location = new System.Drawing.Point(416, 480);
-            this.lab_bt_tou_gl3.Name = "lab_bt_tou_gl3";
-            this.lab_bt_tou_gl3.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_tou_gl3.Text = "登録";
-            this.lab_bt_tou_gl3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_tou_gl3.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_tou_gl3.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_tou_gl3.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_del_gl3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_del_gl3.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_del_gl3.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_del_gl3.Location = new System.Drawing.Point(526, 480);
-            this.lab_bt_del_gl3.Name = "lab_bt_del_gl3";
-            this.lab_bt_del_gl3.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_del_gl3.Text = "削除";
-            this.lab_bt_del_gl3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_del_gl3.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_del_gl3.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_del_gl3.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
+            ボタン設定(this.lab_bt_tou_gl3, "lab_bt_tou_gl3", "登録", 416, 480, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_del_gl3, "lab_bt_del_gl3", "削除", 526, 480, this.メインボタン_リック処理);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
@@ -266,10 +126,6 @@ namespace hanbai200
 
         }
 
-        private System.Windows.Forms.Label lab_midasi;
-        private System.Windows.Forms.Panel pl_msg_ms;
-        private System.Windows.Forms.Label lab_komento;
-        private System.Windows.Forms.Label lab_msg;
         private System.Windows.Forms.Label lab_bt_end;
         private System.Windows.Forms.Label lab_bt_print;
         private System.Windows.Forms.Label label1;

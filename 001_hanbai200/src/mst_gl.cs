@@ -8,7 +8,7 @@ namespace hanbai200
 {
     // グループマスター：gl の 区分（1:顧客 2:仕入先 3:商品 4:社員）ごとの第１～第３グループ名
     // 第１グループは GL2=GL3=0、第２グループは GL3=0 の行。各リストの先頭「（新規）」を選んで登録すると番号を採番する
-    public partial class mst_gl : Form
+    public partial class mst_gl : mst_kihon
     {
         public mst_gl()
         {
@@ -25,23 +25,6 @@ namespace hanbai200
             cb_gl_syurui.SelectedIndex = 0;
 
             Location = new System.Drawing.Point(System.Windows.Forms.Form.ActiveForm.Location.X + 50, System.Windows.Forms.Form.ActiveForm.Location.Y + 50);
-        }
-
-        // パラメータ付きで開く（数値は adInteger、文字列は adVarWChar）
-        private static void パラメータ付きオープン(ADODB.Recordset rs, ADODB.Connection cn, string sql, params object[] atai)
-        {
-            ADODB.Command cmd = new ADODB.Command();
-            cmd.ActiveConnection = cn;
-            cmd.CommandText = sql;
-            foreach (object v in atai)
-            {
-                if (v is string)
-                    cmd.Parameters.Append(cmd.CreateParameter("", ADODB.DataTypeEnum.adVarWChar, ADODB.ParameterDirectionEnum.adParamInput, Math.Max(1, ((string)v).Length), v));
-                else
-                    cmd.Parameters.Append(cmd.CreateParameter("", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, v));
-            }
-            rs.CursorLocation = CursorLocationEnum.adUseClient;
-            rs.Open(cmd, Type.Missing, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockOptimistic, -1);
         }
 
         private ListBox リスト(int lv) { return lv == 1 ? list_g1 : (lv == 2 ? list_g2 : list_g3); }
@@ -72,7 +55,7 @@ namespace hanbai200
             string[] jyouken = { "", "GL1<>0 and GL2=0 and GL3=0", "GL1=? and GL2<>0 and GL3=0", "GL1=? and GL2=? and GL3<>0" };
             object[] atai = { cb_gl_syurui.SelectedIndex + 1, g1, g2 };
             Array.Resize(ref atai, lv);
-            パラメータ付きオープン(rs, conn, "select * from gl where 区分=? and " + jyouken[lv] + " order by GL1 asc,GL2 asc,GL3 asc", atai);
+            パラメータ付きオープン(rs, conn, "select * from gl where 区分=? and " + jyouken[lv] + " order by GL1 asc,GL2 asc,GL3 asc", LockTypeEnum.adLockOptimistic, atai);
 
             リスト(lv).Items.Add("   （新規）");
             while (!rs.EOF)
@@ -142,7 +125,7 @@ namespace hanbai200
             if (g[lv] != 0)
             {
                 パラメータ付きオープン(rs, conn, "update gl set 名称=?,更新日=? where 区分=? and GL1=? and GL2=? and GL3=?",
-                    meisyou, Convert.ToInt32(ReceiveFileHelper.当日日付()), kubun, g[1], g[2], g[3]);
+                    LockTypeEnum.adLockOptimistic, meisyou, Convert.ToInt32(ReceiveFileHelper.当日日付()), kubun, g[1], g[2], g[3]);
             }
             else
             {
@@ -194,27 +177,11 @@ namespace hanbai200
             ADODB.Connection conn = new ConnectionClass();
             ADODB.Recordset rs = new RecordsetClass();
             conn.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
-            パラメータ付きオープン(rs, conn, "delete * from gl where 区分=? and " + jyouken[lv], atai);
+            パラメータ付きオープン(rs, conn, "delete * from gl where 区分=? and " + jyouken[lv], LockTypeEnum.adLockOptimistic, atai);
             conn.Close();
 
             リスト表示処理(lv, 0);
             lab_msg.Text = "削除完了";
-        }
-
-        private void メインボタン_マウスEnter(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_focus;
-            ((Label)sender).ForeColor = Color.White;
-
-            lab_komento.Text = HelpText.操作説明(this.Name, ((Label)sender).Name);      // 操作説明
-        }
-
-        private void メインボタン_マウスLeave(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_up;
-            ((Label)sender).ForeColor = Color.Black;
-
-            lab_komento.Text = "";
         }
 
         private void メインボタン_共通キー操作Keydown(object sender, KeyEventArgs e)
@@ -235,11 +202,6 @@ namespace hanbai200
         {
             lab_komento.Text = HelpText.操作説明(this.Name, ((Control)sender).Name);      // 操作説明
             lab_msg.Text = "";
-        }
-        // 説明削除
-        private void キー操作表示_削除(object sender, EventArgs e)
-        {
-            lab_komento.Text = "";
         }
     }
 }

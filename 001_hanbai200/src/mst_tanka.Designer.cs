@@ -2,23 +2,8 @@ namespace hanbai200
 {
     partial class mst_tanka
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.lab_midasi = new System.Windows.Forms.Label();
-            this.pl_msg_ms = new System.Windows.Forms.Panel();
-            this.lab_komento = new System.Windows.Forms.Label();
-            this.lab_msg = new System.Windows.Forms.Label();
             this.lab_bt_end = new System.Windows.Forms.Label();
             this.lab_bt_print = new System.Windows.Forms.Label();
             this.lab_bt_del = new System.Windows.Forms.Label();
@@ -46,95 +31,15 @@ namespace hanbai200
             this.syoiuhin_tanka_taxkomi = new System.Windows.Forms.TextBox();
             this.hyou = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.hyou)).BeginInit();
-            this.pl_msg_ms.SuspendLayout();
             this.SuspendLayout();
-            this.lab_midasi.BackColor = System.Drawing.Color.MediumBlue;
-            this.lab_midasi.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_midasi.ForeColor = System.Drawing.Color.White;
-            this.lab_midasi.Image = global::hanbai200.Properties.Resources.ent_midasi_uri;
-            this.lab_midasi.Location = new System.Drawing.Point(12, 6);
-            this.lab_midasi.Name = "lab_midasi";
-            this.lab_midasi.Size = new System.Drawing.Size(367, 23);
-            this.lab_midasi.Text = "　得意先商品単価設定マスター";
-            this.lab_midasi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.pl_msg_ms.BackgroundImage = global::hanbai200.Properties.Resources.msg_back;
-            this.pl_msg_ms.Controls.Add(this.lab_komento);
-            this.pl_msg_ms.Location = new System.Drawing.Point(16, 38);
-            this.pl_msg_ms.Name = "pl_msg_ms";
-            this.pl_msg_ms.Size = new System.Drawing.Size(569, 61);
-            this.lab_komento.BackColor = System.Drawing.Color.Transparent;
-            this.lab_komento.Location = new System.Drawing.Point(7, 6);
-            this.lab_komento.Name = "lab_komento";
-            this.lab_komento.Size = new System.Drawing.Size(534, 50);
-            this.lab_msg.BackColor = System.Drawing.Color.White;
-            this.lab_msg.Font = new System.Drawing.Font("MS UI Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_msg.ForeColor = System.Drawing.Color.Red;
-            this.lab_msg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lab_msg.Location = new System.Drawing.Point(22, 105);
-            this.lab_msg.Name = "lab_msg";
-            this.lab_msg.Size = new System.Drawing.Size(276, 30);
-            this.lab_bt_end.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_end.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_end.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_end.Location = new System.Drawing.Point(700, 4);
-            this.lab_bt_end.Name = "lab_bt_end";
-            this.lab_bt_end.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_end.Text = "閉じる\r\n[Esc]";
-            this.lab_bt_end.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_end.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_end.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_end.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_print.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_print.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_print.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_print.Location = new System.Drawing.Point(620, 4);
-            this.lab_bt_print.Name = "lab_bt_print";
-            this.lab_bt_print.Size = new System.Drawing.Size(80, 30);
+            マスター見出設定("得意先商品単価設定マスター");
+            ボタン設定(this.lab_bt_end, "lab_bt_end", "閉じる\r\n[Esc]", 700, 4, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_print, "lab_bt_print", "印　刷\r\n[F10]", 620, 4, this.メインボタン_リック処理);
             this.lab_bt_print.Tag = "tanka_uri";
-            this.lab_bt_print.Text = "印　刷\r\n[F10]";
-            this.lab_bt_print.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_print.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_print.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_print.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_del.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_del.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_del.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_del.Location = new System.Drawing.Point(460, 105);
-            this.lab_bt_del.Name = "lab_bt_del";
-            this.lab_bt_del.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_del.Text = "削除\r\n[F11]";
-            this.lab_bt_del.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_del.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_del.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_del.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_tou.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_tou.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_tou.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_tou.Location = new System.Drawing.Point(540, 105);
-            this.lab_bt_tou.Name = "lab_bt_tou";
-            this.lab_bt_tou.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_tou.Text = "登録\r\n[F12]";
-            this.lab_bt_tou.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_tou.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_tou.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_tou.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_bt_cls.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lab_bt_cls.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lab_bt_cls.Image = global::hanbai200.Properties.Resources.bt_back_up;
-            this.lab_bt_cls.Location = new System.Drawing.Point(620, 105);
-            this.lab_bt_cls.Name = "lab_bt_cls";
-            this.lab_bt_cls.Size = new System.Drawing.Size(80, 30);
-            this.lab_bt_cls.Text = "画面クリア\r\n[F8]";
-            this.lab_bt_cls.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lab_bt_cls.MouseLeave += new System.EventHandler(this.メインボタン_マウスLeave);
-            this.lab_bt_cls.Click += new System.EventHandler(this.メインボタン_リック処理);
-            this.lab_bt_cls.MouseEnter += new System.EventHandler(this.メインボタン_マウスEnter);
-            this.lab_cd.BackColor = System.Drawing.Color.SteelBlue;
-            this.lab_cd.ForeColor = System.Drawing.Color.White;
-            this.lab_cd.Location = new System.Drawing.Point(16, 145);
-            this.lab_cd.Name = "lab_cd";
-            this.lab_cd.Size = new System.Drawing.Size(106, 22);
-            this.lab_cd.Text = "顧客番号";
+            ボタン設定(this.lab_bt_del, "lab_bt_del", "削除\r\n[F11]", 460, 105, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_tou, "lab_bt_tou", "登録\r\n[F12]", 540, 105, this.メインボタン_リック処理);
+            ボタン設定(this.lab_bt_cls, "lab_bt_cls", "画面クリア\r\n[F8]", 620, 105, this.メインボタン_リック処理);
+            項目見出設定(this.lab_cd, "lab_cd", "顧客番号", 16, 145, 106);
             this.cd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.cd.MaxLength = 40;
             this.cd.Location = new System.Drawing.Point(125, 145);
@@ -148,12 +53,7 @@ namespace hanbai200
             this.lab_cd_name.Location = new System.Drawing.Point(281, 148);
             this.lab_cd_name.Name = "lab_cd_name";
             this.lab_cd_name.Size = new System.Drawing.Size(400, 20);
-            this.label1.BackColor = System.Drawing.Color.SteelBlue;
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(16, 175);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(106, 22);
-            this.label1.Text = "一般掛率(%)";
+            項目見出設定(this.label1, "label1", "一般掛率(%)", 16, 175, 106);
             this.ixtupan_kakeritu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ixtupan_kakeritu.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ixtupan_kakeritu.Location = new System.Drawing.Point(125, 175);
@@ -163,12 +63,7 @@ namespace hanbai200
             this.ixtupan_kakeritu.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.ixtupan_kakeritu.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.ixtupan_kakeritu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label3.BackColor = System.Drawing.Color.SteelBlue;
-            this.label3.ForeColor = System.Drawing.Color.White;
-            this.label3.Location = new System.Drawing.Point(16, 205);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(106, 22);
-            this.label3.Text = "グループ";
+            項目見出設定(this.label3, "label3", "グループ", 16, 205, 106);
             this.gl1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.gl1.Location = new System.Drawing.Point(125, 205);
             this.gl1.Name = "gl1";
@@ -196,12 +91,7 @@ namespace hanbai200
             this.gl3.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.gl3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
             this.gl3.SelectedIndexChanged += new System.EventHandler(this.グループコンボボックス変更処理);
-            this.label4.BackColor = System.Drawing.Color.SteelBlue;
-            this.label4.ForeColor = System.Drawing.Color.White;
-            this.label4.Location = new System.Drawing.Point(16, 233);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(106, 22);
-            this.label4.Text = "グループ掛率(%)";
+            項目見出設定(this.label4, "label4", "グループ掛率(%)", 16, 233, 106);
             this.gl_kakeritu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.gl_kakeritu.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.gl_kakeritu.Location = new System.Drawing.Point(125, 233);
@@ -211,12 +101,7 @@ namespace hanbai200
             this.gl_kakeritu.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.gl_kakeritu.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.gl_kakeritu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label6.BackColor = System.Drawing.Color.SteelBlue;
-            this.label6.ForeColor = System.Drawing.Color.White;
-            this.label6.Location = new System.Drawing.Point(16, 263);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(106, 22);
-            this.label6.Text = "商品番号";
+            項目見出設定(this.label6, "label6", "商品番号", 16, 263, 106);
             this.syou_cd.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syou_cd.MaxLength = 40;
             this.syou_cd.Location = new System.Drawing.Point(125, 263);
@@ -230,12 +115,7 @@ namespace hanbai200
             this.lab_syou_name.Location = new System.Drawing.Point(281, 266);
             this.lab_syou_name.Name = "lab_syou_name";
             this.lab_syou_name.Size = new System.Drawing.Size(400, 20);
-            this.label7.BackColor = System.Drawing.Color.SteelBlue;
-            this.label7.ForeColor = System.Drawing.Color.White;
-            this.label7.Location = new System.Drawing.Point(16, 293);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(106, 22);
-            this.label7.Text = "商品掛率(%)";
+            項目見出設定(this.label7, "label7", "商品掛率(%)", 16, 293, 106);
             this.syoiuhin_kakeritu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.syoiuhin_kakeritu.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syoiuhin_kakeritu.Location = new System.Drawing.Point(125, 293);
@@ -245,12 +125,7 @@ namespace hanbai200
             this.syoiuhin_kakeritu.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.syoiuhin_kakeritu.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.syoiuhin_kakeritu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label9.BackColor = System.Drawing.Color.SteelBlue;
-            this.label9.ForeColor = System.Drawing.Color.White;
-            this.label9.Location = new System.Drawing.Point(230, 293);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(90, 22);
-            this.label9.Text = "税抜単価";
+            項目見出設定(this.label9, "label9", "税抜単価", 230, 293, 90);
             this.syoiuhin_tanka_taxnuki.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.syoiuhin_tanka_taxnuki.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syoiuhin_tanka_taxnuki.Location = new System.Drawing.Point(323, 293);
@@ -260,12 +135,7 @@ namespace hanbai200
             this.syoiuhin_tanka_taxnuki.MouseEnter += new System.EventHandler(this.キー操作表示_取得);
             this.syoiuhin_tanka_taxnuki.MouseLeave += new System.EventHandler(this.キー操作表示_削除);
             this.syoiuhin_tanka_taxnuki.KeyDown += new System.Windows.Forms.KeyEventHandler(this.カーソル移動処理);
-            this.label10.BackColor = System.Drawing.Color.SteelBlue;
-            this.label10.ForeColor = System.Drawing.Color.White;
-            this.label10.Location = new System.Drawing.Point(430, 293);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(90, 22);
-            this.label10.Text = "税込単価";
+            項目見出設定(this.label10, "label10", "税込単価", 430, 293, 90);
             this.syoiuhin_tanka_taxkomi.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.syoiuhin_tanka_taxkomi.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.syoiuhin_tanka_taxkomi.Location = new System.Drawing.Point(523, 293);
@@ -330,10 +200,6 @@ namespace hanbai200
 
         }
 
-        private System.Windows.Forms.Label lab_midasi;
-        private System.Windows.Forms.Panel pl_msg_ms;
-        private System.Windows.Forms.Label lab_komento;
-        private System.Windows.Forms.Label lab_msg;
         private System.Windows.Forms.Label lab_bt_end;
         private System.Windows.Forms.Label lab_bt_print;
         private System.Windows.Forms.Label lab_bt_del;

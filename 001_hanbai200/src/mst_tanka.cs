@@ -9,7 +9,7 @@ namespace hanbai200
     // 得意先・仕入先商品単価設定マスター（g_kihon.st_mst_gamen が "ko_tanka" なら得意先、"si_tanka" なら仕入先）
     // tanka の 単価区分 0:一般掛率 1:グループ掛率 2:商品、率額区分 0:率（税抜値・税込値に％）1:額
     // ReceiveFileHelper.単価マスター呼出 がこの行を伝票の単価に使う
-    public partial class mst_tanka : Form
+    public partial class mst_tanka : mst_kihon
     {
         private int torihiki_kubun = 0;     // 取引先区分 0:顧客 1:仕入先
         private string torihiki_mst = "kokyaku";
@@ -65,23 +65,6 @@ namespace hanbai200
             }
         }
 
-        // パラメータ付きで開く（文字列は adVarWChar、数値は adInteger）
-        private static void パラメータ付きオープン(ADODB.Recordset rs, ADODB.Connection cn, string sql, ADODB.LockTypeEnum lockType, params object[] atai)
-        {
-            ADODB.Command cmd = new ADODB.Command();
-            cmd.ActiveConnection = cn;
-            cmd.CommandText = sql;
-            foreach (object v in atai)
-            {
-                if (v is string)
-                    cmd.Parameters.Append(cmd.CreateParameter("", ADODB.DataTypeEnum.adVarWChar, ADODB.ParameterDirectionEnum.adParamInput, Math.Max(1, ((string)v).Length), v));
-                else
-                    cmd.Parameters.Append(cmd.CreateParameter("", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, v));
-            }
-            rs.CursorLocation = CursorLocationEnum.adUseClient;
-            rs.Open(cmd, Type.Missing, CursorTypeEnum.adOpenStatic, lockType, -1);
-        }
-
 //============================================================================================
 
         // ボタン【動作処理】
@@ -111,22 +94,6 @@ namespace hanbai200
                     return;
             }
             cd.Focus();
-        }
-
-        private void メインボタン_マウスEnter(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_focus;
-            ((Label)sender).ForeColor = Color.White;
-
-            lab_komento.Text = HelpText.操作説明(this.Name, ((Label)sender).Name);      // 操作説明
-        }
-
-        private void メインボタン_マウスLeave(object sender, EventArgs e)
-        {
-            ((Label)sender).Image = Properties.Resources.bt_back_up;
-            ((Label)sender).ForeColor = Color.Black;
-
-            lab_komento.Text = "";
         }
 
         private void メインボタン_共通キー操作Keydown(object sender, KeyEventArgs e)
@@ -457,11 +424,6 @@ namespace hanbai200
         private void キー操作表示_取得(object sender, EventArgs e)
         {
             lab_komento.Text = HelpText.操作説明(this.Name, ((Control)sender).Name);      // 操作説明
-        }
-        // 説明削除
-        private void キー操作表示_削除(object sender, EventArgs e)
-        {
-            lab_komento.Text = "";
         }
     }
 }

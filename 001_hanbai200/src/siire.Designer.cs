@@ -6,84 +6,17 @@ namespace hanbai200
 {
     partial class siire
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.lab_midasi = new Label();
-            this.pl_msg_ms = new Panel();
-            this.lab_komento = new Label();
-            this.groupBox1 = new GroupBox();
-            this.groupBox2 = new GroupBox();
-            this.groupBox3 = new GroupBox();
-            this.SuspendLayout();
-            // 
-            // lab_midasi
-            // 
-            this.lab_midasi.BackColor = Color.SeaGreen;
-            this.lab_midasi.Font = new Font("MS UI Gothic", 14.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
-            this.lab_midasi.ForeColor = Color.White;
-            this.lab_midasi.Image = Resources.ent_midasi_siire;
-            this.lab_midasi.Location = new Point(12, 9);
-            this.lab_midasi.Name = "lab_midasi";
-            this.lab_midasi.Size = new Size(367, 23);
-            this.lab_midasi.Text = "\u3000仕入管理";
-            this.lab_midasi.TextAlign = ContentAlignment.MiddleLeft;
-            // 
-            // pl_msg_ms / lab_komento (操作説明)
-            // 
-            this.pl_msg_ms.Location = new Point(16, 38);
-            this.pl_msg_ms.Name = "pl_msg_ms";
-            this.pl_msg_ms.Size = new Size(569, 61);
-            this.pl_msg_ms.Controls.Add(this.lab_komento);
-            this.lab_komento.BackColor = Color.Transparent;
-            this.lab_komento.Font = new Font("MS UI Gothic", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
-            this.lab_komento.Location = new Point(8, 6);
-            this.lab_komento.Name = "lab_komento";
-            this.lab_komento.Size = new Size(534, 50);
-            // 
-            // groupBox1 マスター設定 / groupBox2 入力処理 / groupBox3 集計・帳票
-            // 
-            グループ設定(this.groupBox1, "groupBox1", "マスター設定", 16, 122);
-            グループ設定(this.groupBox2, "groupBox2", "入力処理", 156, 230);
-            グループ設定(this.groupBox3, "groupBox3", "集計・帳票", 400, 557);
-
-            this.lab_mst_syouhin = マスターラベル設定("lab_mst_syouhin", "syouhin", "商\u3000品", 25);
-            this.lab_mst_kokyaku = マスターラベル設定("lab_mst_kokyaku", "kokyaku", "顧\u3000客", 50);
-            this.lab_mst_siiresaki = マスターラベル設定("lab_mst_siiresaki", "siiresaki", "仕入先", 75);
-            this.lab_mst_syain = マスターラベル設定("lab_mst_syain", "syain", "社\u3000員", 100);
-            this.lab_mst_ko_tanak = マスターラベル設定("lab_mst_ko_tanak", "ko_tanka", "顧客単価", 125);
-            this.lab_mst_si_tanak = マスターラベル設定("lab_mst_si_tanak", "si_tanka", "仕入単価", 150);
-            this.lab_mst_gl = マスターラベル設定("lab_mst_gl", "gl", "グループ", 175);
-            this.lab_mst_bikou = マスターラベル設定("lab_mst_bikou", "bikou", "備\u3000考", 200);
-            this.lab_mst_syou_tani = マスターラベル設定("lab_mst_syou_tani", "syou_tani", "商品単位", 225);
-            this.lab_mst_tax = マスターラベル設定("lab_mst_tax", "tax", "消費税", 250);
-            this.lab_mst_houjin = マスターラベル設定("lab_mst_houjin", "houjin", "法人区分", 275);
-            this.lab_mst_kouza = マスターラベル設定("lab_mst_kouza", "kouza", "口\u3000座", 300);
-            this.lab_mst_jigyousyo = マスターラベル設定("lab_mst_jigyousyo", "jigyousyo", "事業所", 325);
-            this.lab_mst_wareki = マスターラベル設定("lab_mst_wareki", "wareki", "和\u3000暦", 350);
-            this.lab_mst_denmake = マスターラベル設定("lab_mst_denmake", "denmake", "伝票様式", 375);
+            メニュー共通設定("仕入管理", Color.SeaGreen, Resources.ent_midasi_siire);
             this.lab_mst_submei = マスターラベル設定("lab_mst_submei", "submei", "サブ明細", 400);
             this.lab_mst_system = マスターラベル設定("lab_mst_system", "system", "システム", 425);
-            this.lab_mst_lic = マスターラベル設定("lab_mst_lic", "lic", "ライセンス", 475);
-
-            this.bt_ent_hachu = ボタン設定("bt_ent_hachu", Resources.midasi_sii_hachu, Resources.midasi_sii_hachu_aka, this.groupBox2, 11, 28);
-            this.bt_ent_ikatu = ボタン設定("bt_ent_ikatu", Resources.midasi_sii_small_ikahachu, Resources.midasi_sii_small_ikahachu_aka, this.groupBox2, 119, 28);
-            this.bt_ent_ymd = ボタン設定("bt_ent_ymd", Resources.midasi_sii_small_nouhin, Resources.midasi_sii_small_nouhin_aka, this.groupBox2, 119, 111);
-            this.bt_ent_siire = ボタン設定("bt_ent_siire", Resources.midasi_sii_siire, Resources.midasi_sii_siire_aka, this.groupBox2, 11, 111);
-            this.bt_ent_sime = ボタン設定("bt_ent_sime", Resources.midasi_sii_sime, Resources.midasi_sii_sime_aka, this.groupBox2, 11, 194);
-            this.bt_ent_siharai = ボタン設定("bt_ent_siharai", Resources.midasi_sii_siharai, Resources.midasi_sii_siharai_aka, this.groupBox2, 11, 277);
-            this.bt_end = ボタン設定("bt_end", Resources.midasi_end_end, Resources.midasi_end_end_aka, this, 857, 38);
-
+            this.bt_ent_hachu = ボタン設定("bt_ent_hachu", Resources.midasi_sii_hachu, Resources.midasi_sii_hachu_aka, 11, 28);
+            this.bt_ent_ikatu = ボタン設定("bt_ent_ikatu", Resources.midasi_sii_small_ikahachu, Resources.midasi_sii_small_ikahachu_aka, 119, 28);
+            this.bt_ent_ymd = ボタン設定("bt_ent_ymd", Resources.midasi_sii_small_nouhin, Resources.midasi_sii_small_nouhin_aka, 119, 111);
+            this.bt_ent_siire = ボタン設定("bt_ent_siire", Resources.midasi_sii_siire, Resources.midasi_sii_siire_aka, 11, 111);
+            this.bt_ent_sime = ボタン設定("bt_ent_sime", Resources.midasi_sii_sime, Resources.midasi_sii_sime_aka, 11, 194);
+            this.bt_ent_siharai = ボタン設定("bt_ent_siharai", Resources.midasi_sii_siharai, Resources.midasi_sii_siharai_aka, 11, 277);
             帳票見出設定("仕入集計・明細表", 22);
             this.top_print_01 = 帳票ラベル設定("top_print_01", "1001", "仕入先別仕入集計表", 8, 41);
             this.top_print_02 = 帳票ラベル設定("top_print_02", "1002", "商品別仕入集計表", 190, 41);
@@ -112,130 +45,17 @@ namespace hanbai200
             this.top_print_19 = 帳票ラベル設定("top_print_19", "1901", "仕入先別発注一覧表", 190, 306);
             this.top_print_20 = 帳票ラベル設定("top_print_20", "1902", "発注明細表", 372, 306);
             this.top_print_21 = 帳票ラベル設定("top_print_21", "1903", "発注残数一覧表", 8, 326);
-            // 
-            // siire
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.ClientSize = new Size(987, 657);
-            this.ControlBox = false;
-            this.Controls.Add(this.lab_midasi);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.pl_msg_ms);
-            this.Name = "siire";
-            this.Text = "仕入管理";
-            this.Load += new System.EventHandler(this.siire_Load);
-            this.ResumeLayout(false);
+            メニュー共通設定終了();
         }
 
-        private void グループ設定(GroupBox gb, string name, string text, int x, int w)
-        {
-            gb.BackColor = Color.White;
-            gb.Font = new Font("MS UI Gothic", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
-            gb.ForeColor = Color.FromArgb(64, 64, 64);
-            gb.Location = new Point(x, 123);
-            gb.Name = name;
-            gb.Size = new Size(w, 524);
-            gb.Text = text;
-        }
-
-        // 入力ボタン: Tag holds the normal and the _aka (hover) image.
-        private PictureBox ボタン設定(string name, Image img, Image img_aka, Control parent, int x, int y)
-        {
-            PictureBox bt = new PictureBox();
-            bt.BackColor = Color.FromArgb(192, 192, 255);
-            bt.Cursor = Cursors.Hand;
-            bt.Image = img;
-            bt.Tag = new Image[] { img, img_aka };
-            bt.Location = new Point(x, y);
-            bt.Name = name;
-            bt.Size = new Size(100, 60);
-            bt.TabStop = false;
-            bt.MouseLeave += new System.EventHandler(this.ボタン見出表示処理出);
-            bt.Click += new System.EventHandler(this.ボタンクリック処理_Click);
-            bt.MouseEnter += new System.EventHandler(this.ボタン見出表示処理入);
-            parent.Controls.Add(bt);
-            return bt;
-        }
-
-        private Label ラベル設定(string name, string tag, string text, Control parent, int x, int y, int w, int h, float size)
-        {
-            Label lab = new Label();
-            lab.Cursor = Cursors.Hand;
-            lab.Font = new Font("MS UI Gothic", size, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
-            lab.Location = new Point(x, y);
-            lab.Name = name;
-            lab.Size = new Size(w, h);
-            lab.Tag = tag;
-            lab.Text = "・" + text;
-            lab.TextAlign = ContentAlignment.MiddleLeft;
-            lab.MouseLeave += new System.EventHandler(this.トップ文字見出ラベル_MouseLeave);
-            lab.MouseEnter += new System.EventHandler(this.トップ文字見出ラベル_MouseEnter);
-            parent.Controls.Add(lab);
-            return lab;
-        }
-
-        // マスターラベル (Tag = clfun.フォームオープン処理 の名前)
-        private Label マスターラベル設定(string name, string tag, string text, int y)
-        {
-            Label lab = ラベル設定(name, tag, text, this.groupBox1, 12, y, 100, 25, 12F);
-            lab.Click += new System.EventHandler(this.トップ文字見出マスターラベル_Click);
-            return lab;
-        }
-
-        // 帳票ラベル (Tag = SummaryForm の画面NO)
-        private Label 帳票ラベル設定(string name, string tag, string text, int x, int y)
-        {
-            Label lab = ラベル設定(name, tag, text, this.groupBox3, x, y, 180, 20, 9.75F);
-            lab.Click += new System.EventHandler(this.トップ_帳票クリック_Click);
-            return lab;
-        }
-
-        private void 帳票見出設定(string text, int y)
-        {
-            Label lab = new Label();
-            lab.Font = new Font("MS UI Gothic", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
-            lab.Location = new Point(5, y - 2);
-            lab.Size = new Size(200, 21);
-            lab.Text = text;
-            lab.TextAlign = ContentAlignment.MiddleLeft;
-            this.groupBox3.Controls.Add(lab);
-        }
-
-        private Label lab_midasi;
-        private Panel pl_msg_ms;
-        private Label lab_komento;
-        private GroupBox groupBox1;
-        private GroupBox groupBox2;
-        private GroupBox groupBox3;
-        private PictureBox bt_end;
         private PictureBox bt_ent_hachu;
         private PictureBox bt_ent_siire;
         private PictureBox bt_ent_siharai;
         private PictureBox bt_ent_sime;
         private PictureBox bt_ent_ikatu;
         private PictureBox bt_ent_ymd;
-        private Label lab_mst_syouhin;
-        private Label lab_mst_kokyaku;
-        private Label lab_mst_siiresaki;
-        private Label lab_mst_syain;
-        private Label lab_mst_ko_tanak;
-        private Label lab_mst_si_tanak;
-        private Label lab_mst_gl;
-        private Label lab_mst_bikou;
-        private Label lab_mst_syou_tani;
-        private Label lab_mst_tax;
-        private Label lab_mst_houjin;
-        private Label lab_mst_kouza;
-        private Label lab_mst_jigyousyo;
-        private Label lab_mst_wareki;
-        private Label lab_mst_denmake;
         private Label lab_mst_submei;
         private Label lab_mst_system;
-        private Label lab_mst_lic;
         private Label top_print_01, top_print_02, top_print_03, top_print_04, top_print_05, top_print_06,
             top_print_07, top_print_08, top_print_09, top_print_10, top_print_11, top_print_12, top_print_13,
             top_print_14, top_print_15, top_print_16, top_print_18, top_print_19, top_print_20, top_print_21,
