@@ -59,7 +59,7 @@ namespace hanbai200 {
             }
             clfun.g_kihon.exepath = System.Environment.GetFolderPath(Environment.SpecialFolder.System);
             if (clfun.g_kihon.exepath.Trim() == "") {          // Mono にはシステムフォルダーが無いので起動フォルダー
-                clfun.g_kihon.exepath = System.IO.Path.GetDirectoryName(typeof(clfun).Assembly.Location);
+                clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
             } else {
                 clfun.g_kihon.exepath = clfun.g_kihon.exepath.Trim().Substring(0, 1) + @":\Program Files\zaldalia\tk\" + clfun.g_kihon.softpath + @"\system\exe\exe";
             }

@@ -48,11 +48,10 @@ namespace hanbai200.Tests
 			return paid ? new[] { row(2, 0, "") } : new[] { row(2, 0, ""), row(1, 1, "P1") };
 		}
 
-		/// <summary>Starts the program; part 2 lies beside hanbai200.exe, not beside the test host that starts it here.</summary>
+		/// <summary>Starts the program.</summary>
 		static main Start(string tk)
 		{
 			main m = Ui.Start(tk);
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
 			return m;
 		}
 
@@ -160,20 +159,6 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
-		/// <summary>
-		/// An invoice layout (set_den_print, データー区分 3, layout 5: the one the invoices fall back to) in a
-		/// trn_denset file, which the program takes into set_den_data at its start.
-		/// </summary>
-		static void InvoiceLayout(string tk)
-		{
-			string f = Path.Combine(tk, "hanbai200", "data", "system", "trn_denset_seikyu.mdb");
-			TestEnv.Exec(f, File.ReadAllText(Path.Combine(TestEnv.Root, "001_hanbai200", "data", "set_den_data.sql")));
-			string[] items = { "【%見出%】", "【%M正式名%】", "【%請求書番号%】", "【%締前残%】", "【%締入金%】", "【%締売上%】", "【%締消費税%】", "【%締合計%】", "【%締末残%】", "【%売買番号%】" };
-			for (int i = 0; i <= items.Length; i++)
-				TestEnv.Exec(f, "insert into set_den_print (データー区分,伝票印刷設定番号,伝票種類名,削除,行番号,種類,表示内容,STX位置,STY位置,ENX位置,ENＹ位置,色,サイズ,全体用紙向,商品行数) values"
-					+ " (3,5,'請求書',0," + i + ",0,'" + (i == 0 ? "" : items[i - 1]) + "',20," + (i * 12) + ",190," + (i * 12 + 5) + ",'black',4,'L'," + (i == items.Length ? 1 : 0) + ")");
-		}
-
 		/// <summary>Closes each month, one after the other, in the month-end column of the closing screen.</summary>
 		static void Close(Form f, params DateTime[] months)
 		{
@@ -194,7 +179,6 @@ namespace hanbai200.Tests
 		public void ReceivablesClosingTotalsEachCustomerAndPrintsInvoicesWhoseNumbersAreSaved()
 		{
 			string tk = Tk(), uri = TestEnv.Db(tk, "uridata");
-			InvoiceLayout(tk);
 			Import(tk, Slip(1, 11, Ymd(M1, 10), "K1", 10000, 1000));
 			Import(tk, Slip(1, 12, Ymd(M1, 12), "K2", 1005, 100));
 			Import(tk, Slip(1, 15, Ymd(M1, 20), "K2", 1005, 100));

@@ -20,8 +20,6 @@ namespace hanbai200.Tests
 				+ "(1,'P001','P001','りんご',1000,1100,0,1,0,0,0),(2,'9999','9999','その他',0,0,0,1,0,0,0)");
 			TestEnv.Exec(uri, "insert into han_kihon (項目,データ) values ('その他顧客','9999'),('その他商品','9999')");
 			main m = Ui.Start(tk);
-			// part 2 lies beside the program; under the test host that is the test's own folder
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
 			return m;
 		}
 

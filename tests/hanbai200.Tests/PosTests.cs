@@ -20,8 +20,6 @@ namespace hanbai200.Tests
 		{
 			if (!again) NewTk(points);
 			m = Ui.Start(tk);
-			// The program finds part 2 beside itself (Application.StartupPath); under the test host that is here.
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
 		}
 
 		void NewTk(bool points)

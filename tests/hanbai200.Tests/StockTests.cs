@@ -17,8 +17,6 @@ namespace hanbai200.Tests
 				+ " (101,'P001','りんご',100,105,0,1), (102,'P002','みかん',50,52.5,0,1)");
 			TestEnv.Exec(uri, "insert into syain (システム番号,社員番号,社員名) values (101,'S01','佐藤')");
 			main m = Ui.Start(tk);
-			// The program finds part 2 beside itself (Application.StartupPath); under the test host that is here.
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
 			return m;
 		}
 
