@@ -334,6 +334,8 @@ namespace hanbai200
             ResultGrid.AllowUserToResizeRows = false;
             //データ変更不可
             ResultGrid.ReadOnly = true;
+            //行の追加を不可とする（Mono は新規行に入れた値を保たない）
+            ResultGrid.AllowUserToAddRows = false;
 
             // From this point the header height fixed above can no longer be changed.
             ResultGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;

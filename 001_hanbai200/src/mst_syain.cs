@@ -89,6 +89,7 @@ namespace hanbai200
             hyou.AllowUserToResizeColumns = false;
             hyou.AllowUserToResizeRows = false;
             hyou.ReadOnly = true;
+            hyou.AllowUserToAddRows = false;   // Mono は新規行に入れた値を保たない
             // その他書式設定
             hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; // ヘッダの高さ変更不可
             // 行選択時の色

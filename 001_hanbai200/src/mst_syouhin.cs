@@ -478,6 +478,7 @@ namespace hanbai200
             hyou.AllowUserToResizeColumns = false;              //横幅
             hyou.AllowUserToResizeRows = false;                 //縦幅
             hyou.ReadOnly = true;                               //変更不可　かどうか
+            hyou.AllowUserToAddRows = false;                    //行の追加を不可とする（Mono は新規行に入れた値を保たない）
             hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
             //選択色

@@ -42,7 +42,8 @@ namespace hanbai200.Tests
 					Messages.Add((string)MsgBoxType.GetField("msgbox_text", Any).GetValue(f));
 					var buttons = ((Button[])MsgBoxType.GetField("buttons", Any).GetValue(f)).Where(b => b != null).ToArray();
 					DialogResult want = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.None;
-					Button b1 = buttons.FirstOrDefault(b => b.DialogResult == want)
+					// Mono's message box buttons carry their answer in the text, not in DialogResult.
+					Button b1 = buttons.FirstOrDefault(b => b.Text == want.ToString()) ?? buttons.FirstOrDefault(b => b.DialogResult == want)
 						?? buttons.FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.DialogResult == DialogResult.Yes) ?? buttons[0];
 					f.BeginInvoke((Action)(() => b1.PerformClick()));
 					continue;
