@@ -494,6 +494,11 @@ class cl_tableset
         Adors.AddNew("番号名", "伝票印刷設定番号");
         Adors.Update("値", "4");
 
+        // The masters and slips take their numbers from the counter with the empty name: it starts
+        // past every number seeded here, so a new record does not land on a seeded one.
+        Adors.AddNew("番号名", "");
+        Adors.Update("値", "12");
+
         Adors.Close();
         Adocn.Close();
         Adocn.Open(strURIcon, "", "", 0);

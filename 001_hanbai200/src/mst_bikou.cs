@@ -513,6 +513,7 @@ namespace hanbai200
             hyou.AllowUserToResizeColumns = false;
             hyou.AllowUserToResizeRows = false;
             hyou.ReadOnly = true; //読み取り専用
+            hyou.AllowUserToAddRows = false; //行の追加不可（Mono は新規行に入れた値を保たない）
 
             hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             hyou.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightSteelBlue;

@@ -66,6 +66,7 @@ namespace hanbai200
 			this.hyou.AllowUserToResizeColumns = false;
 			this.hyou.AllowUserToResizeRows = false;
 			this.hyou.ReadOnly = true;
+			this.hyou.AllowUserToAddRows = false;	// Mono は新規行に入れた値を保たない
 			this.hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.hyou.DefaultCellStyle.SelectionBackColor = Color.LightSteelBlue;
 			this.hyou.DefaultCellStyle.SelectionForeColor = Color.Black;

@@ -10,7 +10,7 @@ namespace hanbai200.Tests
 		/// <summary>Opens a master as the user does: a menu on main's top bar, then its lab_mst_* label.</summary>
 		static Form Open(main m, string menu, string label, string formName)
 		{
-			Ui.Click(m, menu);
+			Ui.Activate(m); Ui.Click(m, menu);
 			Ui.Click(Ui.Child(m), label);
 			Form f = Application.OpenForms.Cast<Form>().Last(x => x.Name == formName && !x.IsDisposed);
 			Ui.Activate(f);
@@ -107,6 +107,131 @@ namespace hanbai200.Tests
 			};
 			Ui.Click(f, "bt_hachu_su");
 			Assert.Equal("12", One(tk, "select 発注数量 from siire_set where 商品番号='P1' and 仕入先番号='S1'"));
+			m.Close();
+			} finally { Dump(); }
+		}
+	
+		/// <summary>Selects the grid row whose column col reads text and clicks the grid, as the user picks a row.</summary>
+		static void Pick(Form f, string grid, int col, string text)
+		{
+			var g = Ui.Get<DataGridView>(f, grid);
+			g.Focus(); Ui.Pump(null);
+			int r = Enumerable.Range(0, g.RowCount).First(i => Convert.ToString(g[col, i].Value).Trim() == text);
+			g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, r];
+			Ui.Click(g);
+		}
+
+		/// <summary>Types text into a grid cell through its editing box.</summary>
+		static void Cell(Form f, string grid, int col, int row, string text)
+		{
+			var g = Ui.Get<DataGridView>(f, grid);
+			g.CurrentCell = g[col, row];
+			g.BeginEdit(true); g.EditingControl.Text = text; g.EndEdit();
+		}
+
+		static int Count(string tk, string sql) => TestEnv.Rows(TestEnv.Db(tk, "uridata"), sql).Count;
+
+		[Fact]
+		public void SmallMastersAddChangeDeleteAndCustomerPriceInSalesSlip()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Ui.Start(tk);
+			try {
+			void type(Form x, string box, string text) => Ui.Type(Ui.Get<Control>(x, box), text);
+
+			// tax rates
+			Form f = Open(m, "top_uriage", "lab_mst_tax", "mst_tax");
+			type(f, "name", "特別"); type(f, "tax", "8"); Ui.Click(f, "lab_bt_tou");
+			Pick(f, "hyou", 0, "特別"); type(f, "tax", "9"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("0.09", One(tk, "select 消費税率 from tax where 消費税名='特別'"));
+			Pick(f, "hyou", 0, "特別"); Ui.Click(f, "lab_bt_del");
+			Assert.Equal(0, Count(tk, "select * from tax where 消費税名='特別'"));
+
+			// remarks and a standard comment of sales slips
+			f = Open(m, "top_uriage", "lab_mst_bikou", "mst_bikou");
+			type(f, "name", "支払条件"); Cell(f, "hyou_koment", 0, 0, "月末締"); Ui.Click(f, "lab_bt_tou");
+			Pick(f, "hyou", 0, "支払条件"); Cell(f, "hyou_koment", 0, 0, "翌月払"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("翌月払", One(tk, "select 表示内容 from bikou where 名称='支払条件'"));
+			Pick(f, "hyou", 0, "支払条件"); Ui.Click(f, "lab_bt_del");
+			Assert.Equal(0, Count(tk, "select * from bikou where 名称='支払条件'"));
+			Ui.Get<ComboBox>(f, "cb_komento").SelectedIndex = 6; Cell(f, "hyou_komelist", 1, 0, "毎度ありがとうございます"); Ui.Click(f, "lab_bt_tou_komento");
+			Assert.Equal("毎度ありがとうございます", One(tk, "select 表示内容 from bikou_komento where データー区分=6"));
+
+			// corporate types and units: a grid of names, saved when the screen closes
+			foreach (var (lab, name, table, col) in new[] { ("lab_mst_houjin", "mst_houjin", "houjin", "法人区分"), ("lab_mst_syou_tani", "mst_syou_tani", "syou_tani", "商品単位") })
+			{
+				int row(Form x, string v) { var g = Ui.Get<DataGridView>(x, "hyou"); return v == null ? g.RowCount - 1 : Enumerable.Range(0, g.RowCount).First(i => (string)g[0, i].Value == v); }
+				f = Open(m, "top_uriage", lab, name); Cell(f, "hyou", 0, row(f, null), "甲"); Ui.Click(f, "lab_bt_end");
+				f = Open(m, "top_uriage", lab, name); Cell(f, "hyou", 0, row(f, "甲"), "乙"); Ui.Click(f, "lab_bt_end");
+				Assert.Equal("乙", One(tk, "select " + col + " from " + table + " where " + col + " in ('甲','乙')"));
+				f = Open(m, "top_uriage", lab, name); var h = Ui.Get<DataGridView>(f, "hyou"); h.CurrentCell = h[0, row(f, "乙")];
+				Ui.Click(f, "lab_bt_gyou_del"); Ui.Click(f, "lab_bt_end");
+				Assert.Equal(0, Count(tk, "select * from " + table + " where " + col + "='乙'"));
+			}
+
+			// eras: a new era on the first row ends the one below it the day before
+			f = Open(m, "top_uriage", "lab_mst_wareki", "mst_wareki");
+			type(f, "name1", "令和"); type(f, "ryaku1", "r"); type(f, "stymd1", "2019/05/01"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("20190430", One(tk, "select 終了年月日 from wareki where 和暦名='平成'"));
+			type(f, "ryaku1", "RW"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("RW", One(tk, "select 略称 from wareki where 和暦名='令和'"));
+			Ui.Click(f, "lab_bt_end");
+			f = Open(m, "top_uriage", "lab_mst_wareki", "mst_wareki");
+			Assert.Equal("令和", Ui.Get<Control>(f, "name2").Text);
+			type(f, "name2", ""); Ui.Click(f, "lab_bt_tou"); Ui.Click(f, "lab_bt_end");
+			Assert.Equal(0, Count(tk, "select * from wareki where 和暦名='令和'"));
+			Assert.Equal("21001231", One(tk, "select 終了年月日 from wareki where 和暦名='平成'"));
+
+			// bank accounts and offices: a list beside the fields
+			foreach (var (lab, name, table, col, box) in new[] { ("lab_mst_kouza", "mst_kouza", "kouza", "口座番号", "bangou"), ("lab_mst_jigyousyo", "mst_jigyousyo", "jigyousyo", "電話番号", "k_tel") })
+			{
+				f = Open(m, "top_uriage", lab, name);
+				type(f, "name", "新規の" + table); type(f, box, "1234"); Ui.Click(f, "lab_bt_tou");
+				Pick(f, "hyou", 0, "新規の" + table); type(f, box, "5678"); Ui.Click(f, "lab_bt_tou");
+				Assert.Equal("5678", One(tk, "select " + col + " from " + table + " where システム番号>3"));
+				Pick(f, "hyou", 0, "新規の" + table); Ui.Click(f, "lab_bt_del");
+				Assert.Equal(0, Count(tk, "select * from " + table + " where システム番号>3"));
+			}
+
+			// sub-detail item names of sales slips (han_kihon)
+			f = Open(m, "top_uriage", "lab_mst_submei", "mst_submei");
+			Ui.Click(f, "bt_koumoku_uri"); type(f, "txt_koumoku01", "色"); Ui.Click(f, "lab_bt_tou");
+			type(f, "txt_koumoku01", "サイズ"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("サイズ", One(tk, "select データ from han_kihon where 項目='サブ明細売上項目名01'"));
+			type(f, "txt_koumoku01", ""); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("0", One(tk, "select データ from han_kihon where 項目='サブ明細売上データ01'"));
+
+			// product groups: a 1st group and a 2nd under it, renamed, then the 1st deleted with it
+			f = Open(m, "top_uriage", "lab_mst_gl", "mst_gl");
+			Ui.Get<ComboBox>(f, "cb_gl_syurui").SelectedIndex = 2;
+			var l1 = Ui.Get<ListBox>(f, "list_g1");
+			l1.SelectedIndex = 0; type(f, "name_g1", "飲料"); Ui.Click(f, "lab_bt_tou_gl1");
+			Ui.Get<ListBox>(f, "list_g2").SelectedIndex = 0; type(f, "name_g2", "お茶"); Ui.Click(f, "lab_bt_tou_gl2");
+			type(f, "name_g1", "飲み物"); Ui.Click(f, "lab_bt_tou_gl1");
+			Assert.Equal("飲み物", One(tk, "select 名称 from gl where 区分=3 and GL2=0 and 名称 like '飲%'"));
+			Assert.Equal(1, Count(tk, "select * from gl where 区分=3 and GL2<>0 and 名称='お茶'"));
+			Ui.Click(f, "lab_bt_del_gl1");
+			Assert.Equal(0, Count(tk, "select * from gl where 名称 in ('飲み物','お茶')"));
+
+			// supplier price: product 50 from supplier 10, added and deleted
+			f = Open(m, "top_siire", "lab_mst_si_tanak", "mst_tanka");
+			type(f, "cd", "10"); type(f, "syou_cd", "50"); type(f, "syoiuhin_tanka_taxnuki", "900"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("900", One(tk, "select 税抜値 from tanka where 取引先区分=1 and 対象取引先番号='10' and 対象商品番号='50'"));
+			Pick(f, "hyou", 0, "商品"); Ui.Click(f, "lab_bt_del");
+			Assert.Equal(0, Count(tk, "select * from tanka where 取引先区分=1"));
+
+			// customer price: product 50 (5,000 in the master) at 4,000, changed to 4,200 for customer 5
+			f = Open(m, "top_uriage", "lab_mst_ko_tanak", "mst_tanka");
+			type(f, "cd", "5"); type(f, "syou_cd", "50"); type(f, "syoiuhin_tanka_taxnuki", "4000"); Ui.Click(f, "lab_bt_tou");
+			Pick(f, "hyou", 0, "商品"); type(f, "syoiuhin_tanka_taxnuki", "4200"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("4200", One(tk, "select 税抜値 from tanka where 取引先区分=0 and 対象取引先番号='5' and 対象商品番号='50'"));
+			Ui.Click(f, "lab_bt_end");
+
+			// ... and a sales slip line of customer 5 shows it
+			Ui.Activate(m); Ui.Click(m, "top_uriage"); Ui.Click(Ui.Child(m), "bt_ent_uriage");
+			Form slip = Ui.Child(m);
+			type(slip, "kocd", "5"); type(slip, "scd", "50");
+			Assert.Equal("4,200", Ui.Get<Control>(slip, "tanka_un").Text);
 			m.Close();
 			} finally { Dump(); }
 		}
