@@ -235,5 +235,32 @@ namespace hanbai200.Tests
 			m.Close();
 			} finally { Dump(); }
 		}
+	
+		[Fact]
+		public void MasterListOfCustomersAndProductsPrintsToThePdfQueue()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Ui.Start(tk);
+			try {
+			Ui.OnForm[""] = d => { ((Button)d.AcceptButton).PerformClick(); return true; };   // the print dialog: OK
+			foreach (var (lab, name, fields, expect) in new[] { ("lab_mst_kokyaku", "mst_kokyaku", new[] { "顧客番号", "顧客名", "電話番号" }, new[] { "顧客マスター", "顧客番号", "000-222-3333" }),
+				("lab_mst_syouhin", "mst_syouhin", new[] { "商品番号", "商品名", "販売単価税抜" }, new[] { "商品マスター", "販売単価税抜", "5000", "3000" }) })
+			{
+				Form f = Open(m, "top_uriage", lab, name);
+				DateTime since = DateTime.Now;
+				Ui.OnForm["mst_print"] = p =>
+				{
+					foreach (string c in fields) Pick(p, "hyou_list", 0, c);
+					Ui.Click(p, "lab_bt_print"); Ui.Click(p, "lab_bt_end");
+					return true;
+				};
+				Ui.Click(f, "lab_bt_print");
+				string txt = TestEnv.PdfText(since);
+				foreach (string e in expect) Assert.Contains(e, txt);
+				Ui.Click(f, "lab_bt_end");
+			}
+			m.Close();
+			} finally { Dump(); }
+		}
 	}
 }
