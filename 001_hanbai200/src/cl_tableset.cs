@@ -68,8 +68,8 @@ class cl_tableset
         Adors.Update("基準数量", 1);
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
-        // 仕入先番号 1 matches the システム番号 of the first supplier row seeded below.
-        Adors.Update("基本仕入先番号", 1);
+        // 基本仕入先番号 holds a supplier code (仕入先番号, as the product master stores it): "10" is the first supplier seeded below.
+        Adors.Update("基本仕入先番号", "10");
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         // The three group numbers pick a row of the gl table with 区分 "3": (1,0,0) is 商品タイプA,
@@ -98,7 +98,7 @@ class cl_tableset
         Adors.Update("基準数量", 2);
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
-        Adors.Update("基本仕入先番号", 1);
+        Adors.Update("基本仕入先番号", "10");
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         Adors.Update("第１グループ", 1);
@@ -126,7 +126,7 @@ class cl_tableset
         Adors.Update("基準数量", 1);
         Adors.Update("備考番号１", 0);
         Adors.Update("備考番号２", 0);
-        Adors.Update("基本仕入先番号", 1);
+        Adors.Update("基本仕入先番号", "10");
         Adors.Update("ポイント対象", 0);
         Adors.Update("備考表示項目", "備考123");
         Adors.Update("第１グループ", 2);

@@ -199,6 +199,7 @@ namespace hanbai200
             // 
             // hyou_err
             // 
+            this.hyou_err.AllowUserToAddRows = false;   // Mono は表示中の新規行に列を足さない
             this.hyou_err.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.hyou_err.Location = new System.Drawing.Point(13, 115);
             this.hyou_err.Name = "hyou_err";

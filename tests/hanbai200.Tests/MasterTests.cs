@@ -262,5 +262,54 @@ namespace hanbai200.Tests
 			m.Close();
 			} finally { Dump(); }
 		}
+	
+		[Fact]
+		public void CustomerAndProductCsvExportAndChangedImport()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Ui.Start(tk);
+			try {
+			var sjis = System.Text.Encoding.GetEncoding("Shift-JIS");
+			string path = null;
+			Ui.OnForm[""] = d =>   // the file dialogs: type the path, then Save / Open
+			{
+				d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				((Button)d.AcceptButton).PerformClick();
+				return true;
+			};
+			Form DataInOut(Form master, string button)
+			{
+				Ui.Activate(master); Ui.Click(master, button);
+				Form x = Application.OpenForms.Cast<Form>().Last(y => y.Name == "mst_data_in_out" && !y.IsDisposed);
+				Ui.Activate(x);
+				return x;
+			}
+			foreach (var (lab, name, table, key, col, code, before, after) in new[] { ("lab_mst_kokyaku", "mst_kokyaku", "kokyaku", "顧客番号", "顧客名", "5", "顧客A", "顧客A改"),
+				("lab_mst_syouhin", "mst_syouhin", "syouhin", "商品番号", "販売単価税抜", "50", "5000", "5500") })
+			{
+				Form f = Open(m, "top_uriage", lab, name);
+				path = System.IO.Path.Combine(tk, table + ".txt");
+				Form io = DataInOut(f, "file_out"); Ui.Click(io, "bt_op_sfd"); Ui.Click(io, "lab_bt_end_out");
+				var lines = System.IO.File.ReadAllLines(path, sjis).ToList();
+				Assert.StartsWith("\"システム番号\",", lines[0]);
+
+				// the file changes one record and adds a copy of it under a new number (system number left empty)
+				int k = Array.IndexOf(lines[0].Split(','), "\"" + key + "\""), c = Array.IndexOf(lines[0].Split(','), "\"" + col + "\"");
+				int r = lines.FindIndex(l => l.Split(',')[k] == "\"" + code + "\"");
+				string[] v = lines[r].Split(','), n = (string[])v.Clone();
+				Assert.Equal("\"" + before + "\"", v[c]);
+				v[c] = "\"" + after + "\"";
+				n[0] = n[1] = "\"\""; n[k] = "\"NEW1\"";
+				lines[r] = string.Join(",", v); lines.Add(string.Join(",", n));
+				System.IO.File.WriteAllLines(path, lines, sjis);
+
+				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd"); Ui.Click(io, "lab_bt_end_in");
+				Assert.Equal(after, One(tk, "select " + col + " from " + table + " where " + key + "='" + code + "'"));
+				Assert.Equal(before, One(tk, "select " + col + " from " + table + " where " + key + "='NEW1'"));
+				Ui.Click(f, "lab_bt_end");
+			}
+			m.Close();
+			} finally { Dump(); }
+		}
 	}
 }
