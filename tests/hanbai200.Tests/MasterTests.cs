@@ -311,5 +311,65 @@ namespace hanbai200.Tests
 			m.Close();
 			} finally { Dump(); }
 		}
+	
+		/// <summary>Dark pixels on the first page of the newest PDF after since (pdftoppm, greyscale PGM at 50 dpi).</summary>
+		static int DarkPixels(DateTime since)
+		{
+			TestEnv.PdfText(since);
+			string dir = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+			string pdf = System.IO.Directory.GetFiles(dir, "*.pdf").OrderBy(x => System.IO.File.GetLastWriteTime(x)).Last();
+			string pgm = System.IO.Path.GetTempFileName();
+			TestEnv.Run("pdftoppm", "-gray -r 50 -f 1 -l 1 -singlefile \"" + pdf + "\" \"" + pgm + "\"");
+			byte[] b = System.IO.File.ReadAllBytes(pgm + ".pgm");
+			int start = 0;
+			for (int nl = 0; nl < 3; start++) if (b[start] == '\n') nl++;   // P5, size, maxval
+			return b.Skip(start).Count(x => x < 128);
+		}
+
+		[Fact]
+		public void BarcodeResetRenumbersAndLabelsOfThreeProductsPrintWithBars()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Ui.Start(tk);
+			try {
+			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
+			void type(Form x, string box, string text) => Ui.Type(Ui.Get<Control>(x, box), text);
+			// three products; the third comes with an internal code that does not fit its number
+			foreach (var (cd, name) in new[] { ("P1", "甲品"), ("P2", "乙品"), ("P3", "丙品") })
+			{
+				type(f, "cd", cd); type(f, "name", name);
+				if (cd == "P3") type(f, "barcd", "2000999999993");
+				Ui.Click(f, "lab_bt_tou");
+			}
+			Ui.OnForm["bar_reset"] = r => { Ui.Click(r, "bt_ck_syou"); Ui.Click(r, "lab_bt_end"); return true; };
+			Ui.Activate(f); Ui.Click(f, "bt_bar_reset");
+			var p3 = TestEnv.Rows(TestEnv.Db(tk, "uridata"), "select システム番号, バーコード番号 from syouhin where 商品番号='P3'").Single();
+			Assert.StartsWith("2000" + Convert.ToString(p3["システム番号"]).PadLeft(8, '0'), (string)p3["バーコード番号"]);
+			Assert.Equal(13, ((string)p3["バーコード番号"]).Length);
+
+			// labels of P1 to P3: name and barcode, on a sheet of 5 rows by 2 columns, 50 x 30 mm
+			Ui.OnForm[""] = d => { ((Button)d.AcceptButton).PerformClick(); return true; };   // the print dialog: OK
+			Ui.OnForm["bar_print"] = b =>
+			{
+				Ui.Get<ComboBox>(b, "cb_row").SelectedIndex = 4; Ui.Get<ComboBox>(b, "cb_col").SelectedIndex = 1;
+				type(b, "txt_tate", "30"); type(b, "txt_haba", "50"); type(b, "txt_yohaku_ue", "10"); type(b, "txt_yohaku_hidari", "10");
+				Ui.Click(b, "bt_syu_syouhin");
+				var items = Ui.Get<ListBox>(b, "list_koumoku");
+				foreach (string k in new[] { "商品名", "バーコード番号" }) { items.SelectedItem = k; Ui.Click(items); }
+				Ui.Click(b, "bt_pg_print");
+				type(b, "txt_stcd", "P1"); type(b, "txt_encd", "P3");
+				Ui.Click(b, "bt_chusyutu");
+				Assert.Equal(3, Enumerable.Range(0, Ui.Get<DataGridView>(b, "hyou").RowCount).Count(i => Convert.ToString(Ui.Get<DataGridView>(b, "hyou")[1, i].Value) != ""));
+				Ui.Click(b, "bt_print"); Ui.Click(b, "lab_bt_end");
+				return true;
+			};
+			DateTime since = DateTime.Now;
+			Ui.Activate(f); Ui.Click(f, "bt_bar");
+			string txt = TestEnv.PdfText(since);
+			foreach (string e in new[] { "甲品", "丙品", (string)p3["バーコード番号"] }) Assert.Contains(e, txt);
+			Assert.True(DarkPixels(since) > 2000);
+			m.Close();
+			} finally { Dump(); }
+		}
 	}
 }
