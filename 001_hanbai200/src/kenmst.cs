@@ -393,6 +393,7 @@ namespace hanbai200
 			hyou.AllowUserToResizeColumns = false;
 			hyou.AllowUserToResizeRows = false;
 			hyou.ReadOnly = true;
+			hyou.AllowUserToAddRows = false;	// Mono は新規行に入れた値を保たない
 			hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			hyou.DefaultCellStyle.SelectionBackColor = Color.LightSteelBlue;
 			hyou.DefaultCellStyle.SelectionForeColor = Color.Black;

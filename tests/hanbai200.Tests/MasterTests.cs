@@ -65,8 +65,9 @@ namespace hanbai200.Tests
 			main m = Ui.Start(tk);
 			Form f = Open(m, "top_uriage", "lab_mst_kokyaku", "mst_kokyaku");
 			try {
-			// the second has the first as head office and billing customer (lookups answered Yes)
-			Crud(tk, f, "kokyaku", "顧客番号", "顧客名", "K", "顧客", () => { Ui.Type(Ui.Get<Control>(f, "h_cd"), "K1"); Ui.Type(Ui.Get<Control>(f, "s_cd"), "K1"); });
+			// the second has the first as head office (typed) and billing customer (picked with F1 in kenmst); lookups answered Yes
+			Ui.OnForm["kenmst"] = k => { Ui.Type(Ui.Get<Control>(k, "ken_name"), "一番"); Ui.Click(k, "lab_bt_ken"); Ui.Key(Ui.Get<Control>(k, "hyou"), Keys.Enter); return true; };
+			Crud(tk, f, "kokyaku", "顧客番号", "顧客名", "K", "顧客", () => { Ui.Type(Ui.Get<Control>(f, "h_cd"), "K1"); Ui.Activate(f); Ui.Key(Ui.Get<Control>(f, "s_cd"), Keys.F1); });
 			Assert.Equal("一番", One(tk, "select 本店社名 from kokyaku where 顧客番号='K2'"));
 			Assert.Equal("K1", One(tk, "select 請求表示番号 from kokyaku where 顧客番号='K2'"));
 			m.Close();
