@@ -17,10 +17,7 @@ namespace hanbai200.Tests
 			return f;
 		}
 
-		static void Dump() => System.IO.File.WriteAllText("/tmp/home_masters/dbg.txt", string.Join("\n---\n", Ui.Messages) + "\nSHOWN " + string.Join("\n", L) + "\n" + string.Join(",", Ui.Shown));
-		static System.Collections.Generic.List<string> L = new System.Collections.Generic.List<string>();
-		static string One(string tk, string sql) { string r = One0(tk, sql); L.Add(sql + " => " + r); return r; }
-		static string One0(string tk, string sql) => Convert.ToString(TestEnv.Rows(TestEnv.Db(tk, "uridata"), sql).FirstOrDefault()?.Values.First());
+		static string One(string tk, string sql) => Convert.ToString(TestEnv.Rows(TestEnv.Db(tk, "uridata"), sql).FirstOrDefault()?.Values.First());
 
 		/// <summary>
 		/// The big masters' shared path: add two (extra fills the second), change one, copy one,
@@ -64,14 +61,12 @@ namespace hanbai200.Tests
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
 			Form f = Open(m, "top_uriage", "lab_mst_kokyaku", "mst_kokyaku");
-			try {
 			// the second has the first as head office (typed) and billing customer (picked with F1 in kenmst); lookups answered Yes
 			Ui.OnForm["kenmst"] = k => { Ui.Type(Ui.Get<Control>(k, "ken_name"), "一番"); Ui.Click(k, "lab_bt_ken"); Ui.Key(Ui.Get<Control>(k, "hyou"), Keys.Enter); return true; };
 			Crud(tk, f, "kokyaku", "顧客番号", "顧客名", "K", "顧客", () => { Ui.Type(Ui.Get<Control>(f, "h_cd"), "K1"); Ui.Activate(f); Ui.Key(Ui.Get<Control>(f, "s_cd"), Keys.F1); });
 			Assert.Equal("一番", One(tk, "select 本店社名 from kokyaku where 顧客番号='K2'"));
 			Assert.Equal("K1", One(tk, "select 請求表示番号 from kokyaku where 顧客番号='K2'"));
 			m.Close();
-			} finally { Dump(); }
 		}
 
 		[Fact]
@@ -79,7 +74,6 @@ namespace hanbai200.Tests
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
-			try {
 			Crud(tk, Open(m, "top_siire", "lab_mst_siiresaki", "mst_siiresaki"), "siiresaki", "仕入先番号", "仕入先名", "S", "仕入先");
 			Crud(tk, Open(m, "top_uriage", "lab_mst_syain", "mst_syain"), "syain", "社員番号", "社員名", "E", "社員");
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
@@ -109,9 +103,8 @@ namespace hanbai200.Tests
 			Ui.Click(f, "bt_hachu_su");
 			Assert.Equal("12", One(tk, "select 発注数量 from siire_set where 商品番号='P1' and 仕入先番号='S1'"));
 			m.Close();
-			} finally { Dump(); }
 		}
-	
+
 		/// <summary>Selects the grid row whose column col reads text and clicks the grid, as the user picks a row.</summary>
 		static void Pick(Form f, string grid, int col, string text)
 		{
@@ -137,7 +130,6 @@ namespace hanbai200.Tests
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
-			try {
 			void type(Form x, string box, string text) => Ui.Type(Ui.Get<Control>(x, box), text);
 
 			// tax rates
@@ -234,15 +226,13 @@ namespace hanbai200.Tests
 			type(slip, "kocd", "5"); type(slip, "scd", "50");
 			Assert.Equal("4,200", Ui.Get<Control>(slip, "tanka_un").Text);
 			m.Close();
-			} finally { Dump(); }
 		}
-	
+
 		[Fact]
 		public void MasterListOfCustomersAndProductsPrintsToThePdfQueue()
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
-			try {
 			Ui.OnForm[""] = d => { ((Button)d.AcceptButton).PerformClick(); return true; };   // the print dialog: OK
 			foreach (var (lab, name, fields, expect) in new[] { ("lab_mst_kokyaku", "mst_kokyaku", new[] { "顧客番号", "顧客名", "電話番号" }, new[] { "顧客マスター", "顧客番号", "000-222-3333" }),
 				("lab_mst_syouhin", "mst_syouhin", new[] { "商品番号", "商品名", "販売単価税抜" }, new[] { "商品マスター", "販売単価税抜", "5000", "3000" }) })
@@ -261,15 +251,13 @@ namespace hanbai200.Tests
 				Ui.Click(f, "lab_bt_end");
 			}
 			m.Close();
-			} finally { Dump(); }
 		}
-	
+
 		[Fact]
 		public void CustomerAndProductCsvExportAndChangedImport()
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
-			try {
 			var sjis = System.Text.Encoding.GetEncoding("Shift-JIS");
 			string path = null;
 			Ui.OnForm[""] = d =>   // the file dialogs: type the path, then Save / Open
@@ -310,15 +298,14 @@ namespace hanbai200.Tests
 				Ui.Click(f, "lab_bt_end");
 			}
 			m.Close();
-			} finally { Dump(); }
 		}
-	
-		/// <summary>Dark pixels on the first page of the newest PDF after since (pdftoppm, greyscale PGM at 50 dpi).</summary>
-		static int DarkPixels(DateTime since)
+
+		/// <summary>Dark pixels on the first page of the PDF printed after since that reads mark (pdftoppm, greyscale PGM at 50 dpi).</summary>
+		static int DarkPixels(DateTime since, string mark)
 		{
-			TestEnv.PdfText(since);
 			string dir = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
-			string pdf = System.IO.Directory.GetFiles(dir, "*.pdf").OrderBy(x => System.IO.File.GetLastWriteTime(x)).Last();
+			string pdf = System.IO.Directory.GetFiles(dir, "*.pdf").Where(x => System.IO.File.GetLastWriteTime(x) >= since)
+				.First(x => TestEnv.Run("pdftotext", "\"" + x + "\" -").Contains(mark));
 			string pgm = System.IO.Path.GetTempFileName();
 			TestEnv.Run("pdftoppm", "-gray -r 50 -f 1 -l 1 -singlefile \"" + pdf + "\" \"" + pgm + "\"");
 			byte[] b = System.IO.File.ReadAllBytes(pgm + ".pgm");
@@ -332,7 +319,6 @@ namespace hanbai200.Tests
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
-			try {
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
 			void type(Form x, string box, string text) => Ui.Type(Ui.Get<Control>(x, box), text);
 			// three products; the third comes with an internal code that does not fit its number
@@ -359,18 +345,15 @@ namespace hanbai200.Tests
 				foreach (string k in new[] { "商品名", "バーコード番号" }) { items.SelectedItem = k; Ui.Click(items); }
 				Ui.Click(b, "bt_pg_print");
 				type(b, "txt_stcd", "P1"); type(b, "txt_encd", "P3");
-				Ui.Click(b, "bt_chusyutu");
-				Assert.Equal(3, Enumerable.Range(0, Ui.Get<DataGridView>(b, "hyou").RowCount).Count(i => Convert.ToString(Ui.Get<DataGridView>(b, "hyou")[1, i].Value) != ""));
-				Ui.Click(b, "bt_print"); Ui.Click(b, "lab_bt_end");
+				Ui.Click(b, "bt_chusyutu"); Ui.Click(b, "bt_print"); Ui.Click(b, "lab_bt_end");
 				return true;
 			};
 			DateTime since = DateTime.Now;
 			Ui.Activate(f); Ui.Click(f, "bt_bar");
 			string txt = TestEnv.PdfText(since);
-			foreach (string e in new[] { "甲品", "丙品", (string)p3["バーコード番号"] }) Assert.Contains(e, txt);
-			Assert.True(DarkPixels(since) > 2000);
+			foreach (string e in new[] { "甲品", "乙品", "丙品", (string)p3["バーコード番号"] }) Assert.Contains(e, txt);
+			Assert.True(DarkPixels(since, (string)p3["バーコード番号"]) > 2000);   // text alone gives under 1,000
 			m.Close();
-			} finally { Dump(); }
 		}
 	}
 }
