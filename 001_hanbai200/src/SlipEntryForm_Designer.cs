@@ -1644,6 +1644,7 @@ namespace hanbai200
             // SummaryGrid
             // 
             this.SummaryGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.SummaryGrid.AllowUserToAddRows = false;
             this.SummaryGrid.Location = new System.Drawing.Point(671, 86);
             this.SummaryGrid.Name = "hyou_syukei";
             this.SummaryGrid.RowTemplate.Height = 21;

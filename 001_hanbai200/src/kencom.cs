@@ -473,6 +473,7 @@ namespace hanbai200
 
             hyou.AllowUserToResizeColumns = false;
             hyou.AllowUserToResizeRows = false;
+            hyou.AllowUserToAddRows = false;
             hyou.ReadOnly = true;
 
             hyou.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
