@@ -843,6 +843,8 @@ namespace hanbai200
 			string cd_1_m = "";
 			int hh = 0;
 			hyou.Rows.Add();
+			// 終端の空行：空の並べ替え値は Mono では最大になるので、最小になる空白を入れる
+			hyou[12, hyou.RowCount - 2].Value = " ";
 
 			for (int y = 0; y <= cnt; y++)
 			{
