@@ -2,7 +2,7 @@
 -- (SplashForm 伝票ファイル追加処理) merges into set_den_data and set_den_data_trn and then deletes.
 -- install.sh builds it with set_den_data.sql (the table) followed by this file (the rows).
 -- Layout numbers are the defaults the print code falls back to: 1 売上伝票 (データー区分 1),
--- 3 受注伝票 (2), 5 請求書 (3), 7 見積書 (4). Row 行番号 0 holds the paper and the headings;
+-- 3 受注伝票 (2), 5 請求書 (3), 7 見積書 (4). Row 行番号 0 holds the paper; every row holds the headings (【%見出%】 reads them from its own row);
 -- 種類 0 rows are text (全体用紙向 = alignment L/C/R), 商品行数 n places detail line n.
 CREATE TABLE kind (データー区分 SMALLINT, 番号 SMALLINT, 名 VARCHAR(40), 控 VARCHAR(40), 返品 VARCHAR(40));
 INSERT INTO kind VALUES (1, 1, '売上伝票', '売上伝票（控）', '返品伝票'), (2, 3, '受注伝票', '受注伝票（控）', '受注伝票'),
@@ -22,7 +22,7 @@ INSERT INTO item VALUES
 	(0, '数量', 122, 60, 140, 'R', 9),
 	(0, '単価', 142, 60, 165, 'R', 9),
 	(0, '金額', 167, 60, 190, 'R', 9),
-	(1, '【%取引先伝票宛名%】', 20, 28, 110, 'L', 12),
+	(1, '【%取引先名%】', 20, 28, 110, 'L', 12),
 	(1, '【%取引日付%】', 120, 28, 190, 'L', 10),
 	(1, '【%売買番号%】', 120, 33, 190, 'L', 10),
 	(1, '小計', 122, 210, 165, 'R', 10),
@@ -46,9 +46,11 @@ INSERT INTO item VALUES
 	(4, '【%表示小計%】', 167, 0, 190, 'R', 9);
 -- 区分 0: every layout; 1: the slips (not the invoice); 3: the invoice; 4: one detail line (15 a page).
 WITH RECURSIVE line(n) AS (SELECT 0 UNION ALL SELECT n + 1 FROM line WHERE n < 15)
-INSERT INTO set_den_print (データー区分, 伝票印刷設定番号, 伝票種類名, 削除, 行番号, 種類, 表示内容, STX位置, STY位置, ENX位置, ENＹ位置, 色, サイズ, 全体用紙向, セット枚数, 商品行数, ２枚目印刷フラグ, 最大文字数)
+INSERT INTO set_den_print (データー区分, 伝票印刷設定番号, 伝票種類名, 削除, 行番号, 種類, 表示内容, STX位置, STY位置, ENX位置, ENＹ位置, 色, サイズ, 全体用紙向, セット枚数, 商品行数,
+	見出売掛本伝, 見出現金本伝, 見出売掛返品本伝, 見出現金返品本伝, 見出売掛控伝, 見出現金控伝, 見出売掛返品控伝, 見出現金返品控伝, 見出請求書, 見出受領書, ２枚目印刷フラグ, 最大文字数)
 	SELECT k.データー区分, k.番号, k.名, 0, row_number() OVER (PARTITION BY k.番号 ORDER BY line.n, i.rowid), 0, i.表示内容, i.STX位置,
-		i.STY位置 + 7 * line.n + (i.区分 = 4) * 60, i.ENX位置, i.STY位置 + 7 * line.n + (i.区分 = 4) * 60 + 5, '黒', i.サイズ, i.揃, 1, line.n, 0, 0
+		i.STY位置 + 7 * line.n + (i.区分 = 4) * 60, i.ENX位置, i.STY位置 + 7 * line.n + (i.区分 = 4) * 60 + 5, '黒', i.サイズ, i.揃, 1, line.n,
+		名, 名, 返品, 返品, 控, 控, 返品, 返品, '請求書', '受領書', 0, 0
 	FROM kind k, item i, line
 	WHERE (line.n = 0 AND (i.区分 = 0 OR (i.区分 = 1 AND k.データー区分 <> 3) OR (i.区分 = 3 AND k.データー区分 = 3))) OR (line.n > 0 AND i.区分 = 4);
 DROP TABLE kind;

@@ -23,17 +23,6 @@ namespace hanbai200.Tests
 			return tk;
 		}
 
-		/// <summary>
-		/// Starts the program. Part 2 is looked for beside hanbai200.exe (here the test's folder), as
-		/// when the program is started from its own folder rather than from the test host's.
-		/// </summary>
-		static main Start(string tk)
-		{
-			main m = Ui.Start(tk);
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
-			return m;
-		}
-
 		/// <summary>main's top-bar label, then the menu's button; returns the screen.</summary>
 		static Form Open(main m, string top, string button)
 		{
@@ -117,7 +106,7 @@ namespace hanbai200.Tests
 		public void EstimateSavedFoundEditedDeleted()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_mitumori", "K100", "P100", "2", "P200", "1");
 			const string sql = "select * from hamimei where データー区分=5 order by 明細区分, 行番号";
 			var rows = Rows(tk, sql);
@@ -143,7 +132,7 @@ namespace hanbai200.Tests
 		public void OrderPostedBySalesSlipKeepsRemainder()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_jyuchu", "K100", "P100", "5", "P200", "2");
 			string no = (string)Rows(tk, "select 予約番号 from hamimei where データー区分=4")[0]["予約番号"];
 			Ui.Click(f, "lab_bt_end");
@@ -164,7 +153,7 @@ namespace hanbai200.Tests
 		public void SalesSlipWithReturnLineImportedWithScreenTotals()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_uriage", "K999", "P100", "3");
 			Assert.Equal("顧客番号が未入力です", Ui.Messages.Last());
 			Assert.Empty(Rows(tk, "select * from urimei"));
@@ -187,7 +176,7 @@ namespace hanbai200.Tests
 		public void PurchaseOrderCalledUpByPurchaseSlip()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_siire", "bt_ent_hachu", "S100", "P100", "10", "P200", "4");
 			var order = Rows(tk, "select * from hamimei where データー区分=14 and 明細区分=1 order by 行番号");
 			Assert.Equal(new[] { 600.0, 800 }, Col(order, "小計"));
@@ -202,27 +191,11 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
-		/// <summary>
-		/// Sales-slip layout 1 (the number denprint falls back to) as 伝票作成's 登録 writes it: the
-		/// heading row, the customer and the slip total, and per detail line its name and amount.
-		/// </summary>
-		static void SalesLayout(string tk)
-		{
-			string[][] items = {
-				new[] { "0", "0", "", "0" }, new[] { "1", "0", "【%取引先名%】", "10" }, new[] { "2", "0", "【%合税込小計%】", "40" },
-				new[] { "3", "1", "【%商品名%】", "20" }, new[] { "4", "1", "【%税込小計%】", "20" },
-				new[] { "5", "2", "【%商品名%】", "25" }, new[] { "6", "2", "【%税込小計%】", "25" } };
-			foreach (var i in items)
-				TestEnv.Exec(TestEnv.Db(tk, "set_den_data"), "insert into set_den_print values (1,1,'売上伝票',0," + i[0] + ",0,'" + i[2] + "','','','','','','',''," + (i[0] == "4" || i[0] == "6" ? 60 : 10)
-					+ "," + i[3] + ",100," + i[3] + ",'',10,'" + (i[0] == "0" ? "A4','tate" : "','L") + "',1," + i[1] + ",'','','','','','','','','','',0,'','','',0,20261201)");
-		}
-
 		[Fact]
 		public void SlipPrintShowsCustomerLinesAndTotals()
 		{
 			string tk = NewTk();
-			SalesLayout(tk);
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_uriage", "K100", "P100", "3", "P200", "2");
 			DateTime since = DateTime.Now;
 			On("denprint", d =>
@@ -236,7 +209,7 @@ namespace hanbai200.Tests
 			});
 			Show(f, "lab_bt_denprint");
 			string text = TestEnv.PdfText(since);
-			foreach (string v in new[] { "山田商店", "りんご", "315", "みかん", "630", "945" }) Assert.Contains(v, text);
+			foreach (string v in new[] { "売上伝票", "山田商店", "りんご", "300", "みかん", "600", "945" }) Assert.Contains(v, text);
 			m.Close();
 		}
 
@@ -244,7 +217,7 @@ namespace hanbai200.Tests
 		public void DetailExportWritesSlipsOfDateRange()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_uriage", "K100", "P100", "3");
 			Enter(f, tk, "77", "K100", "P200", "2");
 			string csv = Path.Combine(tk, "uriage.csv");
@@ -270,7 +243,7 @@ namespace hanbai200.Tests
 		public void DueDatesEnteredForOrdersOfRange()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Ui.Click(Slip(m, tk, "top_uriage", "bt_ent_jyuchu", "K100", "P100", "5"), "lab_bt_end");
 			Ui.Click(Slip(m, tk, "top_siire", "bt_ent_hachu", "S100", "P200", "4"), "lab_bt_end");
 			foreach (var c in new[] { Tuple.Create("top_uriage", "20301225", 4), Tuple.Create("top_siire", "20310110", 14) })
@@ -293,7 +266,7 @@ namespace hanbai200.Tests
 		public void BulkOrderCsvBecomesPurchaseOrders()
 		{
 			string tk = NewTk();
-			main m = Start(tk);
+			main m = Ui.Start(tk);
 			Form f = Open(m, "top_siire", "bt_ent_ikatu");
 			Directory.CreateDirectory(clfun.g_kihon.desktop_path);
 			Ui.Click(f, "bt_csv");
