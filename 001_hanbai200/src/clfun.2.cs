@@ -807,14 +807,13 @@ namespace hanbai200
 			string pathname = clfun.g_kihon.svpath + "\\" + clfun.g_kihon.softpath + "\\data\\system";
 			int bkno = 0;
 			int maxno = 0;
-			int headlen = Convert.ToString(pathname + "\\bk\\").Length;
 
 			//バックアップフォルダの最大番号を調べる
 			foreach (string fn in Directory.GetDirectories(pathname + "\\bk\\"))
 			{
-				// Backup folders are named by number; Val turns a non-numeric name into 0 so it
-				// never counts as the latest.
-				bkno = Convert.ToInt32(clfun.Val(fn.Substring(headlen)));
+				// Backup folders are named by number (the last part of the path; Mono adds a "/" after
+				// the backslash); Val turns a non-numeric name into 0 so it never counts as the latest.
+				bkno = Convert.ToInt32(clfun.Val(Path.GetFileName(fn)));
 				if (bkno > maxno) { maxno = bkno; }
 			}
 			maxno = maxno + 1;
@@ -825,7 +824,7 @@ namespace hanbai200
 			{
 				foreach (string fn in Directory.GetDirectories(pathname + "\\bk\\"))
 				{
-					bkno = Convert.ToInt32(clfun.Val(fn.Substring(headlen)));
+					bkno = Convert.ToInt32(clfun.Val(Path.GetFileName(fn)));
 					if (bkno <= delno)
 					{
 						foreach (string fl in Directory.GetFiles(pathname + "\\bk\\" + Convert.ToString(bkno) + "\\"))

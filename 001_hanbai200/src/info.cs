@@ -59,6 +59,7 @@ namespace hanbai200 {
         //オプション表示処理
         private void オプション表示処理() {
             hyou_li.ColumnCount = 2;
+            hyou_li.AllowUserToAddRows = false;    // 5 rows of its own: the row for new entries would hold no value (Mono)
             hyou_li.RowCount = 5;
             hyou_li.Columns[0].Width = 100;
             hyou_li.Columns[1].Width = 150;

@@ -36,12 +36,11 @@ namespace hanbai200
             string toppath = clfun.g_kihon.lopath + @"\hanbai200\data\system\bk\";
 
             string gParse = "";
-            // toppath ends in a backslash, so cutting f characters leaves just the folder name.
-            int f = System.Convert.ToString(toppath).Length;
+            // The folder name is the last part of each path (Mono adds a "/" after toppath's backslash).
             int l_date = 0;
             foreach (string Dir in Directory.GetDirectories(toppath))
             {
-                l_date = System.Convert.ToInt32(clfun.Val(Dir.Substring(f)));
+                l_date = System.Convert.ToInt32(clfun.Val(Path.GetFileName(Dir)));
                 if (File.Exists(toppath + (Convert.ToString(l_date)) + @"\" + file_name))
                 {
                     gParse = File.GetCreationTime(toppath + (Convert.ToString(l_date)) + @"\" + file_name).ToString("yyyy/MM/dd HH:mm:ss");

@@ -9,7 +9,7 @@ namespace hanbai200.Tests
 	public class ReceiveImporterTests
 	{
 		/// <summary>A receive file pair as part 1 writes it: a header and two detail lines of one sales slip.</summary>
-		static void MakePair(string jyushin, string name, int datBytes)
+		internal static void MakePair(string jyushin, string name, int datBytes)
 		{
 			string mdb = Path.Combine(jyushin, name + ".mdb");
 			string cols = string.Join(",", Enumerable.Range(0, 61).Select(i => "受信" + i + " VARCHAR(200)"));

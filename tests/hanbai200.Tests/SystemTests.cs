@@ -1,0 +1,191 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Xunit;
+
+namespace hanbai200.Tests
+{
+	public class SystemTests
+	{
+		/// <summary>No network: the vendor's news and version files can't be fetched, and no test reaches out.</summary>
+		class NoNet : IWebRequestCreate { public WebRequest Create(Uri u) { throw new WebException("no network"); } }
+		static SystemTests() { WebRequest.RegisterPrefix("http://vendor.example/", new NoNet()); }
+
+		static main Start(string tk)
+		{
+			main m = Ui.Start(tk);
+			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
+			return m;
+		}
+
+		/// <summary>main → 売上 → a master label; the master opens as a top-level window.</summary>
+		static Form Open(main m, string label, string name)
+		{
+			Ui.Click(m, "top_uriage");
+			Ui.Click(Ui.Child(m), label);
+			Form f = Application.OpenForms.Cast<Form>().First(x => x.Name == name);
+			Ui.Activate(f);
+			return f;
+		}
+
+		static Form Tab(Form f, int page) { Ui.Get<TabControl>(f, "MainTabs").SelectedIndex = page; Ui.Pump(null); return f; }
+
+		/// <summary>A data folder after its first start, with a customer, a product and a sales slip that part 2 has imported.</summary>
+		static string Data()
+		{
+			string tk = TestEnv.NewTk();
+			Start(tk).Close();
+			string uri = TestEnv.Db(tk, "uridata");
+			TestEnv.Exec(uri, "insert into kokyaku (システム番号,顧客番号,ソート番号,顧客名,販売方法,締日,消費税区分,消費税端数,消費税計算) values (9,'K001','0000000000000000K001','山田商店',0,31,0,0,0)");
+			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,ソート番号,商品名,販売単価税抜,販売単価税込,税区分,税率,販売単位,基準数量) values (11,'P001','0000000000000000P001','りんご',100,0,0,1,'個',1)");
+			ReceiveImporterTests.MakePair(Path.Combine(tk, "hanbai200", "data", "jyushin"), "hanbai000000001", 15);
+			TestEnv.Run("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hanbai200jyushin.exe") + "\"");
+			return tk;
+		}
+
+		/// <summary>The text of the PDF printed after t0 that holds mark (other runs may print to the same queue).</summary>
+		static string Pdf(DateTime t0, string mark)
+		{
+			string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF"), txt = null;
+			Func<string, string> text = f => { string t = Path.GetTempFileName(); try { TestEnv.Run("pdftotext", "-layout \"" + f + "\" \"" + t + "\""); } catch { } return File.ReadAllText(t); };
+			Ui.Pump(() => (txt = Directory.GetFiles(dir, "*.pdf").Where(f => File.GetLastWriteTime(f) >= t0).Select(text).FirstOrDefault(t => t.Contains(mark))) != null, 30000);
+			return txt ?? throw new Exception("no PDF with " + mark);
+		}
+
+		static long Count(string tk, string db, string table) => (long)TestEnv.Rows(TestEnv.Db(tk, db), "select count(*) n from " + table)[0]["n"];
+
+		[Fact]
+		public void NumberingSavesTheNextNumbersAndReadsTheMaximumBack()
+		{
+			string tk = Data();
+			main m = Start(tk);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 5);
+			var uriage = Ui.Get<TextBox>(f, "txt_no_uriage");
+			Assert.Equal("12", uriage.Text);
+			Ui.Type(uriage, "500");
+			Ui.Click(f, "NumberTabButton");
+			Assert.Contains("番号登録完了しました", Ui.Messages);
+			string bangou = TestEnv.Db(tk, "bangou_data");
+			Assert.Equal("500", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='売上番号'").Single()["値"]);
+			Assert.Equal("12", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
+			Ui.Click(f, "bt_no_max");
+			Assert.Equal("7", uriage.Text);
+			Assert.Equal("7", Ui.Get<TextBox>(f, "txt_no_uriage_sys").Text);
+			m.Close();
+		}
+
+		[Fact]
+		public void DeletingSlipsKeepsMastersAndDeletingAllLeavesTheStarterMasters()
+		{
+			string tk = Data();
+			main m = Start(tk);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 3);
+			Ui.Click(f, "bt_del_mei");
+			Assert.Equal(0, Count(tk, "uridata", "urimei"));
+			Assert.Equal(1, Count(tk, "uridata", "kokyaku where 顧客番号='K001'"));
+			Assert.Equal(0, Count(tk, "bangou_data", "bangou where 番号名='売上番号'"));
+			Assert.Equal(1, Count(tk, "bangou_data", "bangou where 番号名='システム口座番号'"));
+			Ui.Click(f, "bt_del_all");
+			Assert.Equal(0, Count(tk, "uridata", "kokyaku where 顧客番号='K001'"));
+			Assert.Equal(0, Count(tk, "bangou_data", "bangou where 番号名='システム口座番号'"));
+			Assert.Equal(new[] { "1", "9999" }, TestEnv.Rows(TestEnv.Db(tk, "uridata"), "select 商品番号 from syouhin order by 商品番号").Select(r => (string)r["商品番号"]));
+			Assert.Equal("削除終了しました", Ui.Get<Label>(f, "lab_msg_del").Text);
+			m.Close();
+		}
+
+		[Fact]
+		public void ReceiveFileRepairListsALeftPairAndImportsIt()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Start(tk);
+			ReceiveImporterTests.MakePair(Path.Combine(tk, "hanbai200", "data", "jyushin"), "hanbai000000005", 1);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 4);
+			Ui.Click(f, "bt_kin_hyouji");
+			Assert.Equal(new[] { "×000000005" }, Ui.Get<ListBox>(f, "mi_jyu_list").Items.Cast<string>());
+			Ui.Click(f, "bt_kin_syori");
+			TestEnv.WaitImport(tk);
+			Assert.Equal(3, Count(tk, "uridata", "urimei"));
+			Ui.Click(f, "bt_kin_hyouji");
+			Assert.Empty(Ui.Get<ListBox>(f, "mi_jyu_list").Items);
+			m.Close();
+		}
+
+		[Fact]
+		public void BackupThenChangeThenRestoreBringsTheDataBack()
+		{
+			string tk = Data();
+			main m = Start(tk);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 3);
+			Ui.Click(f, "bt_bkup");
+			string bk = Path.Combine(tk, "hanbai200", "data", "system", "bk", "1");
+			Assert.Equal(new[] { "bangou_data.mdb", "losys.mdb", "point.mdb", "set_den_data.mdb", "set_den_data_trn.mdb", "uridata.mdb" },
+				Directory.GetFiles(bk).Select(Path.GetFileName).OrderBy(x => x));
+			Assert.Equal(3L, (long)TestEnv.Rows(Path.Combine(bk, "uridata.mdb"), "select count(*) n from urimei")[0]["n"]);
+			Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(bk) + "/..", "comp_*"));
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "delete from urimei");
+			Ui.OnForm["openerr"] = d => { Ui.Get<ListBox>(d, "list_bk").SelectedIndex = 0; return true; };
+			Ui.Click(f, "bt_bk_fukugen");
+			Assert.Contains("バックアップ復元しました。当ソフトを再起動してください", Ui.Messages);
+			Assert.Equal(3, Count(tk, "uridata", "urimei"));
+			Ui.Click(f, "bt_bkup");
+			Assert.True(Directory.Exists(Path.Combine(bk, "..", "2")));
+			m.Close();
+		}
+
+		[Fact]
+		public void LicenceScreenShowsTrialPrintsTheFormAndRefusesAWrongPassword()
+		{
+			string tk = TestEnv.NewTk();
+			main m = Start(tk);
+			Form f = Open(m, "lab_mst_lic", "mst_lic");
+			foreach (string cb in new[] { "cb_uri", "cb_siire", "cb_zaiko", "cb_pos", "cb_point" })
+				Assert.EndsWith("使用ライセンス未取得", Ui.Get<CheckBox>(f, cb).Text);
+			Ui.Get<CheckBox>(f, "cb_uri").Checked = true;
+			Ui.Click(f, "bt_hakou");
+			string code = Ui.Get<TextBox>(f, "txt_lic_hako").Text;
+			Assert.NotEqual("", code);
+			Ui.Click(f, "bt_next2");
+			Ui.Click(f, "bt_fax");
+			foreach (var (box, text) in new[] { ("k_name", "山田商店"), ("k_yubin", "100-0001"), ("k_kenmei", "東京都"), ("k_add1", "千代田区1-1"), ("k_tel", "03-0000-0000"), ("k_mail", "a@example.com") })
+				Ui.Get<TextBox>(f, box).Text = text;
+			DateTime t0 = DateTime.Now;
+			Ui.OnForm[""] = d => { ((Button)d.AcceptButton).PerformClick(); return true; };   // the print dialog: OK
+			Ui.Click(f, "bt_print");
+			string pdf = Pdf(t0, "認証パスワードご購入お申込み用紙");
+			Assert.Contains(code.Substring(0, 20), pdf);
+			Ui.Get<TabControl>(f, "tc_lic").SelectedIndex = 2;
+			Ui.Get<TextBox>(f, "txt_nin").Text = "ABCDEFGHIJKL";
+			Ui.Click(f, "bt_nin");
+			Assert.StartsWith("認証パスワードが違います", Ui.Messages.Last());
+			Assert.All(Enumerable.Range(1, 5), i => Assert.Equal(1, clfun.TaxRoundingSettings.tax_hasu[i]));
+			m.Close();
+		}
+
+		[Fact]
+		public void HomeScreenShowsPcIdVersionAndTrialTableAndFailsQuietlyWithoutNetwork()
+		{
+			string tk = TestEnv.NewTk();
+			Start(tk).Close();
+			main m = Start(tk);
+			Form f = Ui.Child(m);
+			Assert.IsType<info>(f);
+			Assert.Equal("パソコン端末ID：" + clfun.レジ取得("pcid"), Ui.Get<Label>(f, "lab_pcid").Text);
+			Assert.Equal("製品バージョン：H200-23", Ui.Get<Label>(f, "lab_ver").Text);
+			var grid = Ui.Get<DataGridView>(f, "hyou_li");
+			Assert.Equal(new[] { "売上", "仕入", "在庫", "ＰＯＳ", "ポイント" }, Enumerable.Range(0, 5).Select(r => (string)grid[0, r].Value));
+			Assert.All(Enumerable.Range(0, 5), r => Assert.Matches(@"^お試し期間（残り \d+日\)$", (string)grid[1, r].Value));
+			Assert.False(Ui.Get<Label>(f, "lab_verup").Visible);
+			Assert.False(Ui.Get<Control>(f, "info_001_gb").Visible);
+			Ui.Get<CheckBox>(f, "cb_info").Checked = false;
+			Ui.Get<CheckBox>(f, "cb_info").Checked = true;
+			Ui.Get<CheckBox>(f, "cb_ver").Checked = false;
+			Ui.Get<CheckBox>(f, "cb_ver").Checked = true;
+			Ui.Pump(null);
+			Assert.Empty(Ui.Messages);
+			Assert.Equal("0", clfun.f_dread("losystem", "ネット情報", "", 0));
+			m.Close();
+		}
+	}
+}
