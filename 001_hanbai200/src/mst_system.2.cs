@@ -21,7 +21,7 @@ namespace hanbai200
             マスター取得();
 
             string fileTemp;
-            fileTemp = @"C:\Program Files\zaldalia\tk\comdata\mst\comsys.mdb";
+            fileTemp = H100フォルダー() + @"\comdata\mst\comsys.mdb";
             // The panel stays hidden unless this file exists on the machine.
             if (File.Exists(fileTemp))
             {

@@ -65,10 +65,17 @@ namespace hanbai200
                                  " 終了:" + Convert.ToString(dttime2.ToLongTimeString());
         }
 
+        // H100 のフォルダー（Mono には C:\Program Files が無いので、svpath\comdata に置かれた H100 のデータをそのまま読む）
+        private static string H100フォルダー()
+        {
+            return System.Environment.GetFolderPath(System.Environment.SpecialFolder.System) == "" ? clfun.g_kihon.svpath : @"C:\Program Files\zaldalia\tk";
+        }
+
         private void データー初期コピー処理()
         {
-            string hds = @"C:\Program Files\zaldalia\tk";
+            string hds = H100フォルダー();
             string lds = clfun.g_kihon.svpath;
+            if (hds == lds) return;
 
             if (System.IO.Directory.Exists(lds + @"\comdata") == false)
             {
@@ -109,6 +116,7 @@ namespace hanbai200
         private void データー初期削除処理()
         {
             string lds = clfun.g_kihon.svpath;
+            if (H100フォルダー() == lds) return;
 
             if (System.IO.Directory.Exists(lds + @"\comdata") == true)
             {

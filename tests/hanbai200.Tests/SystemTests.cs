@@ -95,6 +95,58 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
+		/// <summary>The older product's tables and columns that the migration reads (mst_system.3-6.cs, mst_system.Designer.cs).</summary>
+		static readonly string 明細 = "データー区分,伝票区分,データー作成日時,データー最終更新日時,明細区分,伝票行番号,システム見積番号,見積番号,システム受注番号,受注番号,請求日付,担当番号,担当名,商品番号,商品名,単価,単価消費税,数量,合計,合計消費税,税込合計,備考,販売方法,計上フラグ,その他１,その他２,その他３,その他４,単仕入計,合仕入計,税区分,請求区分,入金区分,入金時売上伝票番号,入金時システム伝票番号,消費税固定売上,消費税固定税額,ポイント,";
+		static readonly string[] OldUridata = {
+			"kokyaku(顧客番号,システム番号,認証番号,指定番号,名称,フリガナ,正式名,法人区分,郵便番号,県名,住所１,住所２,代表者１,代表者１役職,電話番号,ＦＡＸ番号,メールアドレス,ホームページ,担当者,敬称,従業員数,本店番号,本店社名,本店郵便番号,本店県名,本店住所１,本店住所２,本店電話番号,本店ＦＡＸ番号,本店担当部署,本店担当者,本店敬称,販売方法,締日１,売上消費税区分,売上消費税端数,売上消費税計算,回収時期,振込日,回収方法,振込口座,請求顧客番号,請求名称,請求郵便番号,請求県名,請求住所１,請求住所２,請求電話番号,請求ＦＡＸ番号,請求担当者,請求敬称,担当社員,請求書タイプ,領収書タイプ,資本金,第１グループ,第２グループ,第３グループ)",
+			"syouhin(システム番号,商品番号,商品名,フリガナ,バーコード番号,販売価格,税込販売価格,仕入値,税込仕入価格,税区分,販売単位,在庫管理,備考番号,備考番号2,ポイント非対象,第１グループ,第２グループ,第３グループ,最高在庫,最低在庫)",
+			"siiresaki(システム番号,仕入先番号,名称,フリガナ,正式名,郵便番号,県名,住所１,住所２,電話番号,ＦＡＸ番号,メールアドレス,ホームページ,担当者,敬称,購入方法,締日１,仕入消費税区分,仕入消費税端数,仕入消費税計算,支払時期,支払日,支払方法,振込銀行名,振込口座番号,第１グループ,第２グループ,第３グループ)",
+			"tanka(相手番号,システム商品番号,データ種類,商品番号,掛率フラグ,単価,税込単価,ＧＲ１,ＧＲ２,ＧＲ３)",
+			"han_kihon(項目名,データ)",
+			"urimei(" + 明細 + "システム売上番号,売上番号,売上日付,顧客名,顧客システム番号)",
+			"kaimei(" + 明細 + "システム買掛番号,買掛番号,仕入日付,仕入先名,仕入先システム番号)",
+			"zaimei(データー区分,伝票区分,データー作成日時,データー最終更新日時,システム在庫番号,伝票行番号,入庫日,システム商品番号,商品番号,商品名,数量,仕入単価,備考)",
+			"nyumei(データー区分,伝票区分,データー作成日時,データー最終更新日時,システム入金番号,入金日,計上日,顧客名,入金額,相殺,値引,値増,振込手数料,備考,販売方法,手形日付,振込口座,合計,領収システム番号,顧客システム番号)",
+			"syumei(データー区分,伝票区分,データー作成日時,データー最終更新日時,システム支払番号,支払日,計上日,仕入先名,支払額,相殺,値引,値増,振込手数料,備考,購入方法,手形日付,振込口座,合計,領収システム番号,仕入先システム番号)",
+			"sei_hakou(請求書番号,発行対象締日,システム売上番号,請求金額,発行年月日,発行時間,顧客システム番号)",
+		};
+		static readonly string[] OldComsys = {
+			"syain(社員番号,システム番号,社員名,フリガナ,郵便番号,県名,住所１,住所２,電話番号,ＦＡＸ番号,携帯番号,メールアドレス,性別,誕生日,入社日)",
+			"kouza(システム番号,金融機関名,口座種類,名義人名,口座番号)", "grm(グループ番号,グループ名,第一ＧＲ,第二ＧＲ,第三ＧＲ)", "kaisya(項目名,データ)",
+			"bikou(システム番号,サブ番号,名称,項目内容)", "kokyaku(顧客番号,掛率)", "bangou(番号名称,番号)",
+		};
+
+		[Fact]
+		public void MigrationBringsTheOlderProductsDataIntoUridata()
+		{
+			string tk = Data();
+			string uri = Path.Combine(tk, "comdata", "data", "uridata.mdb"), com = Path.Combine(tk, "comdata", "mst", "comsys.mdb");
+			Directory.CreateDirectory(Path.GetDirectoryName(uri)); Directory.CreateDirectory(Path.GetDirectoryName(com));
+			foreach (string t in OldUridata) TestEnv.Exec(uri, "create table " + t);
+			foreach (string t in OldComsys) TestEnv.Exec(com, "create table " + t);
+			TestEnv.Exec(uri, "insert into kokyaku (顧客番号,システム番号,名称,締日１) values ('501',5,'旧山田商店',20)");
+			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,商品名,販売価格,税区分) values (3,'301','旧みかん',120,0)");
+			TestEnv.Exec(uri, "insert into urimei (データー区分,明細区分,伝票行番号,システム売上番号,売上番号,売上日付,請求日付,顧客システム番号,顧客名,商品番号,商品名,単価,数量,合計,税区分,販売方法) values (1,2,0,40,'40',20190301,20190301,5,'旧山田商店','','',0,2,240,0,0),(1,1,1,40,'40',20190301,20190301,5,'旧山田商店','301','旧みかん',120,2,240,0,0)");
+			TestEnv.Exec(com, "insert into syain (社員番号,システム番号,社員名,性別,誕生日,入社日) values ('7',7,'旧佐藤',1,0,0)");
+			TestEnv.Exec(com, "insert into kaisya values ('会社名','旧山田商事')");
+			TestEnv.Exec(com, "insert into bangou values ('売上伝票番号','40')");
+			main m = Start(tk);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 3);
+			Assert.True(Ui.Get<Panel>(f, "pl_data").Visible);
+			Ui.Click(f, "lab_bt_tou");   // the settings first: the migration gives each customer the default slip types
+			Ui.Click(f, "bt_data_mst");
+			Assert.Equal("処理終了", Ui.Get<Label>(f, "lab_msg_data").Text);
+			var db = TestEnv.Db(tk, "uridata");
+			Assert.Equal("501 旧山田商店 20", string.Join(" ", TestEnv.Rows(db, "select 顧客番号,顧客名,締日 from kokyaku").Single().Values));
+			Assert.Equal("旧みかん", TestEnv.Rows(db, "select 商品名 from syouhin").Single()["商品名"]);
+			Assert.Equal(new[] { "501|", "501|301" }, TestEnv.Rows(db, "select 取引先番号,商品番号 from urimei order by 明細区分 desc").Select(r => r["取引先番号"] + "|" + r["商品番号"]));
+			Assert.Equal("旧佐藤", TestEnv.Rows(db, "select 社員名 from syain").Single()["社員名"]);
+			Assert.Equal("旧山田商事", TestEnv.Rows(db, "select 事業所名 from jigyousyo").Single()["事業所名"]);
+			Assert.Equal("40", TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
+			Assert.True(File.Exists(com));
+			m.Close();
+		}
+
 		[Fact]
 		public void ReceiveFileRepairListsALeftPairAndImportsIt()
 		{
