@@ -38,23 +38,131 @@ namespace hanbai200.Tests
 			string tk = TestEnv.NewTk();
 			Start(tk).Close();
 			string uri = TestEnv.Db(tk, "uridata");
-			TestEnv.Exec(uri, "insert into kokyaku (システム番号,顧客番号,ソート番号,顧客名,販売方法,締日,消費税区分,消費税端数,消費税計算) values (9,'K001','0000000000000000K001','山田商店',0,31,0,0,0)");
-			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,ソート番号,商品名,販売単価税抜,販売単価税込,税区分,税率,販売単位,基準数量) values (11,'P001','0000000000000000P001','りんご',100,0,0,1,'個',1)");
+			TestEnv.Exec(uri, "insert into kokyaku (システム番号,顧客番号,ソート番号,顧客名,販売方法,締日,消費税区分,消費税端数,消費税計算) values (9,'K001','0000000000000000K001','四谷システム商会',0,31,0,0,0)");
+			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,ソート番号,商品名,販売単価税抜,販売単価税込,税区分,税率,販売単位,基準数量) values (11,'P001','0000000000000000P001','りんご',100.55,0,0,1,'個',1)");
 			ReceiveImporterTests.MakePair(Path.Combine(tk, "hanbai200", "data", "jyushin"), "hanbai000000001", 15);
 			TestEnv.Run("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hanbai200jyushin.exe") + "\"");
 			return tk;
 		}
 
-		/// <summary>The text of the PDF printed after t0 that holds mark (other runs may print to the same queue).</summary>
-		static string Pdf(DateTime t0, string mark)
+		/// <summary>The text (pdftotext with args) of the PDF printed after t0 that holds mark (other runs may print to the same queue).</summary>
+		static string Pdf(DateTime t0, string mark, string args = "-layout")
 		{
 			string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF"), txt = null;
-			Func<string, string> text = f => { string t = Path.GetTempFileName(); try { TestEnv.Run("pdftotext", "-layout \"" + f + "\" \"" + t + "\""); } catch { } return File.ReadAllText(t); };
+			Func<string, string> text = f => { string t = Path.GetTempFileName(); try { TestEnv.Run("pdftotext", args + " \"" + f + "\" \"" + t + "\""); } catch { } return File.ReadAllText(t); };
 			Ui.Pump(() => (txt = Directory.GetFiles(dir, "*.pdf").Where(f => File.GetLastWriteTime(f) >= t0).Select(text).FirstOrDefault(t => t.Contains(mark))) != null, 30000);
 			return txt ?? throw new Exception("no PDF with " + mark);
 		}
 
+		/// <summary>main → 売上 → 売上入力: today, 3 × P001 for K001, saved and imported; returns the date as the screen showed it.</summary>
+		static string Sale(main m, string tk)
+		{
+			Ui.Click(m, "top_uriage");
+			Ui.Click(Ui.Child(m), "bt_ent_uriage");
+			Form s = Ui.Child(m);
+			Ui.Activate(m);
+			Ui.Type(Ui.Get<TextBox>(s, "TransactionDateBox"), "88");
+			Ui.Type(Ui.Get<TextBox>(s, "BillingDateBox"), "88");
+			string date = Ui.Get<TextBox>(s, "TransactionDateBox").Text;
+			// The line first: a customer's own rounding replaces the system's for the lines entered after it.
+			var grid = Ui.Get<DataGridView>(s, "DetailGrid");
+			grid.CurrentCell = grid[1, 0];
+			Ui.Call(s, "hyou_CellClick", grid, new DataGridViewCellEventArgs(1, 0));
+			Ui.Type(Ui.Get<TextBox>(s, "ProductCode"), "P001");
+			Ui.Type(Ui.Get<TextBox>(s, "suryou"), "3");
+			Ui.Type(Ui.Get<TextBox>(s, "CustomerCode"), "K001");
+			Ui.Click(s, "lab_bt_dentou");
+			TestEnv.WaitImport(tk);
+			return date;
+		}
+
 		static long Count(string tk, string db, string table) => (long)TestEnv.Rows(TestEnv.Db(tk, db), "select count(*) n from " + table)[0]["n"];
+
+		[Fact]
+		public void ANewSlipFollowsTheRoundingDecimalsAndEraSet()
+		{
+			string tk = Data();
+			main m = Start(tk);
+			Form f = Tab(Open(m, "lab_mst_system", "mst_system"), 1);
+			Ui.Get<ComboBox>(f, "cb_tax_uri_hasu").SelectedIndex = 2;    // 切上
+			Ui.Get<ComboBox>(f, "cb_syousu_uri").SelectedIndex = 1;      // １伝票合計時
+			Ui.Get<ComboBox>(f, "cb_syousu_su_uri").SelectedIndex = 2;   // 2 桁
+			Tab(f, 0);
+			Ui.Get<ComboBox>(f, "cb_waseireki").SelectedIndex = 1;       // 和暦
+			Ui.Click(f, "lab_bt_tou");
+			Ui.Click(f, "lab_bt_end");
+			Assert.StartsWith("内容が変更されたので販売管理を終了します", Ui.Messages.Last());
+			m.Close();
+
+			m = Start(tk);
+			Assert.StartsWith("H ", Sale(m, tk));
+			var rows = TestEnv.Rows(TestEnv.Db(tk, "uridata"), "select 明細区分,単価,小計,小計消費税,取引日付 from urimei where 入力画面=103 order by 明細区分");
+			Assert.Equal("1 100.55 301.65 15.09 " + DateTime.Today.ToString("yyyyMMdd"), string.Join(" ", rows[0].Values));
+			Assert.Equal(302.0, Convert.ToDouble(rows[1]["小計"]));
+			m.Close();
+		}
+
+		/// <summary>Sales-slip layout 1 as shipped (set_den_data and its factory copy set_den_data_trn): the customer, and the product per line.</summary>
+		static void Layout(string tk)
+		{
+			foreach (string db in new[] { "set_den_data", "set_den_data_trn" })
+				foreach (var (row, text, lines) in new[] { ("0", "", "0"), ("1", "【%取引先名%】", "0"), ("2", "【%商品名%】", "1") })
+					TestEnv.Exec(TestEnv.Db(tk, db), "insert into set_den_print values (1,1,'売上伝票',0," + row + ",0,'" + text + "','','','','','','','',10,"
+						+ (row == "2" ? "60,100,60" : "40,100,40") + ",'Black',10,'" + (row == "0" ? "A4','tate" : "','l") + "',1," + lines + ",'','','','','','','','','','',0,'','','',0,20261201)");
+		}
+
+		/// <summary>From the sales slip screen: 伝票印刷 → denprint, today's slips, the first one printed; the customer's x on the page.</summary>
+		static double PrintSlip(main m)
+		{
+			Ui.Click(m, "top_uriage");
+			Ui.Click(Ui.Child(m), "bt_ent_uriage");
+			Form s = Ui.Child(m);
+			Ui.Activate(m);
+			DateTime t0 = DateTime.Now;
+			Ui.OnForm["denprint"] = d =>
+			{
+				Ui.Click(d, "lab_bt_denken");
+				var grid = Ui.Get<DataGridView>(d, "hyou");
+					grid.CurrentCell = grid[7, 0];
+				Ui.Call(d, "hyou_CellClick", grid, new DataGridViewCellEventArgs(7, 0));
+				Ui.Click(d, "lab_bt_denprint");
+				Ui.Click(d, "lab_bt_end");
+				return true;
+			};
+			Ui.Click(s, "lab_bt_denprint");
+			string page = Pdf(t0, "四谷システム商会", "-bbox");
+			var word = System.Text.RegularExpressions.Regex.Match(page, "xMin=\"([0-9.]+)\"[^>]*>四谷システム商会<");
+			return double.Parse(word.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		[Fact]
+		public void LayoutChangeIsFollowedByTheSlipPrintAndTheResetBringsTheOriginalBack()
+		{
+			string tk = Data();
+			Layout(tk);
+			main m = Start(tk);
+			Sale(m, tk);
+			double x0 = PrintSlip(m);
+			Form f = Open(m, "lab_mst_denmake", "mst_denmake");
+			Ui.Get<ComboBox>(f, "cb_densyu").SelectedIndex = 2;
+			var grid = Ui.Get<DataGridView>(f, "DetailGrid");
+			int row = Enumerable.Range(0, grid.RowCount).First(r => (string)grid[9, r].Value == "【%取引先名%】");
+			grid.CurrentCell = grid[0, row];
+			Ui.Click(grid);
+			Ui.Type(Ui.Get<TextBox>(f, "txt_stx"), "80");
+			Ui.OnForm["kencolor"] = k => { var h = Ui.Get<DataGridView>(k, "hyou"); h.CurrentCell = h[6, 10]; Ui.Call(k, "hyou_CellClick_1", h, new DataGridViewCellEventArgs(6, 10)); return true; };
+			Ui.Click(f, "pic_iro");
+			Ui.Click(f, "bt_ok");
+			Ui.Click(f, "bt_den_update");
+			string den = TestEnv.Db(tk, "set_den_data");
+			Assert.Equal("80 Red", string.Join(" ", TestEnv.Rows(den, "select STX位置,色 from set_den_print where 表示内容='【%取引先名%】'").Single().Values));
+			Assert.InRange(PrintSlip(m) - x0, 60, 300);   // 70 to the right (Mono draws the page at points)
+			f = Open(m, "lab_mst_denmake", "mst_denmake");
+			Ui.Click(f, "bt_syoki");
+			Assert.Contains("初期化終わりました。", Ui.Messages);
+			Assert.Equal(10.0, TestEnv.Rows(den, "select STX位置 from set_den_print where 表示内容='【%取引先名%】'").Single()["STX位置"]);
+			m.Close();
+		}
 
 		[Fact]
 		public void NumberingSavesTheNextNumbersAndReadsTheMaximumBack()
@@ -177,7 +285,7 @@ namespace hanbai200.Tests
 			Assert.Equal(3L, (long)TestEnv.Rows(Path.Combine(bk, "uridata.mdb"), "select count(*) n from urimei")[0]["n"]);
 			Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(bk) + "/..", "comp_*"));
 			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "delete from urimei");
-			Ui.OnForm["openerr"] = d => { Ui.Get<ListBox>(d, "list_bk").SelectedIndex = 0; return true; };
+			Ui.OnForm["openerr"] = d => { var l = Ui.Get<ListBox>(d, "list_bk"); if (l.Items.Count == 0) d.Close(); else l.SelectedIndex = 0; return true; };
 			Ui.Click(f, "bt_bk_fukugen");
 			Assert.Contains("バックアップ復元しました。当ソフトを再起動してください", Ui.Messages);
 			Assert.Equal(3, Count(tk, "uridata", "urimei"));
