@@ -176,8 +176,6 @@ namespace hanbai200
 			mst_denmake.printer_yousi.Height = new short[200];
 			
 			int loop_cnt = 0;
-			// No printer selected: no sizes, as Windows lists none for a printer without a name (Mono throws).
-			if (PrintSettings.PrinterName == "") return;
 
 			// loop_cnt advances in step with each Items.Add, which keeps the array index equal to
 			// the combo index.

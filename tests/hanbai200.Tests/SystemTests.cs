@@ -15,9 +15,7 @@ namespace hanbai200.Tests
 
 		static main Start(string tk)
 		{
-			main m = Ui.Start(tk);
-			clfun.g_kihon.exepath = AppDomain.CurrentDomain.BaseDirectory;
-			return m;
+			return Ui.Start(tk);
 		}
 
 		/// <summary>main → 売上 → a master label; the master opens as a top-level window.</summary>
@@ -102,15 +100,6 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
-		/// <summary>Sales-slip layout 1 as shipped (set_den_data and its factory copy set_den_data_trn): the customer, and the product per line.</summary>
-		static void Layout(string tk)
-		{
-			foreach (string db in new[] { "set_den_data", "set_den_data_trn" })
-				foreach (var (row, text, lines) in new[] { ("0", "", "0"), ("1", "【%取引先名%】", "0"), ("2", "【%商品名%】", "1") })
-					TestEnv.Exec(TestEnv.Db(tk, db), "insert into set_den_print values (1,1,'売上伝票',0," + row + ",0,'" + text + "','','','','','','','',10,"
-						+ (row == "2" ? "60,100,60" : "40,100,40") + ",'Black',10,'" + (row == "0" ? "A4','tate" : "','l") + "',1," + lines + ",'','','','','','','','','','',0,'','','',0,20261201)");
-		}
-
 		/// <summary>From the sales slip screen: 伝票印刷 → denprint, today's slips, the first one printed; the customer's x on the page.</summary>
 		static double PrintSlip(main m)
 		{
@@ -139,7 +128,6 @@ namespace hanbai200.Tests
 		public void LayoutChangeIsFollowedByTheSlipPrintAndTheResetBringsTheOriginalBack()
 		{
 			string tk = Data();
-			Layout(tk);
 			main m = Start(tk);
 			Sale(m, tk);
 			double x0 = PrintSlip(m);
@@ -149,18 +137,18 @@ namespace hanbai200.Tests
 			int row = Enumerable.Range(0, grid.RowCount).First(r => (string)grid[9, r].Value == "【%取引先名%】");
 			grid.CurrentCell = grid[0, row];
 			Ui.Click(grid);
-			Ui.Type(Ui.Get<TextBox>(f, "txt_stx"), "80");
+			Ui.Type(Ui.Get<TextBox>(f, "txt_stx"), "90");
 			Ui.OnForm["kencolor"] = k => { var h = Ui.Get<DataGridView>(k, "hyou"); h.CurrentCell = h[6, 10]; Ui.Call(k, "hyou_CellClick_1", h, new DataGridViewCellEventArgs(6, 10)); return true; };
 			Ui.Click(f, "pic_iro");
 			Ui.Click(f, "bt_ok");
 			Ui.Click(f, "bt_den_update");
 			string den = TestEnv.Db(tk, "set_den_data");
-			Assert.Equal("80 Red", string.Join(" ", TestEnv.Rows(den, "select STX位置,色 from set_den_print where 表示内容='【%取引先名%】'").Single().Values));
+			Assert.Equal("90 Red", string.Join(" ", TestEnv.Rows(den, "select STX位置,色 from set_den_print where データー区分=1 and 表示内容='【%取引先名%】'").Single().Values));
 			Assert.InRange(PrintSlip(m) - x0, 60, 300);   // 70 to the right (Mono draws the page at points)
 			f = Open(m, "lab_mst_denmake", "mst_denmake");
 			Ui.Click(f, "bt_syoki");
 			Assert.Contains("初期化終わりました。", Ui.Messages);
-			Assert.Equal(10.0, TestEnv.Rows(den, "select STX位置 from set_den_print where 表示内容='【%取引先名%】'").Single()["STX位置"]);
+			Assert.Equal(20.0, TestEnv.Rows(den, "select STX位置 from set_den_print where データー区分=1 and 表示内容='【%取引先名%】'").Single()["STX位置"]);
 			m.Close();
 		}
 
