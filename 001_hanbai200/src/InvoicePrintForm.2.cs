@@ -463,6 +463,7 @@ namespace hanbai200
             monthGrid.DefaultCellStyle.SelectionBackColor = Color.LightBlue;
             monthGrid.DefaultCellStyle.SelectionForeColor = Color.Black;
             monthGrid.MultiSelect = false;
+            monthGrid.AllowUserToAddRows = false;   // Mono は新規行に入れた値を保たない
             // The grid is cut back to the two fixed columns; the closing-day lookup then adds one
             // column per day.
             monthGrid.ColumnCount = 2;

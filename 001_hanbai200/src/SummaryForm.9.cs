@@ -231,7 +231,8 @@ namespace hanbai200
 			}
 			adors.Close();
 
-            //当月入金予定額の取出し
+            //当月入金予定額の取出し（zenkaicd は上の表示でコードに使ったので締月に戻す）
+            zenkaicd = uriage.Substring(4, 2);
             sql = "select ";
             sql += cd1 + "." + cdname + " as 表示番号,";
             sql += cd1 + "." + cdmei + " as 表示名,";

@@ -276,6 +276,9 @@ namespace ADODB
 			{
 				DataTable st;
 				try { st = r.GetSchemaTable(); } catch (Exception) { return names; }
+				// The same column of one table selected twice keeps its plain name.
+				dup = dup.Where(n => Enumerable.Range(0, names.Length).Where(i => string.Equals(names[i], n, StringComparison.OrdinalIgnoreCase))
+					.Select(i => Convert.ToString(st.Rows[i]["BaseTableName"])).Distinct(StringComparer.OrdinalIgnoreCase).Count() > 1).ToList();
 				for (int i = 0; i < names.Length; i++)
 				{
 					string t = Convert.ToString(st.Rows[i]["BaseTableName"]);
