@@ -243,6 +243,9 @@ namespace hanbai200
 			string text15 = Convert.ToString(clfun.datehtos(this.EndDateBox.Text));
 			int num2 = Math.Abs(clfun.datesagaku(s, text15)) + 1;
 			this.ResultGrid.ColumnCount = num2 + 4;
+			// Mono は増やした列のセルを新規行に足さないので（保存で落ちる）、新規行を作り直す
+			this.ResultGrid.AllowUserToAddRows = false;
+			this.ResultGrid.AllowUserToAddRows = true;
 			decimal[] array = new decimal[num2 + 4];
 			DateTime d = new DateTime((int)Convert.ToInt16(s.Substring(0, 4)), (int)Convert.ToInt16(s.Substring(4, 2)), (int)Convert.ToInt16(s.Substring(6, 2)), 0, 0, 0);
 			for (int i = 0; i < num2; i++)
