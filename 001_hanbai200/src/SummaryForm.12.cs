@@ -406,6 +406,7 @@ namespace hanbai200
             int aa = 0;
             decimal tmp_zansuryo = 0;
             decimal tmp_urisuryo = 0;
+            decimal tmp_urisu = 0;
             decimal tmp_saitei = 0;
             while (db_rec.EOF == false)
             {
@@ -415,10 +416,12 @@ namespace hanbai200
                     tmp_zansuryo = Convert.ToDecimal(clfun.Val(db_rec.Fields["当日棚数"].Value));
                 }
                 tmp_urisuryo = 0;
+                tmp_urisu = 0;
                 db_rec2.Filter = "商品番号='" + Convert.ToString(db_rec.Fields["表示商品番号"].Value).Replace("'", "''") + "'";
                 if (db_rec2.EOF == false)
                 {
-                    tmp_urisuryo = Convert.ToDecimal(clfun.Val(db_rec2.Fields["売数"].Value)) / tmp_nissu;
+                    tmp_urisu = Convert.ToDecimal(clfun.Val(db_rec2.Fields["売数"].Value));
+                    tmp_urisuryo = tmp_urisu / tmp_nissu;
                 }
                 db_rec2.Filter = "";
                 //売れていない商品は残り日数が出ないので載せない（一括発注の対象外）
@@ -435,7 +438,7 @@ namespace hanbai200
                     {
                         tmp_saitei = 0;
                     }
-                    ResultGrid[6, aa].Value = clfun.数字表示(clfun.f_端数処理((tmp_zansuryo - tmp_saitei) / tmp_urisuryo, 1, 0));
+                    ResultGrid[6, aa].Value = clfun.数字表示(clfun.f_端数処理((tmp_zansuryo - tmp_saitei) * tmp_nissu / tmp_urisu, 1, 0));
                     ResultGrid[7, aa].Value = Convert.ToString(db_rec.Fields["表示ソート番号"].Value);
                     aa++;
                 }
