@@ -266,7 +266,8 @@ namespace ADODB
 
 		// ---- names and types ----
 
-		// Result column names; a name two tables share is written table.column, as Jet does.
+		// Result column names; a name two tables share is written table.column, as Jet does
+		// (a column of one table selected twice keeps its name).
 		internal static string[] Names(SqliteDataReader r)
 		{
 			var names = new string[r.FieldCount];
@@ -276,13 +277,12 @@ namespace ADODB
 			{
 				DataTable st;
 				try { st = r.GetSchemaTable(); } catch (Exception) { return names; }
-				// The same column of one table selected twice keeps its plain name.
-				dup = dup.Where(n => Enumerable.Range(0, names.Length).Where(i => string.Equals(names[i], n, StringComparison.OrdinalIgnoreCase))
-					.Select(i => Convert.ToString(st.Rows[i]["BaseTableName"])).Distinct(StringComparer.OrdinalIgnoreCase).Count() > 1).ToList();
+				string[] orig = (string[])names.Clone();
 				for (int i = 0; i < names.Length; i++)
 				{
 					string t = Convert.ToString(st.Rows[i]["BaseTableName"]);
-					if (t != "" && dup.Contains(names[i], StringComparer.OrdinalIgnoreCase)) names[i] = t + "." + names[i];
+					if (t != "" && Enumerable.Range(0, orig.Length).Any(j => string.Equals(orig[j], orig[i], StringComparison.OrdinalIgnoreCase)
+						&& Convert.ToString(st.Rows[j]["BaseTableName"]) != t)) names[i] = t + "." + names[i];
 				}
 			}
 			return names;
