@@ -173,18 +173,23 @@ namespace hanbai200
             if (e.ColumnIndex == 0) { 商品表示(e.RowIndex); }
         }
 
-        // 商品番号から商品名と金額（仕入単価税抜）を取得
+        // 商品番号から商品名と金額（仕入単価税抜、税込があればent_ikatu_zaikoと同じく税込÷(1+税率)）を取得
+        // 未登録の商品番号は消す（SlipEntryFormと同じ）
         private void 商品表示(int row)
         {
             string cd = Convert.ToString(hyou[0, row].Value).Trim();
             hyou[4, row].Value = "0";
             if (cd == "") { hyou[1, row].Value = ""; return; }
-            clfun.マスター取得("syouhin_tan", cd, "");
+            clfun.マスター取得("syouhin_tan", cd, "税率値");
+            hyou[0, row].Value = clfun.MasterTable[1];
+            hyou[1, row].Value = clfun.MasterTable[2];
             if (clfun.MasterTable[1] != null && clfun.MasterTable[1] != "")
             {
-                hyou[0, row].Value = clfun.MasterTable[1];
-                hyou[1, row].Value = clfun.MasterTable[2];
                 hyou[4, row].Value = clfun.Val(clfun.MasterTable[6]);
+                decimal ritu = Convert.ToDecimal(clfun.Val(clfun.MasterTable[15]));
+                ritu = clfun.MasterTable[9] == "1" ? 1 : (ritu > 0 ? ritu + 1 : 0);
+                decimal zeikomi = Convert.ToDecimal(clfun.Val(clfun.MasterTable[7]));
+                if (zeikomi != 0 && ritu > 0) { hyou[4, row].Value = Convert.ToString(Math.Round(zeikomi / ritu, 2)); }
             }
             clfun.マスター変数クリア処理();
         }

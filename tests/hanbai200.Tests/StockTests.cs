@@ -105,6 +105,22 @@ namespace hanbai200.Tests
 		}
 
 		[Fact]
+		public void SlipLinePricesTaxIncludedOnlyProductAsCsvDoesAndDropsUnknownCode()
+		{
+			string tk, uri;
+			main m = Start(out tk, out uri);
+			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,商品名,仕入単価税込,税区分,税率) values (103,'P003','ぶどう',1050,0,1)");
+			Form f = Open(m, "bt_ent_zaiko");
+			Ui.Type(Ui.Get<TextBox>(f, "syaincd"), "S01");
+			Slip(f, 0, "P003", "4", "ZZ9", "1");
+			Ui.Click(f, "lab_bt_dentou");
+			TestEnv.WaitImport(tk);
+			Assert.Equal(new[] { "P003 ぶどう 1000 4000" }, TestEnv.Rows(uri, "select * from zaimei where 行番号>0")
+				.Select(r => r["商品番号"] + " " + r["商品名"] + " " + r["金額"] + " " + r["合計"]));
+			m.Close();
+		}
+
+		[Fact]
 		public void StockCsvIsReadMergedAndSavedAsSlipsAndUnknownProductGoesToErrorList()
 		{
 			string tk, uri;
