@@ -210,6 +210,12 @@ namespace hanbai200.Tests
 			Show(f, "lab_bt_denprint");
 			string text = TestEnv.PdfText(since);
 			foreach (string v in new[] { "売上伝票", "山田商店", "りんご", "300", "みかん", "600", "945" }) Assert.Contains(v, text);
+			Ui.Click(f, "lab_bt_end");
+			f = Slip(m, tk, "top_siire", "bt_ent_hachu", "S100", "P100", "10", "P200", "4");
+			since = DateTime.Now;
+			Show(f, "lab_bt_denprint");
+			text = TestEnv.PdfText(since);
+			foreach (string v in new[] { "注文書", "川田物産", "りんご", "600", "みかん", "800", "1,470" }) Assert.Contains(v, text);
 			m.Close();
 		}
 
