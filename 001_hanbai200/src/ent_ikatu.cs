@@ -831,7 +831,8 @@ namespace hanbai200
 				cd_1 = Convert.ToString(hyou[11, y].Value);
 				if (cd != "" || cd != null)
 				{
-					hyou[12, y].Value = cd + cd_1;
+					// 並べ替え値：数字だけの値は Mono では数値で並べ替えられ、桁が多いと順が崩れるので、先頭に文字を付ける
+					hyou[12, y].Value = "k" + cd + cd_1;
 				}
 			}
 
@@ -855,7 +856,7 @@ namespace hanbai200
 					hh = hyou.RowCount - 2;
 					hyou[10, hh].Value = Convert.ToString(hyou[10, y - 1].Value);
 					hyou[11, hh].Value = "";
-					hyou[12, hh].Value = Convert.ToString(hyou[10, y - 1].Value) + "0".PadLeft(20, '0');
+					hyou[12, hh].Value = "k" + Convert.ToString(hyou[10, y - 1].Value) + "0".PadLeft(20, '0');
 					hyou[20, hh].Value = "";
 					hyou[21, hh].Value = Convert.ToString(hyou[21, y - 1].Value);
 					hyou[22, hh].Value = Convert.ToString(hyou[22, y - 1].Value);

@@ -271,16 +271,15 @@ namespace hanbai200.Tests
 			Directory.CreateDirectory(clfun.g_kihon.desktop_path);
 			Ui.Click(f, "bt_csv");
 			string csv = Path.Combine(clfun.g_kihon.desktop_path, "all_hachu.csv");
-			File.AppendAllText(csv, "\r\n\"S100\",\"P100\",\"\",\"\",\"7\",\"\",\r\n\"S100\",\"P200\",\"\",\"250\",\"3\",\"急ぎ\",\r\n", System.Text.Encoding.GetEncoding(932));
+			File.AppendAllText(csv, "\r\n\"10\",\"52\",\"\",\"250\",\"3\",\"急ぎ\",\r\n\"11\",\"50\",\"\",\"\",\"2\",\"\",\r\n\"10\",\"50\",\"\",\"\",\"7\",\"\",\r\n", System.Text.Encoding.GetEncoding(932));
 			SaveAs(Ui.Get<OpenFileDialog>(f, "ofd"), csv);
 			Show(f, "button1");
 			Ui.Click(f, "bt_den_make_01");
 			Ui.Click(f, "bt_den_make_02");
 			TestEnv.WaitImport(tk);
-			var rows = Rows(tk, "select * from hamimei where データー区分=14 order by 明細区分, 行番号");
-			Assert.Equal(new[] { "P100", "P200", "" }, rows.Select(r => Convert.ToString(r["商品番号"])));
-			Assert.Equal(new[] { 420.0, 750, 1170 }, Col(rows, "小計"));
-			Assert.All(rows, r => Assert.Equal("S100", r["取引先番号"]));
+			var rows = Rows(tk, "select * from hamimei where データー区分=14 order by 取引先番号, 明細区分, 行番号");
+			Assert.Equal(new[] { "1:10/50", "1:10/52", "1:10/", "2:11/50", "2:11/" }, rows.Select(r => r["予約番号"] + ":" + r["取引先番号"] + "/" + r["商品番号"]));
+			Assert.Equal(new[] { 7000.0, 750, 7750, 2000, 2000 }, Col(rows, "小計"));
 			Assert.Equal("急ぎ", rows[1]["備考"]);
 			m.Close();
 		}
