@@ -238,13 +238,13 @@ namespace hanbai200
 			recordsetClass.Open(cmdText, connection, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
 			this.ResultGrid.Columns[0].Frozen = false;
 			this.ResultGrid.Rows[0].Frozen = false;
+			// Mono は増やした列のセルを新規行に足さず（保存で落ちる）、新規行を作り直すと最終行が新規行になるので、行数と列数は新規行なしで決める
+			this.ResultGrid.AllowUserToAddRows = false;
 			this.ResultGrid.RowCount = recordsetClass.RecordCount + 2;
 			string s = Convert.ToString(clfun.datehtos(this.StartDateBox.Text));
 			string text15 = Convert.ToString(clfun.datehtos(this.EndDateBox.Text));
 			int num2 = Math.Abs(clfun.datesagaku(s, text15)) + 1;
 			this.ResultGrid.ColumnCount = num2 + 4;
-			// Mono は増やした列のセルを新規行に足さないので（保存で落ちる）、新規行を作り直す
-			this.ResultGrid.AllowUserToAddRows = false;
 			this.ResultGrid.AllowUserToAddRows = true;
 			decimal[] array = new decimal[num2 + 4];
 			DateTime d = new DateTime((int)Convert.ToInt16(s.Substring(0, 4)), (int)Convert.ToInt16(s.Substring(4, 2)), (int)Convert.ToInt16(s.Substring(6, 2)), 0, 0, 0);
