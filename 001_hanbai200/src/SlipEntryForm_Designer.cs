@@ -609,6 +609,7 @@ namespace hanbai200
             // DetailGrid
             // 
             this.DetailGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.DetailGrid.AllowUserToAddRows = false;
             this.DetailGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
             this.Column2,

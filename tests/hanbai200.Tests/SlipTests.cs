@@ -183,6 +183,8 @@ namespace hanbai200.Tests
 			Ui.Click(f, "lab_bt_end");
 			f = Open(m, "top_siire", "bt_ent_siire");
 			Find(f, (string)order[0]["予約番号"], 1);
+			var grid = Ui.Get<DataGridView>(f, "DetailGrid");
+			Assert.Equal(new object[] { "P100", "P200" }, Enumerable.Range(0, 2).Select(i => grid[2, i].Value));
 			Ui.Click(f, "PostButton");
 			Ui.Click(f, "lab_bt_dentou");
 			TestEnv.WaitImport(tk);
