@@ -319,7 +319,7 @@ namespace hanbai200
             // The point voucher dialog runs only when at least one voucher is to be issued.
             if (clfun.point.商品券印字_発行枚数 > 0)
             {
-                pointprint ppp; ppp = new pointprint(); ppp.ShowDialog();
+                pointprint ppp; ppp = new pointprint(); ppp.ShowDialog(); ppp.Dispose();
             }
             // The 3-digit slip code is taken from the same fixed position used when loading. Code
             // "000" and anything unknown fall to the default print.

@@ -396,6 +396,7 @@ namespace hanbai200
                     clfun.point.商品券印字_発行枚数 = 0;
                     pointprint p_print = new pointprint();
                     p_print.ShowDialog();
+                    p_print.Dispose();
                     break;
                     
             }

@@ -66,6 +66,8 @@ namespace hanbai200
                     // Opened modal, so this menu stays open underneath and is not closed.
                     pointprint rfrmK = new pointprint();
                     rfrmK.ShowDialog();
+                    // 閉じたら破棄する（Mono ではファイナライザーでの破棄がプログラムを終了させる）
+                    rfrmK.Dispose();
                     return;
 
                 case "bt_end":

@@ -186,7 +186,6 @@ namespace hanbai200.Tests
 			SwitchOn(m, ps => { });
 			Form ep = Entry(m);
 			string desk = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), csv = Path.Combine(desk, "pointmeisai.csv");
-			Directory.CreateDirectory(desk);
 			Ui.Click(ep, "bt_csv");
 			var sjis = System.Text.Encoding.GetEncoding("Shift-JIS");
 			Assert.StartsWith("\"処理区分\",\"処理日付(西暦8桁)\",\"顧客番号\",\"顧客名(省略可)\",\"ポイント数\",\"備考\"", File.ReadAllText(csv, sjis));
@@ -226,8 +225,10 @@ namespace hanbai200.Tests
 			string expiry = "有効期限：" + new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(2).ToString("yyyy年MM月") + "末日";
 
 			DateTime since = DateTime.Now;
+			var dialogs = new List<Form>();
 			Ui.OnForm["pointprint"] = f =>
 			{
+				dialogs.Add(f);
 				Set(f, "txt_maisu", "0");
 				Ui.Click(f, "bt_print");
 				Set(f, "txt_maisu", "2");
@@ -245,12 +246,14 @@ namespace hanbai200.Tests
 			// 1,100 yen earns 3 points at the default 300 yen a point: one voucher, its 3 points used
 			since = DateTime.Now;
 			string count = null;
-			Ui.OnForm["pointprint"] = f => { count = Ui.Get<TextBox>(f, "txt_maisu").Text; Ui.Click(f, "bt_print"); return true; };
+			Ui.OnForm["pointprint"] = f => { dialogs.Add(f); count = Ui.Get<TextBox>(f, "txt_maisu").Text; Ui.Click(f, "bt_print"); return true; };
 			PosSale(m, "K001");
 			Assert.Equal("1", count);
 			Assert.Contains(expiry, Pdf(since, "お買物券"));
 			TestEnv.WaitImport(tk);
 			Assert.Equal(new[] { "55:K001:3:", "57:K001:-3:" }, Points(tk));
+			// closed dialogs are disposed, not left to Mono's finalizer (which ends the program)
+			Assert.Equal(2, dialogs.Count(f => f.IsDisposed));
 			m.Close();
 		}
 	}
