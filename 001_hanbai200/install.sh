@@ -8,6 +8,8 @@ tk="${1:-$HOME/zaldalia/tk}"
 src="$(cd "$(dirname "$0")" && pwd)/data"
 d="$tk/hanbai200/data"
 mkdir -p "$d/system/bk" "$d/trn" "$d/jyushin" "$d/info/ver" "$d/img/poscd"
+# The desktop folder, where the CSVサンプル buttons write their sample files.
+mkdir -p "$HOME/Desktop"
 for n in uridata losys point set_den_data set_den_data_trn bangou_data comsys; do
 	f="$d/system/$n.mdb"
 	if [ -e "$f" ]; then

@@ -276,7 +276,6 @@ namespace hanbai200.Tests
 			string tk = NewTk();
 			main m = Ui.Start(tk);
 			Form f = Open(m, "top_siire", "bt_ent_ikatu");
-			Directory.CreateDirectory(clfun.g_kihon.desktop_path);
 			Ui.Click(f, "bt_csv");
 			string csv = Path.Combine(clfun.g_kihon.desktop_path, "all_hachu.csv");
 			File.AppendAllText(csv, "\r\n\"10\",\"52\",\"\",\"250\",\"3\",\"急ぎ\",\r\n\"11\",\"50\",\"\",\"\",\"2\",\"\",\r\n\"10\",\"50\",\"\",\"\",\"7\",\"\",\r\n", System.Text.Encoding.GetEncoding(932));

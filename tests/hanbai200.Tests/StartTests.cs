@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -28,6 +29,15 @@ namespace hanbai200.Tests
 			Assert.IsType<info>(Ui.Child(m));
 			m.Close();
 		}
+
+		[Fact]
+		public void InstallMakesTheDesktopFolderTheSampleButtonsWriteTo()
+		{
+			string home = Path.Combine(Path.GetTempPath(), "hb200_" + Guid.NewGuid().ToString("N"));
+			TestEnv.Run("env", "HOME=\"" + home + "\" bash \"" + Path.Combine(TestEnv.Root, "001_hanbai200", "install.sh") + "\"");
+			Assert.True(Directory.Exists(Path.Combine(home, "Desktop")));
+		}
+
 			static readonly Dictionary<string, Type> Screens = new Dictionary<string, Type> {
 			{ "bt_ent_mitumori", typeof(SlipEntryForm) }, { "bt_ent_jyuchu", typeof(SlipEntryForm) }, { "bt_ent_uriage", typeof(SlipEntryForm) },
 			{ "bt_ent_nyukin", typeof(entnyusyukin) }, { "bt_ent_seikyuu", typeof(InvoicePrintForm) }, { "bt_ent_ymd", typeof(SlipEntryForm2) },

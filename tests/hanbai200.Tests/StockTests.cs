@@ -126,7 +126,6 @@ namespace hanbai200.Tests
 			string tk, uri;
 			main m = Start(out tk, out uri);
 			string desk = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), csv = Path.Combine(desk, "zaiko_all.csv");
-			Directory.CreateDirectory(desk);
 			File.Delete(csv);
 			File.Delete(Path.Combine(desk, "zaiko_err.csv"));
 			Form f = Open(m, "bt_ent_ikatu_zaiko");
