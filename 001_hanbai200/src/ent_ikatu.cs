@@ -1013,6 +1013,8 @@ namespace hanbai200
 				}
 			}
 
+			ReceiveFileHelper.伝票トップ行変数クリア処理();
+			ReceiveFileHelper.伝票明細行変数クリア処理();
 			for (int y = cnt; y >= 0; y--)
 			{
 				tkc = Convert.ToString(hyou[21, y].Value).Trim();

@@ -275,7 +275,10 @@ namespace hanbai200.Tests
 		{
 			string tk = NewTk();
 			main m = Ui.Start(tk);
-			Form f = Open(m, "top_siire", "bt_ent_ikatu");
+			Form f = Slip(m, tk, "top_uriage", "bt_ent_uriage", "K100", "P100", "3", "P200", "2");
+			Find(f, (string)Rows(tk, "select 売買番号 from urimei")[0]["売買番号"]);
+			Ui.Click(f, "lab_bt_end");
+			f = Open(m, "top_siire", "bt_ent_ikatu");
 			Ui.Click(f, "bt_csv");
 			string csv = Path.Combine(clfun.g_kihon.desktop_path, "all_hachu.csv");
 			File.AppendAllText(csv, "\r\n\"10\",\"52\",\"\",\"250\",\"3\",\"急ぎ\",\r\n\"11\",\"50\",\"\",\"\",\"2\",\"\",\r\n\"10\",\"50\",\"\",\"\",\"7\",\"\",\r\n", System.Text.Encoding.GetEncoding(932));
