@@ -244,6 +244,7 @@ namespace hanbai200
 			string s = Convert.ToString(clfun.datehtos(this.StartDateBox.Text));
 			string text15 = Convert.ToString(clfun.datehtos(this.EndDateBox.Text));
 			int num2 = Math.Abs(clfun.datesagaku(s, text15)) + 1;
+			s = (clfun.datesagaku(s, text15) < 0) ? text15 : s;
 			this.ResultGrid.ColumnCount = num2 + 4;
 			this.ResultGrid.AllowUserToAddRows = true;
 			decimal[] array = new decimal[num2 + 4];
