@@ -54,7 +54,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(AdditionalCode1.Text).Trim();
+			cp = Convert.ToString(AdditionalCode2.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "付加番号２";
