@@ -281,6 +281,7 @@ namespace hanbai200
 
         private void enttext_KeyPress(object sender, KeyPressEventArgs e)
         {
+            sime_select.Tag = "";
             switch (System.Convert.ToString(e.KeyChar))
             {
                 case "1":
