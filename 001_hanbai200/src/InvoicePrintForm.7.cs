@@ -586,7 +586,11 @@ namespace hanbai200
             mstrs.Close();
 
             // kodata[62] is the staff number until this lookup replaces it with the staff name;
-            // syaindata is filled only on a hit and otherwise keeps earlier values.
+            // syaindata is filled only on a hit and otherwise left empty.
+            for (int k = 0; k <= 5; k++)
+            {
+                syaindata[k] = "";
+            }
             if (kodata[62] != "" && kodata[62] != null)
             {
                 ADODB.Recordset mstrs2 = new ADODB.RecordsetClass();
