@@ -37,6 +37,7 @@ namespace hanbai200
                 // fails the second.
                 if (clfun.VoucherDetails.商品番号[(i - 1)] != "" & clfun.VoucherDetails.商品番号[(i - 1)] != null)
                 {
+                    clfun.VoucherDetails.存在フラグ[i] = clfun.VoucherDetails.存在フラグ[(i - 1)];
                     clfun.VoucherDetails.データー区分[i] = clfun.VoucherDetails.データー区分[(i - 1)];
                     clfun.VoucherDetails.伝票区分[i] = clfun.VoucherDetails.伝票区分[(i - 1)];
                     clfun.VoucherDetails.データー作成日時[i] = clfun.VoucherDetails.データー作成日時[(i - 1)];
