@@ -332,7 +332,7 @@ namespace hanbai200
                 // Single quotes are doubled so a name containing ' stays inside the SQL string
                 // literal.
                 pubSelect = "select * from bangou where 番号名 ='" + (get_bangouname ?? "").Replace("'", "''") + "'";
-                mdbViewer.CursorLocation=ADODB.CursorLocationEnum.adUseClient;
+                mdbViewer.CursorLocation=ADODB.CursorLocationEnum.adUseServer;
                 // A pessimistic lock holds the row during read-and-update, so two callers do not
                 // get the same block.
                 mdbViewer.Open(pubSelect, dbConnected, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockPessimistic, 1);
@@ -364,10 +364,11 @@ namespace hanbai200
             }
             catch (Exception)
             {
+                throw;
             }
 
-            // Any exception is swallowed. The caller then gets "1", or the number already computed
-            // if the failure came after the update.
+            // Any exception is passed on to the caller, so no number is returned unless it was
+            // reserved.
             return strBangou;
         }
 
