@@ -270,11 +270,11 @@ namespace hanbai200
             string str_where2 = " and (明細区分=1) ";
             string str_group = " group by 商品番号,商品名";
             string str_order = " ORDER BY count(商品番号) DESC;";
-            lab_use_list.Text = "全体・使用頻度順";
+            this.Invoke((MethodInvoker)delegate { lab_use_list.Text = "全体・使用頻度順"; });
             if (clfun.g_kihon.use_syouhin_list == 2)
             {
                 str_order = " ORDER BY max(データー最終更新日時) DESC;";
-                lab_use_list.Text = "全体・最新使用順";
+                this.Invoke((MethodInvoker)delegate { lab_use_list.Text = "全体・最新使用順"; });
             }
             string sqlkensu = sql + str_where + str_where2 + str_group + str_order;
             crdb.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
@@ -282,7 +282,7 @@ namespace hanbai200
             // The grid is sized to the configured row count, and reading stops when that count is
             // reached. The break comes before MoveNext, so the recordset is never advanced past
             // the last row used.
-            use_syou_list_zentai.RowCount = clfun.g_kihon.use_syouhin_list_rows;
+            this.Invoke((MethodInvoker)delegate { use_syou_list_zentai.RowCount = clfun.g_kihon.use_syouhin_list_rows; });
             int r = 0;
             // Any error while filling the grid is ignored, and the connection is still closed
             // below.
@@ -290,8 +290,14 @@ namespace hanbai200
             {
                 while (crdb.EOF != true)
                 {
-                    use_syou_list_zentai[0, r].Value = System.Convert.ToString(crdb.Fields["商品番号"].Value);
-                    use_syou_list_zentai[1, r].Value = System.Convert.ToString(crdb.Fields["商品名"].Value);
+                    string kno = System.Convert.ToString(crdb.Fields["商品番号"].Value);
+                    string knm = System.Convert.ToString(crdb.Fields["商品名"].Value);
+                    int rr = r;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        use_syou_list_zentai[0, rr].Value = kno;
+                        use_syou_list_zentai[1, rr].Value = knm;
+                    });
                     r = r + 1;
                     if (clfun.g_kihon.use_syouhin_list_rows <= r) { break; }
                     crdb.MoveNext();
