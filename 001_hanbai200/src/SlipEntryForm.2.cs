@@ -703,7 +703,7 @@ namespace hanbai200
 						if (clfun.g_den_top.取引先番号 != clfun.point.set_その他顧客番号) {
                             txt_point_ho.Text = "";
 							txt_point_ko.Text = "";
-							ReceiveFileHelper.ポイント顧客ポイント数(clfun.MasterTable[1], "point");
+							ReceiveFileHelper.ポイント顧客ポイント数(clfun.g_den_top.取引先番号, "point");
 							txt_point_ho.Text = clfun.数字表示(clfun.point.獲得済ポイント数);
 							ポイント取得済今回ポイント表示();
 						}
