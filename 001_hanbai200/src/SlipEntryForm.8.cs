@@ -220,7 +220,7 @@ namespace hanbai200
             MyRs.MoveNext();
           }
 
-          cb_bi_list1.SelectedIndex=0;
+          if(cb_bi_list1.Items.Count>0)cb_bi_list1.SelectedIndex=0;
           MyRs.Close();
 
           // The second list is filled only when a separate second number remains after the swap
@@ -391,7 +391,7 @@ namespace hanbai200
             // Numbers are cleared only for the kind of slip that was loaded, so the copy is saved
             // as a new slip of that kind while its links to other slips stay.
             if(clfun.g_den_top.データー区分!=0){
-				for(int n=0;n<clfun.DetailCapacity-1;n++){
+				for(int n=0;n<clfun.DetailCapacity;n++){
 					switch(clfun.g_den_top.データー区分){
 						case 1:
 						case 2:
