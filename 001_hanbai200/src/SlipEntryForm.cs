@@ -154,7 +154,7 @@ namespace hanbai200
             if (clfun.VoucherDetails.税区分[hyouy] == 2)
             {
                 clfun.VoucherDetails.単価[hyouy] = clfun.VoucherDetails.単価[hyouy] + clfun.VoucherDetails.単価消費税[hyouy];
-                clfun.VoucherDetails.仕入単価[hyouy] = clfun.VoucherDetails.仕入単価[hyouy] + clfun.VoucherDetails.仕入小計消費税[hyouy];
+                clfun.VoucherDetails.仕入単価[hyouy] = clfun.VoucherDetails.仕入単価[hyouy] + clfun.VoucherDetails.仕入単価消費税[hyouy];
             }
 
             // 消費税区分を画面から取得する
