@@ -384,7 +384,10 @@ namespace hanbai200
                         }
                         else
                         {
-                            hyou.CurrentCell = hyou[0, 0];
+                            if (hyou.RowCount > 0)
+                            {
+                                hyou.CurrentCell = hyou[0, 0];
+                            }
                             hyou.Focus();
                         }
                         break;
@@ -421,7 +424,7 @@ namespace hanbai200
                 {
                     kenmst ken_ks = new kenmst();
                     clfun.KenMasterFlag = "kokyaku";
-                    if (clfun.g_kihon.gamenno == 201 || clfun.g_kihon.gamenno == 202)
+                    if (clfun.g_kihon.gamenno >= 200 && clfun.g_kihon.gamenno <= 299)
                     {
                         clfun.KenMasterFlag = "siiresaki";
                     }
