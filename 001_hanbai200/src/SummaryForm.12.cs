@@ -582,9 +582,9 @@ namespace hanbai200
                             ResultGrid[3,aa].Value = "出庫";
                             break;
                     }
-                    // This test reads the plain 社員番号 field, but the value shown reads it with the
-                    // "zaimei." prefix when the employee table is joined.
-                    if (Convert.ToString(db_rec.Fields[ "社員番号"].Value) != "")
+                    // Both this test and the value shown read 社員番号 with the "zaimei." prefix
+                    // when the employee table is joined.
+                    if (Convert.ToString(db_rec.Fields[ tmp_syain_txt+"社員番号"].Value) != "")
                     {
                         ResultGrid[4,aa].Value = "【" + Convert.ToString(db_rec.Fields[ tmp_syain_txt+"社員番号"].Value) + "】" + Convert.ToString(db_rec.Fields[ tmp_syain_txt+"社員名"].Value);
                     }
