@@ -627,7 +627,8 @@ namespace hanbai200
 					{
 						work_text = ResultGrid.Columns[col_i].HeaderText.ToString();
 						// col_cnt counts only printed columns, so p_set is read in printed order
-						// here. The data loops read it by grid column index instead.
+						// here, as the page-by-page print reads it; the layouts put hidden
+						// columns last, so this is also the grid column index.
 						get_m = p_set[col_cnt,1];
 						get_d = p_set[col_cnt,2];
 
@@ -899,9 +900,9 @@ namespace hanbai200
 			}
 			else
 			{
-				// Only the next row is checked. An empty row at p_ji_hyouy+1 ends the job even
-				// when later rows have data, and p_ji_hyouy+1 must be a valid row index here.
-				if(System.Convert.ToString(ResultGrid[0,p_ji_hyouy+1].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0,p_ji_hyouy+1].Value).Trim() == null)
+				// Only the first unprinted row is checked. An empty row at p_ji_hyouy ends the
+				// job even when later rows have data.
+				if(System.Convert.ToString(ResultGrid[0,p_ji_hyouy].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0,p_ji_hyouy].Value).Trim() == null)
 				{
 					e.HasMorePages = false;
 					p_ji_hyouy=0;p_ji_page_su=1;
