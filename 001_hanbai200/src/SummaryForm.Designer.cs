@@ -859,7 +859,7 @@ namespace hanbai200
             }
             else
             {
-                if (System.Convert.ToString(ResultGrid[0, p_ji_hyouy + 1].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0, p_ji_hyouy + 1].Value).Trim() == null)
+                if (System.Convert.ToString(ResultGrid[0, p_ji_hyouy].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0, p_ji_hyouy].Value).Trim() == null)
                 {
                     e.HasMorePages = false;
                     p_ji_hyouy = 0;
@@ -1000,7 +1000,7 @@ namespace hanbai200
             }
             else
             {
-                if (System.Convert.ToString(ResultGrid[0, p_ji_hyouy + 1].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0, p_ji_hyouy + 1].Value).Trim() == null)
+                if (System.Convert.ToString(ResultGrid[0, p_ji_hyouy].Value).Trim() == "" || System.Convert.ToString(ResultGrid[0, p_ji_hyouy].Value).Trim() == null)
                 {
                     if (p_ji_hyouy != 0)
                     {
