@@ -417,6 +417,7 @@ namespace hanbai200
             string get_cd = System.Convert.ToString(((System.Windows.Forms.TextBox)sender).Text);
             if (get_cd == "" || get_cd == null)
             {
+                ((System.Windows.Forms.TextBox)sender).Tag = "";
                 return;
             }
             switch (get_obu)
@@ -1467,9 +1468,9 @@ namespace hanbai200
                     for (short si = 1; si <= System.Convert.ToInt16(clfun.Val(hyou[0, i].Value)); si++)
                     {
                         //見出しの上書き
-                        if (i == 0)
+                        if (set_row == 0)
                         {
-                            // Headers are copied while grid row 0 is being copied. print_実行 reads
+                            // Headers are copied while the first label row is being copied. print_実行 reads
                             // field names and empty slots from these headers.
                             hyou_print.Columns[0].HeaderText = System.Convert.ToString(hyou.Columns[0].HeaderText);
                             hyou_print.Columns[1].HeaderText = System.Convert.ToString(hyou.Columns[1].HeaderText);
@@ -1874,9 +1875,12 @@ namespace hanbai200
             }
            
            
-            // A Tag of "1" switches マスターリスト抽出 into CSV mode for this one call. The call runs even
-            // if the dialog was cancelled, in which case it reads whatever barlist the temporary
-            // database already holds.
+            if (get_hantei != DialogResult.OK)
+            {
+                return;
+            }
+            // A Tag of "1" switches マスターリスト抽出 into CSV mode for this one call. It runs only
+            // after a file was chosen in the dialog.
             bt_csv_syoulist.Tag = "1";
             マスターリスト抽出_Click(null, null);
             bt_csv_syoulist.Tag = "";
