@@ -244,8 +244,8 @@ namespace hanbai200
 					clfun.マスター取得部署(get_cd, get_etc);
 					break;
 				case "kouza":
-					// "kouza" is routed to the 部署 routine, not to マスター取得口座.
-					clfun.マスター取得部署(get_cd, get_etc);
+					// "kouza" is routed to the 口座 routine.
+					clfun.マスター取得口座(get_cd, get_etc);
 					break;
 				default:
 					break;
