@@ -135,6 +135,7 @@ namespace hanbai200
                 case "darkslategray":
                     return System.Drawing.Color.DarkSlateGray;
 
+                case "darkturquoise":
                 case "darkturquoise ":
                     return System.Drawing.Color.DarkTurquoise;
 
@@ -282,6 +283,7 @@ namespace hanbai200
                 case "mediumspringgreen":
                     return System.Drawing.Color.MediumSpringGreen;
 
+                case "mediumturquoise":
                 case "mediumturquoise ":
                     return System.Drawing.Color.MediumTurquoise;
 
@@ -312,6 +314,7 @@ namespace hanbai200
                 case "olive":
                     return System.Drawing.Color.Olive;
 
+                case "olivedrab":
                 case "olivedrab ":
                     return System.Drawing.Color.OliveDrab;
 
@@ -557,6 +560,7 @@ namespace hanbai200
                 case "darkslategray":
                     return System.Drawing.Brushes.DarkSlateGray;
 
+                case "darkturquoise":
                 case "darkturquoise ":
                     return System.Drawing.Brushes.DarkTurquoise;
 
@@ -704,6 +708,7 @@ namespace hanbai200
                 case "mediumspringgreen":
                     return System.Drawing.Brushes.MediumSpringGreen;
 
+                case "mediumturquoise":
                 case "mediumturquoise ":
                     return System.Drawing.Brushes.MediumTurquoise;
 
@@ -734,6 +739,7 @@ namespace hanbai200
                 case "olive":
                     return System.Drawing.Brushes.Olive;
 
+                case "olivedrab":
                 case "olivedrab ":
                     return System.Drawing.Brushes.OliveDrab;
 
@@ -1050,8 +1056,9 @@ namespace hanbai200
                     break;
 
 
+                case "DarkTurquoise":
                 case "DarkTurquoise ":
-                    Ins_col = "DarkTurquoise ";
+                    Ins_col = "DarkTurquoise";
                     break;
 
 
@@ -1295,8 +1302,9 @@ namespace hanbai200
                     break;
 
 
+                case "MediumTurquoise":
                 case "MediumTurquoise ":
-                    Ins_col = "MediumTurquoise ";
+                    Ins_col = "MediumTurquoise";
                     break;
 
 
@@ -1345,8 +1353,9 @@ namespace hanbai200
                     break;
 
 
+                case "OliveDrab":
                 case "OliveDrab ":
-                    Ins_col = "OliveDrab ";
+                    Ins_col = "OliveDrab";
                     break;
 
 
