@@ -491,7 +491,20 @@ namespace hanbai200
 			catch (Exception e)
 			{
 				// On any failure a message is shown and the value read so far is returned, which
-				// may be "". The shared connection may be left open.
+				// may be "". The recordset is closed, and the shared connection is closed when
+				// this read would have closed it.
+				if ((clfun.DbRecordset.State & (int)ADODB.ObjectStateEnum.adStateOpen) != 0)
+				{
+					if (!clfun.DbRecordset.EOF && !clfun.DbRecordset.BOF && clfun.DbRecordset.EditMode != ADODB.EditModeEnum.adEditNone)
+					{
+						clfun.DbRecordset.CancelUpdate();
+					}
+					clfun.DbRecordset.Close();
+				}
+				if ((get_syori == 0 || get_syori == 3) && (clfun.DbConnection.State & (int)ADODB.ObjectStateEnum.adStateOpen) != 0)
+				{
+					clfun.DbConnection.Close();
+				}
 				MessageBox.Show(Convert.ToString(e.Message));
 				retstring = get_data;
 			}

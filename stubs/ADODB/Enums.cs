@@ -9,6 +9,7 @@ namespace ADODB
 	public enum ParameterDirectionEnum { adParamUnknown = 0, adParamInput = 1, adParamOutput = 2, adParamInputOutput = 3, adParamReturnValue = 4 }
 	public enum SearchDirectionEnum { adSearchBackward = -1, adSearchForward = 1 }
 	public enum ObjectStateEnum { adStateClosed = 0, adStateOpen = 1 }
+	public enum EditModeEnum { adEditNone = 0, adEditInProgress = 1, adEditAdd = 2 }
 	public enum DataTypeEnum { adEmpty = 0, adSmallInt = 2, adInteger = 3, adDouble = 5, adUnsignedTinyInt = 17, adWChar = 130, adVarWChar = 202 }
 }
 

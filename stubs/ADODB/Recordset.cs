@@ -155,6 +155,20 @@ namespace ADODB
 			SavePending();
 		}
 
+		// as in ADO, only for a current record: at BOF or EOF it raises an error
+		public EditModeEnum EditMode { get { return Current != pending ? EditModeEnum.adEditNone : pending.Id < 0 ? EditModeEnum.adEditAdd : EditModeEnum.adEditInProgress; } }
+
+		// the pending edit is dropped: an added row leaves the rowset, a changed row gets back the values read
+		public void CancelUpdate()
+		{
+			Check();
+			Row row = pending;
+			pending = null;
+			if (row == null) return;
+			if (row.Id < 0) { all.Remove(row); view.Remove(row); pos = Math.Min(pos, view.Count); }
+			else { row.V = row.Orig; row.Dirty = null; row.Orig = null; }
+		}
+
 		public void Find(string Criteria, int SkipRecords = 0, SearchDirectionEnum SearchDirection = SearchDirectionEnum.adSearchForward, object Start = null)
 		{
 			Check();
