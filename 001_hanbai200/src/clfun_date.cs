@@ -157,8 +157,8 @@ namespace hanbai200
             if (data_ret.IndexOf("/") != -1)
             {
                 s1 = data_ret.Split('/');
-                // Split needs at least three parts; a value with only one slash throws here.
-                if (s1[2] != "")
+                // Split needs at least three parts; a value with only one slash gives "".
+                if (s1.Length > 2 && s1[2] != "")
                 {
                     // The result is compact, e.g. "2006/6/4" becomes "20060604"; the year is not
                     // padded.
