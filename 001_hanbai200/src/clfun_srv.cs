@@ -543,9 +543,9 @@ namespace hanbai200
             }
 
             sql10 = "select * from zaitan ";
-            // Both values pass through f_sql数値, so an item code or date that is not a number
-            // becomes NULL and matches no row.
-            sql11 = " where 商品番号=" + f_sql数値(get_item) + " and 日付<=" + f_sql数値(get_date);
+            // The item code is quoted as text. The date passes through f_sql数値, so a date that
+            // is not a number becomes NULL and matches no row.
+            sql11 = " where 商品番号='" + (get_item ?? "").Replace("'", "''") + "' and 取引日付<=" + f_sql数値(get_date);
 
             // The department range applies only when at least one bound is not "-1" and
             // get_genkakeisan is 1. Otherwise all departments count.
@@ -553,14 +553,14 @@ namespace hanbai200
             {
                 if (syainbusyo_tuujou == 1)
                 {
-                    sql11 = sql11 + " and システム部署番号>=" + f_sql数値(st_busyo_n);
-                    sql11 = sql11 + " and システム部署番号<=" + f_sql数値(en_busyo_n);
+                    sql11 = sql11 + " and Val(部署番号)>=" + f_sql数値(st_busyo_n);
+                    sql11 = sql11 + " and Val(部署番号)<=" + f_sql数値(en_busyo_n);
                 }
             }
 
             // Newest first, so the quantity is taken from the most recent prices before older
             // ones.
-            sql12 = " order by 日付 desc";
+            sql12 = " order by 取引日付 desc";
             sql13 = sql10 + sql11 + sql12;
 
             rs.Open(sql13, cn, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
@@ -629,9 +629,9 @@ namespace hanbai200
 
                 rs.Close();
 
-                // A second lookup by システム商品番号 runs only when the first query found nothing. If it
+                // A second lookup by 商品番号 runs only when the first query found nothing. If it
                 // also finds nothing, the loop never runs and the result is 0.
-                sql11 = " where システム商品番号=" + f_sql数値(get_item) + " and 日付<=" + f_sql数値(get_date);
+                sql11 = " where 商品番号='" + (get_item ?? "").Replace("'", "''") + "' and 取引日付<=" + f_sql数値(get_date);
                 sql13 = sql10 + sql11 + sql12;
                 rs.Open(sql13, cn, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
 
