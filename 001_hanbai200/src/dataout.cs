@@ -494,7 +494,7 @@ namespace hanbai200
                         }
                         // Every value is wrapped in double quotes. A database Null comes out as an
                         // empty pair of quotes.
-                        line = string.Concat(new object[] { line, separator, quote, source.Fields[i].Value, quote });
+                        line = string.Concat(new object[] { line, separator, quote, Convert.ToString(source.Fields[i].Value).Replace(quote, quote + quote), quote });
                         separator = ",";
                     }
                     // The header is written only together with the first row. An empty result
