@@ -690,7 +690,7 @@ namespace hanbai200
 					// At most seven fields are read per line. Any further fields are ignored, and
 					// a line that runs out early leaves the rest of its columns unset.
 					for (retu=1;retu<=7;retu++) {
-						if (buf.Length==0) {break;}
+						if (buf.Length==0) {if (retu==1) {e_flg=1;} break;}
 						zh=clfun.文字区切01_文字取出(buf,kugiri);
 						buf=clfun.文字区切02_元文字列(buf,kugiri);
 
@@ -738,6 +738,7 @@ namespace hanbai200
 							break;
 						case 4:
 							zh=clfun.Convhanzen(zh.ToUpper(),"zh");
+							if (zh.Length>40) {break;}
 							rs.Fields["商品番号"].Value=zh;
 							break;
 						case 5:
@@ -748,6 +749,7 @@ namespace hanbai200
 							rs.Fields["数量"].Value=System.Convert.ToDouble(clfun.Val(zh));
 							break;
 						case 7:
+							if (zh.Length>20) {zh=zh.Substring(0,20);}
 							rs.Fields["備考"].Value=zh;
 							break;
 						}
@@ -1129,10 +1131,13 @@ namespace hanbai200
 		
 				cn2.Open(clfun.f_dbpro("trn_zaiko_ikatu"),"","",0);
 
+				sql="delete from zaiko_ikatu_sum";
+				rs2.Open(sql,  cn2, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockPessimistic, 0);
+
 				sql="INSERT INTO zaiko_ikatu_sum select"
 						+" データー区分,処理日付,社員番号,社員名,商品番号,商品名"
 						+",min(連番) as 連番"
-						+",sum(数量) as 数量,sum(金額) as 金額,sum(合計) as 合計,備考" ;
+						+",sum(数量) as 数量,min(金額) as 金額,sum(合計) as 合計,備考" ;
 				sql=sql+" from zaiko_ikatu " ;
 				sql=sql+" group by データー区分,処理日付,社員番号,社員名,商品番号,商品名,備考" ;
 				rs2.Open(sql,  cn2, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockPessimistic, 0);
