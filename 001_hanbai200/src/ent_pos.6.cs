@@ -198,11 +198,9 @@ namespace hanbai200
 							break;
 						case 1:	//左右寄せ
 							hy +=5;
-							// A row that would reach within 10 mm of loc_base (290) is skipped.
-							// Only the line and barcode cases move flg_resi_end_no forward, so a
-							// page break resumes the footer after the last line or barcode that
-							// was drawn.
-							if(hy+10>=loc_base){}else{
+							// A row that would reach within 10 mm of loc_base (290) ends this
+							// page, and the next page resumes the footer from that row.
+							if(hy+10>=loc_base){ent_pos.print_flg.flg_resi_end_no = i; i = 100;}else{
 								//位置調整
 								xxi = ent_pos.resito_print.左位置[i];
 								yyi = ent_pos.resito_print.右位置[i];
@@ -220,7 +218,7 @@ namespace hanbai200
 							break;
 						case 2:	//1　ライン
 							hy +=5;
-							if(hy+10>=loc_base){}else{
+							if(hy+10>=loc_base){ent_pos.print_flg.flg_resi_end_no = i; i = 100;}else{
 								ent_pos.print_flg.flg_resi_end_no = i+1;
 								this.print_印刷実行_ライン(5, hy, nps-5, hy, 0, "Black", 1, sender, e);
 							}
@@ -229,7 +227,7 @@ namespace hanbai200
 							hy +=5;
 							// A barcode needs about 20 mm (5 mm gap plus bar height and caption),
 							// so it uses a larger bottom check.
-							if(hy+5+15>=loc_base){}else{
+							if(hy+5+15>=loc_base){ent_pos.print_flg.flg_resi_end_no = i; i = 100;}else{
 								ent_pos.print_flg.flg_resi_end_no = i+1;
 								w_sikibetu=clfun.バーコード伝票番号変換(ent_pos.resito_print.左項目[i],Convert.ToInt16(clfun.Val(ent_pos.resito_print.右項目[i])));
 								this.print_バーコード(w_sikibetu, 5, hy, nps - 10, hy+8, e);
