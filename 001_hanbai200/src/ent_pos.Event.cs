@@ -465,10 +465,10 @@ namespace hanbai200
                     break;
                 case "【%取引先伝票宛名%】":
 
-                    // The master name is used unless the slip's partner name differs from the
-                    // formal name. In that case the name on the slip wins.
-                    set_hensu = kodata[6];
-                    if (clfun.g_den_top.取引先名 != kodata[8])
+                    // The formal name is used unless the slip's partner name differs from the
+                    // master name. In that case the name on the slip wins.
+                    set_hensu = kodata[8];
+                    if (clfun.g_den_top.取引先名 != kodata[6])
                     {
                         set_hensu = clfun.g_den_top.取引先名;
                     }
