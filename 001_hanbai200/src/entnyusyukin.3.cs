@@ -34,7 +34,12 @@ namespace hanbai200
             seikyuno.Tag = "1";
             // The already-paid check runs before the display, because the display clears the
             // screen and rewrites seikyuno.Text with the shortened number.
-            zstr = 請求書番号過去入力チェック(Convert.ToInt64(clfun.Val(seikyuno.Text)));
+            Int64 zno = Convert.ToInt64(clfun.Val(seikyuno.Text));
+            if (Convert.ToString(zno).Length == 13 && Convert.ToString(zno).Substring(0, 4) == "2008")
+            {
+                zno = Convert.ToInt64(clfun.Val(Convert.ToString(zno).Substring(4, 8)));
+            }
+            zstr = 請求書番号過去入力チェック(zno);
             請求書番号取得表示(Convert.ToInt64(clfun.Val(seikyuno.Text)));
 
             seikyuno.Tag = "";
@@ -357,6 +362,7 @@ namespace hanbai200
             for (int i = 0; i < Grid.ColumnCount; i++)
             {
                 Grid[i, 0].Value = "";
+                Grid[i, 0].Style.BackColor = Color.Empty;
             }
 
         }
