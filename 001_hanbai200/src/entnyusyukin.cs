@@ -872,7 +872,7 @@ namespace hanbai200
         }
         private void 口座選択_一覧(string get_kouzano)
         {
-            cb_ichi_kouza.SelectedIndex = 0;
+            if (cb_ichi_kouza.Items.Count > 0) { cb_ichi_kouza.SelectedIndex = 0; }
             // Works on the current grid row; a grid with no current cell throws here.
             int irow = Grid.CurrentCell.RowIndex;
             string wkouza = clfun.Right("00000" + get_kouzano, 5);
