@@ -110,6 +110,11 @@ namespace hanbai200
                     break;
                 case 4:         // 日付
                 case 17:        // 回収予定日
+                    if (列X == 4 && Convert.ToString(Grid[0, 行1].Value) == "登録済")
+                    {
+                        txt_ichi_ent.Text = clfun.dateget(Convert.ToString(Grid[列X, 行1].Value), 99);
+                        return;
+                    }
                     文字 = Convert.ToString(txt_ichi_ent.Text);
                     // The typed text is normalised by dateent, then read back as a yyyymmdd number
                     // to check it.
@@ -389,8 +394,8 @@ namespace hanbai200
         {
             // Very narrow widths are ignored so the tab control is never given a negative or tiny
             // width.
-            if (ActiveForm.Width < 300) { return; }
-            tab_main.Size = new Size(ActiveForm.Width - tab_main.Left * 4, tab_main.Height);
+            if (this.Width < 300) { return; }
+            tab_main.Size = new Size(this.Width - tab_main.Left * 4, tab_main.Height);
         }
 
         private void tab_main_SizeChanged(object sender, EventArgs e)
