@@ -364,7 +364,7 @@ namespace hanbai200
             }
 
             // F1 opens kenmst for the focused box. KenMasterFlag tells it which master to list:
-            // screens 201 and 202 list suppliers, the others customers. A pick comes back in
+            // screens 201 to 203 list suppliers, the others customers. A pick comes back in
             // MasterTable[1].
             if (Convert.ToString(e.KeyCode) == "F1")
             {
@@ -372,7 +372,7 @@ namespace hanbai200
                 {
                     kenmst frm140;
                     frm140 = new kenmst();
-                    if (clfun.g_kihon.gamenno == 201 || clfun.g_kihon.gamenno == 202)
+                    if (clfun.g_kihon.gamenno == 201 || clfun.g_kihon.gamenno == 202 || clfun.g_kihon.gamenno == 203)
                     {
                         clfun.KenMasterFlag = "siiresaki";
                     }
@@ -889,7 +889,7 @@ namespace hanbai200
 
             //売上伝票（作業中チェックを省くため）
             string wdata_kubun = "2";
-            if (scd.Text != "" && scd.Text != null)
+            if ((scd.Text != "" && scd.Text != null) || Convert.ToString(txt_jyou_bikou_syou.Text).Trim() != "")
             {
                 wdata_kubun = "1";
             }
@@ -1322,11 +1322,15 @@ namespace hanbai200
                 }
                 myRS.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
-            myCN.Close();
+            if ((myCN.State & (int)ObjectStateEnum.adStateOpen) != 0)
+            {
+                myCN.Close();
+            }
 
             hyou.Visible = true;
 
