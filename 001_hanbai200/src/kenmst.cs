@@ -64,6 +64,10 @@ namespace hanbai200
 
 		private void hyou_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0)
+			{
+				return;
+			}
 			マスター選択処理();
 		}
 
@@ -346,6 +350,10 @@ namespace hanbai200
 				else
 				{
 					hyou.RowCount = 1;
+					for (int i = 0; i <= hyou.ColumnCount - 1; i++)
+					{
+						hyou[i, 0].Value = "";
+					}
 				}
 				int num2 = 0;
 				while (!recordsetClass.EOF)
@@ -367,7 +375,10 @@ namespace hanbai200
 			{
 			}
 			hyou.Visible = true;
-			connectionClass.Close();
+			if (connectionClass.State != (int)ObjectStateEnum.adStateClosed)
+			{
+				connectionClass.Close();
+			}
 			// num stays 0 when nothing matched or the query threw, so focus returns to the number
 			// box.
 			if (num == 0L)
