@@ -316,19 +316,19 @@ namespace hanbai200
 
                             if (fname != "" && tname == "")
                             {
-                                strsql_b = " and ソート番号>='" + SQL文字列変換(fname) + "'";
+                                strsql_b += " and ソート番号>='" + SQL文字列変換(fname) + "'";
 
                             }
                             if (fname == "" && tname != "")
                             {
 
-                                strsql_b = "  and ソート番号<='" + SQL文字列変換(tname) + "'";
+                                strsql_b += "  and ソート番号<='" + SQL文字列変換(tname) + "'";
 
                             }
                             if (fname != "" && tname != "")
                             {
 
-                                strsql_b = "  and (ソート番号>='" + SQL文字列変換(fname) + "' and ソート番号<='" + SQL文字列変換(tname) + "')";
+                                strsql_b += "  and (ソート番号>='" + SQL文字列変換(fname) + "' and ソート番号<='" + SQL文字列変換(tname) + "')";
 
                             }
 
@@ -348,18 +348,18 @@ namespace hanbai200
 
                             if (fname != "" && tname == "")
                             {
-                                strsql_b = " and ソート番号>='" + SQL文字列変換(fname) + "'";
+                                strsql_b += " and ソート番号>='" + SQL文字列変換(fname) + "'";
 
                             }
                             if (fname == "" && tname != "")
                             {
 
-                                strsql_b = " and ソート番号<='" + SQL文字列変換(tname) + "'";
+                                strsql_b += " and ソート番号<='" + SQL文字列変換(tname) + "'";
 
                             }
                             if (fname != "" && tname != "")
                             {
-                                strsql_b = " and (ソート番号>='" + SQL文字列変換(fname) + "' and ソート番号<='" + SQL文字列変換(tname) + "')";
+                                strsql_b += " and (ソート番号>='" + SQL文字列変換(fname) + "' and ソート番号<='" + SQL文字列変換(tname) + "')";
 
                             }
 
@@ -732,6 +732,22 @@ namespace hanbai200
 
             }
 
+            switch (Convert.ToString(lab_midasi.Tag))
+            {
+                case "kokyaku":
+                    kubun = 1;
+                    break;
+                case "siiresaki":
+                    kubun = 2;
+                    break;
+                case "syouhin":
+                    kubun = 3;
+                    break;
+                case "syain":
+                    kubun = 4;
+                    break;
+            }
+
             int gr1, gr2, gr3;
 
             gr1 = 0;
@@ -910,8 +926,9 @@ namespace hanbai200
             hyou_print[1, 0].Value = "";
 
 
-            hyou_print[0, 0].Value = "";
+            hyou_print[0, 1].Value = "";
             hyou_print[1, 1].Value = "";
+            hyou_print.Rows[1].Height = 1;
 
             hyou_print.CurrentCell = hyou_print[1, 1];
             hyou_print.FirstDisplayedScrollingColumnIndex = 0;
@@ -998,8 +1015,9 @@ namespace hanbai200
                             break;
 
                         case "gl":
-                        case "tanka":
-                            if (kyu == "顧客")
+                        case "tanka_uri":
+                        case "tanka_siire":
+                            if ((kyu == "顧客" && wk_lb != "tanka_siire") || wk_lb == "tanka_uri")
                             {
                                 clfun.マスター取得("kokyaku", cdsrc, "ソート番号");
                             }
