@@ -334,7 +334,7 @@ namespace hanbai200
                 pro_meg[s_count, 2] = s_bar;
                 s_count++;
             }
-            s_bar = Convert.ToString(siinuki.Text).Trim();
+            s_bar = Convert.ToString(siikomi.Text).Trim();
             if (s_bar != "")
             {
                 pro_meg[s_count, 0] = "仕入単価税込";
