@@ -70,11 +70,11 @@ namespace hanbai200
                 rsn.Fields["ＦＡＸ番号"].Value = Convert.ToString(rso.Fields["ＦＡＸ番号"].Value).Trim();
                 rsn.Fields["携帯番号"].Value = Convert.ToString(rso.Fields["携帯番号"].Value).Trim();
                 rsn.Fields["メールアドレス"].Value = Convert.ToString(rso.Fields["メールアドレス"].Value).Trim();
-                // Convert.ToInt16 and Convert.ToInt64 throw on a DBNull value, so a null gender,
-                // birthday or hire date stops the whole copy part way through.
-                rsn.Fields["性別"].Value = Convert.ToInt16(rso.Fields["性別"].Value);
-                rsn.Fields["誕生日"].Value = Convert.ToInt64(rso.Fields["誕生日"].Value);
-                rsn.Fields["入社日"].Value = Convert.ToInt64(rso.Fields["入社日"].Value);
+                // The values go through Val before conversion, so a null gender, birthday or hire
+                // date becomes whatever Val returns for it.
+                rsn.Fields["性別"].Value = Convert.ToInt16(clfun.Val(rso.Fields["性別"].Value));
+                rsn.Fields["誕生日"].Value = Convert.ToInt64(clfun.Val(rso.Fields["誕生日"].Value));
+                rsn.Fields["入社日"].Value = Convert.ToInt64(clfun.Val(rso.Fields["入社日"].Value));
                 // Group memberships are not carried over; every staff member starts with all three
                 // groups set to 0.
                 rsn.Fields["第１グループ"].Value = 0;
@@ -464,7 +464,7 @@ namespace hanbai200
             rso.CursorLocation = CursorLocationEnum.adUseClient;
             // Customers whose rate is 0 or 100 are left out. Each remaining customer becomes one
             // rule with every category and group set to 0.
-            rso.Open("select * from kokyaku where (掛率<>0 and 掛率<>100 and 掛率<>null)", dbo, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
+            rso.Open("select * from kokyaku where (掛率<>0 and 掛率<>100 and 掛率 is not null)", dbo, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
             //
             string w_kcode;
             double w_kk;
