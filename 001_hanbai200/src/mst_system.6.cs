@@ -191,11 +191,11 @@ namespace hanbai200
 			// 不要なものを排除済みである前提
 			sql = "INSERT INTO seikyu_no (請求書番号,取引先番号,請求締年月日,対象システム売買番号,請求金額,発行年月日時間,予備連番)";
 			// The issue time is padded before it is appended to the issue date. For example, time
-			// 93000 becomes "93000000000", and mid(...,1,6) takes "930000", so a five-digit time
+			// 93000 becomes "00000093000", and right(...,6) takes "093000", so a five-digit time
 			// still yields six digits. 予備連番 receives 請求書番号 only as a placeholder until it is
 			// renumbered below.
 			sql = sql +
-				" select 請求書番号,顧客番号,発行対象締日,システム売上番号,請求金額,発行年月日 & mid(発行時間 & '000000',1,6) ,請求書番号" +
+				" select 請求書番号,顧客番号,発行対象締日,システム売上番号,請求金額,発行年月日 & right('000000' & 発行時間,6) ,請求書番号" +
 				" from " + mtbl + "_trnuri,kokyaku where(顧客システム番号=システム番号)";
 			// The inner join to kokyaku drops any invoice row whose customer system number has no
 			// match.
