@@ -556,6 +556,10 @@ namespace hanbai200
                         case 24:
                             rs3.Fields["番号名"].Value = "支払方法番号";
                             rs3.Fields["値"].Value = Convert.ToString(clfun.Val(this.txt_no_sihahou.Text));
+                            break;
+                        case 25:
+                            rs3.Fields["番号名"].Value = "ポイント伝票番号";
+                            rs3.Fields["値"].Value = Convert.ToString(clfun.Val(this.txt_no_point.Text));
                             //ループ切換え
                             i = -1;
                             break;
