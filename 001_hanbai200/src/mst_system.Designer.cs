@@ -327,6 +327,7 @@ namespace hanbai200
                 lss_num2 = clfun.Val(lrs.Fields["システム番号"].Value);
                 string lss_bar = Convert.ToString(lrs.Fields["バーコード番号"].Value).Trim();
 
+                if (lss_bar == "" || lss_bar == null)
                 {
                     if (barcord_type == 0)
                     {
