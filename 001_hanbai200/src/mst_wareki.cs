@@ -443,6 +443,8 @@ namespace hanbai200
 
 			string database_name = Convert.ToString(clfun.f_dbpro("uridata"));
 			db.Open(database_name, "", "", 0);
+			db.BeginTrans();
+			try {
 			// The whole table is replaced. Every row is deleted first, then only rows with a name
 			// are added back. Any era not on the screen is gone from the table after saving.
 			string sql = "delete * from wareki ";
@@ -513,7 +515,17 @@ namespace hanbai200
 				rs.Update("開始年月日", Convert.ToInt64(clfun.Val(stymd7.Tag)));
 			}
 			rs.Close();
-			db.Close();
+			db.CommitTrans();
+			} catch {
+				db.RollbackTrans();
+				throw;
+			} finally {
+				if (rs.State != (int)ADODB.ObjectStateEnum.adStateClosed) {
+					if (rs.EditMode != ADODB.EditModeEnum.adEditNone) { rs.CancelUpdate(); }
+					rs.Close();
+				}
+				db.Close();
+			}
 			// This message stays until Enter moves the cursor (see カーソル移動処理).
 			lab_msg.Text = "登録完了";
 		}

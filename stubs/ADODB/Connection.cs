@@ -42,6 +42,11 @@ namespace ADODB
 			if (Db != null) { Db.Close(); Db.Dispose(); Db = null; }
 		}
 
+		// a transaction of the SQLite file; closing the connection rolls back one left open
+		public void BeginTrans() { Run("BEGIN"); }
+		public void CommitTrans() { Run("COMMIT"); }
+		public void RollbackTrans() { Run("ROLLBACK"); }
+
 		// ---- helpers shared with Recordset, Command, ADOX and JRO ----
 		internal static COMException Error(string msg) { return new COMException(msg, unchecked((int)0x80004005)); }
 
