@@ -52,6 +52,7 @@ namespace hanbai200
             list_bk.Sorted = true;
             //最新日付を一番上にもってくるため
             int p_cnt = 0;
+            str_cnt = new string[list_bk.Items.Count];
             foreach (string p_str in list_bk.Items)
             {
                 // With 3 backups the oldest gets 【03】 and the newest 【01】; two digits keep text
@@ -61,7 +62,7 @@ namespace hanbai200
             }
             // Sorted is still true, so re-added items sort by that number, newest first.
             list_bk.Items.Clear();
-            for (int li_cnt = 0; li_cnt < 20; li_cnt++)
+            for (int li_cnt = 0; li_cnt < str_cnt.Length; li_cnt++)
             {
                 if (str_cnt[li_cnt] != "" && str_cnt[li_cnt] != null)
                 {
@@ -90,14 +91,19 @@ namespace hanbai200
             DialogResult res = MessageBox.Show(bkDate + "のデータに戻しますか？" + "\r\r【はい】：戻す" + "\r【いいえ】：何もしない", "バックアップ", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (res == DialogResult.Yes)
             {
+                if (file_name == "uridata.mdb" && (!File.Exists(bkPath + "\\set_den_data.mdb") || !File.Exists(bkPath + "\\set_den_data_trn.mdb") || !File.Exists(bkPath + "\\bangou_data.mdb")))
+                {
+                    MessageBox.Show("バックアップファイルが不足しているため復元できません");
+                    return;
+                }
                 // File.Copy does not overwrite, so the old file goes first.
                 if (File.Exists(clfun.g_kihon.lopath + "\\hanbai200\\data\\system\\" + file_name) == true)
                 {
                     File.Delete(clfun.g_kihon.lopath + "\\hanbai200\\data\\system\\" + file_name);
                 }
                 File.Copy(bkPath + "\\" + file_name, clfun.g_kihon.lopath + "\\hanbai200\\data\\system\\" + file_name);
-                // The three companion databases are replaced too; one missing from the backup
-                // makes File.Copy throw after earlier files were replaced.
+                // The three companion databases are replaced too; their presence in the backup
+                // was checked before any file was replaced.
                 if (file_name == "uridata.mdb")
                 {
                     File.Delete(clfun.g_kihon.lopath + "\\hanbai200\\data\\system\\set_den_data.mdb");
