@@ -130,6 +130,9 @@ namespace hanbai200
             ADODB.Connection yDb = new ADODB.Connection();
             ADODB.Recordset yRst = new ADODB.Recordset();
             yDb.Open(Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
+            yDb.BeginTrans();
+            try
+            {
             yRst.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
             // Every row is removed first and only non-blank names are added back. A cleared text
             // box therefore drops that number from the table.
@@ -225,7 +228,18 @@ namespace hanbai200
                 yRst.Update("支払方法番号", 10L);
             }
             yRst.Close();
-            yDb.Close();
+            yDb.CommitTrans();
+            }
+            catch
+            {
+                yDb.RollbackTrans();
+                throw;
+            }
+            finally
+            {
+                if (yRst.State != (int)ADODB.ObjectStateEnum.adStateClosed) { if (yRst.EditMode != ADODB.EditModeEnum.adEditNone) { yRst.CancelUpdate(); } yRst.Close(); }
+                yDb.Close();
+            }
 
             //ポイントの更新-------------------------------------------
             string work_tag = "0";
