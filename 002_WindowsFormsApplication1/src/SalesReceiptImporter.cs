@@ -2382,7 +2382,7 @@ group1_sql="delete from "+yipnm+" where "+ls_data_kbn
 		{	
 		ADODB.Recordset  urijrs=new ADODB.RecordsetClass();
 		string yipnm="hamimei";
-		string ls_sql="select * from jyushin order by 受信2 asc";
+		string ls_sql="select * from jyushin where (受信1='1020' or 受信1='1021') order by 受信2 asc";
 		jyusin_trnrs.CursorLocation=ADODB.CursorLocationEnum.adUseClient;
 		jyusin_trnrs.Open(ls_sql,jyusin_set_mcn,ADODB.CursorTypeEnum.adOpenStatic,ADODB.LockTypeEnum.adLockReadOnly,0);
 		if(false==jyusin_trnrs.BOF)
@@ -2424,7 +2424,7 @@ group1_sql="delete from "+yipnm+" where "+ls_data_kbn
 			ADODB.Recordset  urijrs=new ADODB.RecordsetClass();
 			ADODB.Recordset  delrs=new ADODB.RecordsetClass();
 		String yipnm="seikyu_no";
-		string ls_sql="select * from jyushin order by 受信2 asc";
+		string ls_sql="select * from jyushin where (受信1='50') order by 受信2 asc";
 		jyusin_trnrs.CursorLocation=ADODB.CursorLocationEnum.adUseClient;
 		jyusin_trnrs.Open(ls_sql,jyusin_set_mcn,ADODB.CursorTypeEnum.adOpenStatic,ADODB.LockTypeEnum.adLockReadOnly,0);
 		// ToInt64 on a DB-null 受信5 throws InvalidCastException.
