@@ -140,6 +140,7 @@ namespace hanbai200.Tests
 			Assert.Equal(new[] { "9 20260105 0  0", "9 20260105 1 P001 8", "9 20260105 2 P002 2", "10 20260106 0  0", "10 20260106 1 P002 1" },
 				rows.Select(r => r["データー区分"] + " " + r["処理日付"] + " " + r["行番号"] + " " + r["商品番号"] + " " + r["数量"]));
 			Assert.Equal(800.0, Convert.ToDouble(rows[1]["合計"]));
+			Assert.Equal(100.0, Convert.ToDouble(rows[1]["金額"]));
 			Assert.Equal("佐藤", rows[3]["社員名"]);
 
 			Ui.Click(f, "lab_bt_end");
