@@ -150,6 +150,13 @@ namespace hanbai200.Tests
 			Assert.False(Ui.Get<Button>(f, "bt_touroku").Visible);
 			Ui.Click(f, "bt_err_csv");
 			Assert.Contains("\"5\",\"商品無 \",\"X999\"", File.ReadAllText(Path.Combine(desk, "zaiko_err.csv"), sjis));
+
+			// A blank line before the first row is skipped.
+			Ui.Click(f, "lab_bt_end");
+			f = Open(m, "bt_ent_ikatu_zaiko");
+			File.WriteAllText(csv, "\r\n入庫,20260105,S01,P001,,5,棚A\r\n", sjis);
+			Read(f, csv);
+			Assert.StartsWith("全読取件数: 1件", Ui.Get<Label>(f, "lab_den_make").Text);
 			m.Close();
 		}
 
