@@ -1230,6 +1230,7 @@ namespace hanbai200
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 
 			return Convert.ToInt64(denno) + 1;
