@@ -315,7 +315,8 @@ namespace hanbai200
         private void バックグラウンド_使用商品_取引先別(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             if (clfun.g_kihon.use_syouhin_list == 0) { return; }
-            string tori = System.Convert.ToString(CustomerCode.Text);
+            string tori = "";
+            this.Invoke((MethodInvoker)delegate { tori = System.Convert.ToString(CustomerCode.Text); });
             if (tori != "")
             {
                 ADODB.Connection uridataCN = new ADODB.Connection();
@@ -342,16 +343,25 @@ namespace hanbai200
                 // Old rows are blanked first because a customer with fewer products would
                 // otherwise leave the previous customer's entries showing. This grid's RowCount is
                 // not set here.
-                for (int i = 0; i < use_syou_list_kokyaku.RowCount; i++)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    use_syou_list_kokyaku[0, i].Value = "";
-                    use_syou_list_kokyaku[1, i].Value = "";
-                }
+                    for (int i = 0; i < use_syou_list_kokyaku.RowCount; i++)
+                    {
+                        use_syou_list_kokyaku[0, i].Value = "";
+                        use_syou_list_kokyaku[1, i].Value = "";
+                    }
+                });
                 int r = 0;
                 while (crdb.EOF != true)
                 {
-                    use_syou_list_kokyaku[0, r].Value = System.Convert.ToString(crdb.Fields["商品番号"].Value);
-                    use_syou_list_kokyaku[1, r].Value = System.Convert.ToString(crdb.Fields["商品名"].Value);
+                    string kno = System.Convert.ToString(crdb.Fields["商品番号"].Value);
+                    string knm = System.Convert.ToString(crdb.Fields["商品名"].Value);
+                    int rr = r;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        use_syou_list_kokyaku[0, rr].Value = kno;
+                        use_syou_list_kokyaku[1, rr].Value = knm;
+                    });
                     r = r + 1;
                     if (clfun.g_kihon.use_syouhin_list_rows <= r) { break; }
                     crdb.MoveNext();
@@ -361,11 +371,14 @@ namespace hanbai200
             }
             else
             {
-                for (int i = 0; i < use_syou_list_kokyaku.RowCount; i++)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    use_syou_list_kokyaku[0, i].Value = "";
-                    use_syou_list_kokyaku[1, i].Value = "";
-                }
+                    for (int i = 0; i < use_syou_list_kokyaku.RowCount; i++)
+                    {
+                        use_syou_list_kokyaku[0, i].Value = "";
+                        use_syou_list_kokyaku[1, i].Value = "";
+                    }
+                });
             }
         }
         /// <summary>
