@@ -244,7 +244,7 @@ namespace hanbai200
                   }
                   MyRs.Close();
 
-                  cb_bi_list2.SelectedIndex=0;
+                  if(cb_bi_list2.Items.Count>0)cb_bi_list2.SelectedIndex=0;
 
           }
 
