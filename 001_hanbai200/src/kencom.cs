@@ -164,6 +164,10 @@ namespace hanbai200
         /// </summary>
         private void hyou_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             選択抽出処理();
         }
 
