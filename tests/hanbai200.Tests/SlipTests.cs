@@ -169,6 +169,18 @@ namespace hanbai200.Tests
 			Assert.Equal(new[] { 315.0, 630, -105, 840 }, Col(rows, "税込小計"));
 			Assert.Equal(new[] { 800.0, 40, 840 }, shown);
 			Assert.Equal(shown, new[] { "小計", "小計消費税", "税込小計" }.Select(c => Convert.ToDouble(rows[3][c])));
+
+			// 内税 and back to 外税 on a line of 4: both unit prices get back their unit tax (105, 63)
+			foreach (string box in new[] { "TransactionDateBox", "BillingDateBox" }) Ui.Type(Ui.Get<TextBox>(f, box), "88");
+			Ui.Type(Ui.Get<TextBox>(f, "CustomerCode"), "K100");
+			Line(f, 0, "P100", "4");
+			var tax = Ui.Get<ComboBox>(f, "TaxComboBox");
+			tax.SelectedIndex = 1;
+			tax.SelectedIndex = 0;
+			Ui.Click(f, "lab_bt_dentou");
+			TestEnv.WaitImport(tk);
+			var line = Rows(tk, "select * from urimei where データー区分=1 and 明細区分=1 and 数量=4").Single();
+			Assert.Equal(new[] { 105.0, 63 }, new[] { "単価", "仕入単価" }.Select(c => Convert.ToDouble(line[c])));
 			m.Close();
 		}
 
