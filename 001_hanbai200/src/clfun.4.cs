@@ -115,8 +115,9 @@ namespace hanbai200 {
         case "DarkSlateGray":
           b = "DarkSlateGray";
           break;
+        case "DarkTurquoise":
         case "DarkTurquoise ":
-          b = "DarkTurquoise ";
+          b = "DarkTurquoise";
           break;
         case "DarkViolet":
           b = "DarkViolet";
@@ -262,8 +263,9 @@ namespace hanbai200 {
         case "MediumSpringGreen":
           b = "MediumSpringGreen";
           break;
+        case "MediumTurquoise":
         case "MediumTurquoise ":
-          b = "MediumTurquoise ";
+          b = "MediumTurquoise";
           break;
         case "MediumVioletRed":
           b = "MediumVioletRed";
@@ -292,8 +294,9 @@ namespace hanbai200 {
         case "Olive":
           b = "Olive";
           break;
+        case "OliveDrab":
         case "OliveDrab ":
-          b = "OliveDrab ";
+          b = "OliveDrab";
           break;
         case "OrangeRed":
           b = "OrangeRed";
