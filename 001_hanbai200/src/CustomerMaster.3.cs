@@ -128,7 +128,7 @@ namespace hanbai200
 				recordset.Fields["顧客番号"].Value = clfun.マスター文字数揃(this.CustomerCode.Text, 20);
 				recordset.Fields["ソート番号"].Value = clfun.マスター文字数揃(this.sortno.Text, 20);
 				recordset.Fields["付加番号１"].Value = clfun.マスター文字数揃(this.AdditionalCode1.Text, 20);
-				recordset.Fields["付加番号２"].Value = clfun.マスター文字数揃(this.AdditionalCode1.Text, 20);
+				recordset.Fields["付加番号２"].Value = clfun.マスター文字数揃(this.AdditionalCode2.Text, 20);
 				recordset.Fields["顧客名"].Value = clfun.マスター文字数揃(this.name.Text, 50);
 				recordset.Fields["フリガナ"].Value = clfun.マスター文字数揃(this.kana.Text, 50);
 				recordset.Fields["正式名"].Value = clfun.マスター文字数揃(this.name_full.Text, 50);
