@@ -66,6 +66,10 @@ namespace hanbai200.Tests
 			Crud(tk, f, "kokyaku", "顧客番号", "顧客名", "K", "顧客", () => { Ui.Type(Ui.Get<Control>(f, "h_cd"), "K1"); Ui.Activate(f); Ui.Key(Ui.Get<Control>(f, "s_cd"), Keys.F1); });
 			Assert.Equal("一番", One(tk, "select 本店社名 from kokyaku where 顧客番号='K2'"));
 			Assert.Equal("K1", One(tk, "select 請求表示番号 from kokyaku where 顧客番号='K2'"));
+			// each additional code is registered from its own box
+			Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "cd1"), "A1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "B2"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("A1 B2", One(tk, "select trim(付加番号１) || ' ' || trim(付加番号２) from kokyaku where 顧客番号='K1'"));
 			m.Close();
 		}
 
