@@ -161,11 +161,13 @@ namespace hanbai200.Tests
 			var uriage = Ui.Get<TextBox>(f, "txt_no_uriage");
 			Assert.Equal("12", uriage.Text);
 			Ui.Type(uriage, "500");
+			Ui.Type(Ui.Get<TextBox>(f, "txt_no_point"), "30");
 			Ui.Click(f, "NumberTabButton");
 			Assert.Contains("番号登録完了しました", Ui.Messages);
 			string bangou = TestEnv.Db(tk, "bangou_data");
 			Assert.Equal("500", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='売上番号'").Single()["値"]);
 			Assert.Equal("12", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
+			Assert.Equal("30", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='ポイント伝票番号'").Single()["値"]);
 			Ui.Click(f, "bt_no_max");
 			Assert.Equal("7", uriage.Text);
 			Assert.Equal("7", Ui.Get<TextBox>(f, "txt_no_uriage_sys").Text);
