@@ -225,6 +225,7 @@ namespace hanbai200.Tests
 			TestEnv.Exec(uri, "insert into kokyaku (顧客番号,システム番号,名称,締日１) values ('501',5,'旧山田商店',20)");
 			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,商品名,販売価格,税区分) values (3,'301','旧みかん',120,0)");
 			TestEnv.Exec(uri, "insert into urimei (データー区分,明細区分,伝票行番号,システム売上番号,売上番号,売上日付,請求日付,顧客システム番号,顧客名,商品番号,商品名,単価,数量,合計,税区分,販売方法) values (1,2,0,40,'40',20190301,20190301,5,'旧山田商店','','',0,2,240,0,0),(1,1,1,40,'40',20190301,20190301,5,'旧山田商店','301','旧みかん',120,2,240,0,0)");
+			TestEnv.Exec(uri, "insert into sei_hakou (請求書番号,発行対象締日,システム売上番号,請求金額,発行年月日,発行時間,顧客システム番号) values (60,20190331,40,240,20190402,93000,5)");
 			TestEnv.Exec(com, "insert into syain (社員番号,システム番号,社員名,性別,誕生日,入社日) values ('7',7,'旧佐藤',1,0,0)");
 			TestEnv.Exec(com, "insert into kaisya values ('会社名','旧山田商事')");
 			TestEnv.Exec(com, "insert into bangou values ('売上伝票番号','40')");
@@ -238,6 +239,7 @@ namespace hanbai200.Tests
 			Assert.Equal("501 旧山田商店 20", string.Join(" ", TestEnv.Rows(db, "select 顧客番号,顧客名,締日 from kokyaku").Single().Values));
 			Assert.Equal("旧みかん", TestEnv.Rows(db, "select 商品名 from syouhin").Single()["商品名"]);
 			Assert.Equal(new[] { "501|", "501|301" }, TestEnv.Rows(db, "select 取引先番号,商品番号 from urimei order by 明細区分 desc").Select(r => r["取引先番号"] + "|" + r["商品番号"]));
+			Assert.Equal("20190402093000", TestEnv.Rows(db, "select 発行年月日時間 from seikyu_no").Single()["発行年月日時間"]);
 			Assert.Equal("旧佐藤", TestEnv.Rows(db, "select 社員名 from syain").Single()["社員名"]);
 			Assert.Equal("旧山田商事", TestEnv.Rows(db, "select 事業所名 from jigyousyo").Single()["事業所名"]);
 			Assert.Equal("40", TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
