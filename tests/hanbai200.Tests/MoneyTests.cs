@@ -96,6 +96,10 @@ namespace hanbai200.Tests
 			Assert.Equal("1", r["その他２"]);
 			Assert.Contains(TestEnv.Rows(uri, "select * from simekanri where 区分=0"), s => Convert.ToInt64(s["締年月日"]) == Convert.ToInt64(Ymd(M2, 31)));
 
+			// the scanned invoice barcode (2008, the number in 8 digits, a check digit) of the paid invoice warns
+			Ui.Type(Ui.Get<TextBox>(f, "seikyuno"), "2008000010010");
+			Assert.Contains(Ui.Messages, s => s.Contains("上記内容で入金処理されています"));
+
 			Close(Open(m, "top_uriage", "bt_ent_seikyuu"), M1, M2);
 			Assert.Equal(new long[] { 11000, 0, 0, 0, 11000, 0 }, Totals(uri, "syuuri", "K1", M2));
 			m.Close();
