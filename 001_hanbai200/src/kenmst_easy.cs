@@ -328,8 +328,10 @@ namespace hanbai200
 
         private void hyou_CellClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            // Uses the current row instead of e.RowIndex. A click on the column header, where
-            // e.RowIndex is -1, therefore picks whichever row is already current.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             項目選択処理(hyou.CurrentCell.RowIndex);
         }
 
