@@ -193,7 +193,7 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
-		/// <summary>The older product's tables and columns that the migration reads (mst_system.3-6.cs, mst_system.Designer.cs).</summary>
+		/// <summary>The older product's tables and columns that the migration reads (mst_system.MasterMigration.cs, .SalesMigration.cs, .OrderMigration.cs, .PaymentMigration.cs, mst_system.Designer.cs).</summary>
 		static readonly string 明細 = "データー区分,伝票区分,データー作成日時,データー最終更新日時,明細区分,伝票行番号,システム見積番号,見積番号,システム受注番号,受注番号,請求日付,担当番号,担当名,商品番号,商品名,単価,単価消費税,数量,合計,合計消費税,税込合計,備考,販売方法,計上フラグ,その他１,その他２,その他３,その他４,単仕入計,合仕入計,税区分,請求区分,入金区分,入金時売上伝票番号,入金時システム伝票番号,消費税固定売上,消費税固定税額,ポイント,";
 		static readonly string[] OldUridata = {
 			"kokyaku(顧客番号,システム番号,認証番号,指定番号,名称,フリガナ,正式名,法人区分,郵便番号,県名,住所１,住所２,代表者１,代表者１役職,電話番号,ＦＡＸ番号,メールアドレス,ホームページ,担当者,敬称,従業員数,本店番号,本店社名,本店郵便番号,本店県名,本店住所１,本店住所２,本店電話番号,本店ＦＡＸ番号,本店担当部署,本店担当者,本店敬称,販売方法,締日１,売上消費税区分,売上消費税端数,売上消費税計算,回収時期,振込日,回収方法,振込口座,請求顧客番号,請求名称,請求郵便番号,請求県名,請求住所１,請求住所２,請求電話番号,請求ＦＡＸ番号,請求担当者,請求敬称,担当社員,請求書タイプ,領収書タイプ,資本金,第１グループ,第２グループ,第３グループ)",
