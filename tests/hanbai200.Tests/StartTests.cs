@@ -34,7 +34,7 @@ namespace hanbai200.Tests
 		public void InstallMakesTheDesktopFolderTheSampleButtonsWriteTo()
 		{
 			string home = Path.Combine(Path.GetTempPath(), "hb200_" + Guid.NewGuid().ToString("N"));
-			TestEnv.Run("env", "HOME=\"" + home + "\" bash \"" + Path.Combine(TestEnv.Root, "001_hanbai200", "install.sh") + "\"");
+			TestEnv.Run("env", "HOME=\"" + home + "\" bash \"" + Path.Combine(TestEnv.Root, "hanbai200", "install.sh") + "\"");
 			Assert.True(Directory.Exists(Path.Combine(home, "Desktop")));
 		}
 

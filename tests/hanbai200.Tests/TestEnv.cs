@@ -38,7 +38,7 @@ namespace hanbai200.Tests
 		public static string NewTk()
 		{
 			string tk = Path.Combine(Path.GetTempPath(), "hb200_" + Guid.NewGuid().ToString("N"), "tk");
-			Run("bash", "\"" + Path.Combine(Root, "001_hanbai200", "install.sh") + "\" \"" + tk + "\"");
+			Run("bash", "\"" + Path.Combine(Root, "hanbai200", "install.sh") + "\" \"" + tk + "\"");
 			return tk;
 		}
 
