@@ -640,7 +640,7 @@ namespace hanbai200
 							// of the cell end.
 							get_m = get_d - (int)(((double)clfun.文字バイト数(work_text)) * 1.58 + 1.0);
 						}
-						print_印刷実行_文字((string)work_text,(double)get_m,28,9,Brushes.Black,sender,e);
+						print_印刷実行_文字(work_text,get_m,28,9,Brushes.Black,sender,e);
 						col_cnt++;
 					}
 				}
@@ -654,8 +654,8 @@ namespace hanbai200
 				last_x = 200;
 			}
 
-			print_印刷実行_ライン((double)15,27,(double)last_x,(double)27,0,Color.Black,1,sender,e);
-			print_印刷実行_ライン((double)15,32,(double)last_x,(double)32,0,Color.Black,1,sender,e);
+			print_印刷実行_ライン(15,27,last_x,27,0,Color.Black,1,sender,e);
+			print_印刷実行_ライン(15,32,last_x,32,0,Color.Black,1,sender,e);
 
 			if(linex == 0)
 			{
@@ -670,7 +670,7 @@ namespace hanbai200
 				// portrait.
 				for(int j=32+20;j <= last_y; j+=20)
 				{
-					print_印刷実行_ライン((double)15,j,(double)last_x,j,0,Color.Black,1,sender,e);
+					print_印刷実行_ライン(15,j,last_x,j,0,Color.Black,1,sender,e);
 				}
 			}
 
@@ -679,7 +679,7 @@ namespace hanbai200
 			{
 				last_y2 = 273;
 			}
-			print_印刷実行_ライン((double)15,last_y2,(double)last_x,last_y2,0,Color.Black,1,sender,e);
+			print_印刷実行_ライン(15,last_y2,last_x,last_y2,0,Color.Black,1,sender,e);
 
 		}
 
@@ -687,10 +687,10 @@ namespace hanbai200
 		// 印刷 共通見出
 		private void print_共通見出(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			print_印刷実行_文字((string)t_mi_name.Text + "　　" + (string)DateTextBox.Text,(double)15,(double)10,(int)16,Brushes.Black,sender,e);
-			print_印刷実行_文字((string)Field1TextBox.Text,15,(double)17,9,Brushes.Black, sender,e);
-			print_印刷実行_文字((string)Field2TextBox.Text,15,(double)20,9,Brushes.Black,sender,e);
-			print_印刷実行_文字((string)Field3TextBox.Text,15,(double)23,9,Brushes.Black,sender,e);
+			print_印刷実行_文字(t_mi_name.Text + "　　" + DateTextBox.Text,15,10,16,Brushes.Black,sender,e);
+			print_印刷実行_文字(Field1TextBox.Text,15,17,9,Brushes.Black, sender,e);
+			print_印刷実行_文字(Field2TextBox.Text,15,20,9,Brushes.Black,sender,e);
+			print_印刷実行_文字(Field3TextBox.Text,15,23,9,Brushes.Black,sender,e);
 		}
 
 		//---------------------------------------------------
@@ -720,7 +720,7 @@ namespace hanbai200
 			// is.
 			string work_text = System.Convert.ToString(System.DateTime.Now.ToString("yyyy/MM/dd  HH:mm:ss",ci));
 			work_text = "印刷日時:" + work_text.PadRight(20,' ');
-			print_印刷実行_文字((string)work_text,(double)mx ,(double)my ,9,Brushes.Black,sender,e);
+			print_印刷実行_文字(work_text,mx ,my ,9,Brushes.Black,sender,e);
 
 			//------
 			// ページ
@@ -734,7 +734,7 @@ namespace hanbai200
 			// The page number is padded to 5 characters so "ページ" stays in the same column.
 			page_text = System.Convert.ToString(get_page).PadLeft(5,' ')+ "ページ";
 
-			print_印刷実行_文字((string)page_text,(double)mx,(double)10,9,Brushes.Black,sender,e);
+			print_印刷実行_文字(page_text,mx,10,9,Brushes.Black,sender,e);
 		}
 
 		//---------------------------------------------------
@@ -845,7 +845,7 @@ namespace hanbai200
 							}
 
 							fonmove = clfun.stx印刷文字位置((string)work_text,(double)(cellichi-ofsx),9,huti);
-							print_印刷実行_文字((string)work_text,(double)(ofsx+fonmove),y,clfun.print_moji_size,Brushes.Black,sender,e);
+							print_印刷実行_文字(work_text,ofsx+fonmove,y,clfun.print_moji_size,Brushes.Black,sender,e);
 						}
 					}
 
@@ -855,9 +855,9 @@ namespace hanbai200
 					{
 						if(System.Convert.ToString(ResultGrid[linex,row_i].Value) != "" && System.Convert.ToString(ResultGrid[linex,row_i].Value) != null)
 						{
-							print_印刷実行_ライン((double)15
-												,(double)(y-1.0),(double)285
-												,(double)(y-1.0),0,Color.Black,1,sender,e);
+							print_印刷実行_ライン(15
+												,y-1.0,285
+												,y-1.0,0,Color.Black,1,sender,e);
 						}
 					}
 
@@ -983,7 +983,7 @@ namespace hanbai200
 									huti = "C";
 								}
 								fonmove = clfun.stx印刷文字位置((string)work_text,(double)(cellichi-ofsx),9,huti);
-								print_印刷実行_文字((string)work_text,(double)(ofsx+fonmove),y,clfun.print_moji_size,Brushes.Black,sender,e);
+								print_印刷実行_文字(work_text,ofsx+fonmove,y,clfun.print_moji_size,Brushes.Black,sender,e);
 								//明細幅
 								if(cellichi == 0)
 								{
@@ -1002,10 +1002,10 @@ namespace hanbai200
 					}
 					//------
 					// 横線
-					print_印刷実行_ライン((double)15
-										,(double)(y-1)
-										,(double)285
-										,(double)(y-1)
+					print_印刷実行_ライン(15
+										,y-1
+										,285
+										,y-1
 										,0,Color.Black,1,sender,e);
 					cnt = cnt + 1;
 				}

@@ -708,7 +708,7 @@ namespace hanbai200
 					break;
 			}
 
-			if (get_syu == (int)1)
+			if (get_syu == 1)
 			{    //降順
 				cn.Open(System.Convert.ToString(clfun.f_dbpro("uridata")), "", "", 0);
 				// Descending mode returns one more than the largest positive number. Example:

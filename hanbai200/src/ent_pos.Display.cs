@@ -688,8 +688,6 @@ namespace hanbai200
                 s_syokei_k = clfun.数字表示(clfun.VoucherDetails.税込小計[x]);
                 if (c_tax_kubun[0] == 0)
                 {
-                    s_tanka = s_tanka;
-                    s_syoukei = s_syoukei;
                     lab_hyou_midasi.Text = "商品番号／商　品　名                         単価(税抜)     数量      合計　備考";
                 }
                 else

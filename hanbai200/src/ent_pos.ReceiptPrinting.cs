@@ -155,7 +155,6 @@ namespace hanbai200
 					hy = prt_i * prt_y + (loc_top - prt_y);
 					if (kodata[42] == "0") {
 						ad = "@" + ad + "：外";
-						w_kin = w_kin;
 					} else {
 						ad = "@" + w_mtax + "：内";
 						w_kin = w_mkin;
@@ -190,7 +189,7 @@ namespace hanbai200
 				double yyi = 0;
 				// Runs through footer template rows up to index 30. A kind of 0 ends the template,
 				// and setting i to 100 leaves the loop.
-				for(i=i; i <= Convert.ToInt16(30); i++) {
+				for(; i <= 30; i++) {
 					switch(ent_pos.resito_print.種類[i]){
 						case 0:	//最終行
 							ent_pos.print_flg.flg_resi_end_no = 99;
