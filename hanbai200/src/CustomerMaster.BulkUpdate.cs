@@ -671,6 +671,7 @@ namespace hanbai200
 			hyou_ikatu.AllowUserToResizeColumns = false;                         //カラムサイズの変更不可
 			hyou_ikatu.AllowUserToResizeRows = false;                            //行サイズの変更不可
 			hyou_ikatu.ReadOnly = true;                                   //読み取り専用
+			hyou_ikatu.AllowUserToAddRows = false;   // Mono は新規行に入れた値を保たない
 
 			hyou_ikatu.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			hyou_ikatu.DefaultCellStyle.SelectionBackColor = Color.LightSteelBlue;

@@ -516,6 +516,7 @@ namespace hanbai200
             this.hyou_ikatu.AllowUserToResizeRows = false;	//行高さをハンドルでドラッグして高さ変更不可
             //全体が読み取り専用
             this.hyou_ikatu.ReadOnly = true;
+            this.hyou_ikatu.AllowUserToAddRows = false;   // Mono は新規行に入れた値を保たない
             //列ヘッダーの高さ変更不可
             this.hyou_ikatu.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             //選択色の初期化
