@@ -70,6 +70,11 @@ namespace hanbai200.Tests
 			Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
 			Ui.Type(Ui.Get<Control>(f, "cd1"), "A1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "B2"); Ui.Click(f, "lab_bt_tou");
 			Assert.Equal("A1 B2", One(tk, "select trim(付加番号１) || ' ' || trim(付加番号２) from kokyaku where 顧客番号='K1'"));
+			// the batch change (一括変更) writes both to every listed customer, each from its own box
+			Ui.Click(f, "lab_bt_cls"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "cd1"), "C1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "D2"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
+			Assert.Contains("一括変更の処理が終わりました", Ui.Messages.Last());
+			Assert.Equal("C1 D2,C1 D2", One(tk, "select group_concat(trim(付加番号１) || ' ' || trim(付加番号２)) from kokyaku where 顧客番号 in ('K1','K2')"));
 			m.Close();
 		}
 
