@@ -66,6 +66,15 @@ namespace hanbai200.Tests
 			Crud(tk, f, "kokyaku", "顧客番号", "顧客名", "K", "顧客", () => { Ui.Type(Ui.Get<Control>(f, "h_cd"), "K1"); Ui.Activate(f); Ui.Key(Ui.Get<Control>(f, "s_cd"), Keys.F1); });
 			Assert.Equal("一番", One(tk, "select 本店社名 from kokyaku where 顧客番号='K2'"));
 			Assert.Equal("K1", One(tk, "select 請求表示番号 from kokyaku where 顧客番号='K2'"));
+			// each additional code is registered from its own box
+			Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "cd1"), "A1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "B2"); Ui.Click(f, "lab_bt_tou");
+			Assert.Equal("A1 B2", One(tk, "select trim(付加番号１) || ' ' || trim(付加番号２) from kokyaku where 顧客番号='K1'"));
+			// the batch change (一括変更) writes both to every listed customer, each from its own box
+			Ui.Click(f, "lab_bt_cls"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "cd1"), "C1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "D2"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
+			Assert.Contains("一括変更の処理が終わりました", Ui.Messages.Last());
+			Assert.Equal("C1 D2,C1 D2", One(tk, "select group_concat(trim(付加番号１) || ' ' || trim(付加番号２)) from kokyaku where 顧客番号 in ('K1','K2')"));
 			m.Close();
 		}
 

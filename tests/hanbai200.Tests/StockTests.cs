@@ -140,6 +140,7 @@ namespace hanbai200.Tests
 			Assert.Equal(new[] { "9 20260105 0  0", "9 20260105 1 P001 8", "9 20260105 2 P002 2", "10 20260106 0  0", "10 20260106 1 P002 1" },
 				rows.Select(r => r["データー区分"] + " " + r["処理日付"] + " " + r["行番号"] + " " + r["商品番号"] + " " + r["数量"]));
 			Assert.Equal(800.0, Convert.ToDouble(rows[1]["合計"]));
+			Assert.Equal(100.0, Convert.ToDouble(rows[1]["金額"]));
 			Assert.Equal("佐藤", rows[3]["社員名"]);
 
 			Ui.Click(f, "lab_bt_end");
@@ -149,6 +150,13 @@ namespace hanbai200.Tests
 			Assert.False(Ui.Get<Button>(f, "bt_touroku").Visible);
 			Ui.Click(f, "bt_err_csv");
 			Assert.Contains("\"5\",\"商品無 \",\"X999\"", File.ReadAllText(Path.Combine(desk, "zaiko_err.csv"), sjis));
+
+			// A blank line before the first row is skipped.
+			Ui.Click(f, "lab_bt_end");
+			f = Open(m, "bt_ent_ikatu_zaiko");
+			File.WriteAllText(csv, "\r\n入庫,20260105,S01,P001,,5,棚A\r\n", sjis);
+			Read(f, csv);
+			Assert.StartsWith("全読取件数: 1件", Ui.Get<Label>(f, "lab_den_make").Text);
 			m.Close();
 		}
 

@@ -161,11 +161,13 @@ namespace hanbai200.Tests
 			var uriage = Ui.Get<TextBox>(f, "txt_no_uriage");
 			Assert.Equal("12", uriage.Text);
 			Ui.Type(uriage, "500");
+			Ui.Type(Ui.Get<TextBox>(f, "txt_no_point"), "30");
 			Ui.Click(f, "NumberTabButton");
 			Assert.Contains("番号登録完了しました", Ui.Messages);
 			string bangou = TestEnv.Db(tk, "bangou_data");
 			Assert.Equal("500", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='売上番号'").Single()["値"]);
 			Assert.Equal("12", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
+			Assert.Equal("30", TestEnv.Rows(bangou, "select 値 from bangou where 番号名='ポイント伝票番号'").Single()["値"]);
 			Ui.Click(f, "bt_no_max");
 			Assert.Equal("7", uriage.Text);
 			Assert.Equal("7", Ui.Get<TextBox>(f, "txt_no_uriage_sys").Text);
@@ -191,7 +193,7 @@ namespace hanbai200.Tests
 			m.Close();
 		}
 
-		/// <summary>The older product's tables and columns that the migration reads (mst_system.3-6.cs, mst_system.Designer.cs).</summary>
+		/// <summary>The older product's tables and columns that the migration reads (mst_system.MasterMigration.cs, .SalesMigration.cs, .OrderMigration.cs, .PaymentMigration.cs, mst_system.Designer.cs).</summary>
 		static readonly string 明細 = "データー区分,伝票区分,データー作成日時,データー最終更新日時,明細区分,伝票行番号,システム見積番号,見積番号,システム受注番号,受注番号,請求日付,担当番号,担当名,商品番号,商品名,単価,単価消費税,数量,合計,合計消費税,税込合計,備考,販売方法,計上フラグ,その他１,その他２,その他３,その他４,単仕入計,合仕入計,税区分,請求区分,入金区分,入金時売上伝票番号,入金時システム伝票番号,消費税固定売上,消費税固定税額,ポイント,";
 		static readonly string[] OldUridata = {
 			"kokyaku(顧客番号,システム番号,認証番号,指定番号,名称,フリガナ,正式名,法人区分,郵便番号,県名,住所１,住所２,代表者１,代表者１役職,電話番号,ＦＡＸ番号,メールアドレス,ホームページ,担当者,敬称,従業員数,本店番号,本店社名,本店郵便番号,本店県名,本店住所１,本店住所２,本店電話番号,本店ＦＡＸ番号,本店担当部署,本店担当者,本店敬称,販売方法,締日１,売上消費税区分,売上消費税端数,売上消費税計算,回収時期,振込日,回収方法,振込口座,請求顧客番号,請求名称,請求郵便番号,請求県名,請求住所１,請求住所２,請求電話番号,請求ＦＡＸ番号,請求担当者,請求敬称,担当社員,請求書タイプ,領収書タイプ,資本金,第１グループ,第２グループ,第３グループ)",
@@ -223,6 +225,7 @@ namespace hanbai200.Tests
 			TestEnv.Exec(uri, "insert into kokyaku (顧客番号,システム番号,名称,締日１) values ('501',5,'旧山田商店',20)");
 			TestEnv.Exec(uri, "insert into syouhin (システム番号,商品番号,商品名,販売価格,税区分) values (3,'301','旧みかん',120,0)");
 			TestEnv.Exec(uri, "insert into urimei (データー区分,明細区分,伝票行番号,システム売上番号,売上番号,売上日付,請求日付,顧客システム番号,顧客名,商品番号,商品名,単価,数量,合計,税区分,販売方法) values (1,2,0,40,'40',20190301,20190301,5,'旧山田商店','','',0,2,240,0,0),(1,1,1,40,'40',20190301,20190301,5,'旧山田商店','301','旧みかん',120,2,240,0,0)");
+			TestEnv.Exec(uri, "insert into sei_hakou (請求書番号,発行対象締日,システム売上番号,請求金額,発行年月日,発行時間,顧客システム番号) values (60,20190331,40,240,20190402,93000,5)");
 			TestEnv.Exec(com, "insert into syain (社員番号,システム番号,社員名,性別,誕生日,入社日) values ('7',7,'旧佐藤',1,0,0)");
 			TestEnv.Exec(com, "insert into kaisya values ('会社名','旧山田商事')");
 			TestEnv.Exec(com, "insert into bangou values ('売上伝票番号','40')");
@@ -236,6 +239,7 @@ namespace hanbai200.Tests
 			Assert.Equal("501 旧山田商店 20", string.Join(" ", TestEnv.Rows(db, "select 顧客番号,顧客名,締日 from kokyaku").Single().Values));
 			Assert.Equal("旧みかん", TestEnv.Rows(db, "select 商品名 from syouhin").Single()["商品名"]);
 			Assert.Equal(new[] { "501|", "501|301" }, TestEnv.Rows(db, "select 取引先番号,商品番号 from urimei order by 明細区分 desc").Select(r => r["取引先番号"] + "|" + r["商品番号"]));
+			Assert.Equal("20190402093000", TestEnv.Rows(db, "select 発行年月日時間 from seikyu_no").Single()["発行年月日時間"]);
 			Assert.Equal("旧佐藤", TestEnv.Rows(db, "select 社員名 from syain").Single()["社員名"]);
 			Assert.Equal("旧山田商事", TestEnv.Rows(db, "select 事業所名 from jigyousyo").Single()["事業所名"]);
 			Assert.Equal("40", TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名='システム売上番号'").Single()["値"]);
