@@ -368,9 +368,9 @@ namespace hanbai200
             rs.Open(w_sqlstr, cn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
             
 
-            w_sqlstr = "update urimei_sum INNER JOIN urimei ON urimei_sum.締請求書番号=urimei.システム見積番号 set urimei_sum.手形日付 = urimei.その他１ where urimei.その他１<>'' and urimei.その他１<>null";
+            w_sqlstr = "update urimei_sum INNER JOIN urimei ON urimei_sum.締請求書番号=urimei.システム見積番号 set urimei_sum.手形日付 = urimei.その他１ where urimei.その他１<>'' and urimei.その他１ is not null";
             rs.Open(w_sqlstr, cn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
-            w_sqlstr = "update urimei_sum INNER JOIN urimei ON urimei_sum.締請求書番号=urimei.システム見積番号 set urimei_sum.備考 = urimei.備考 where urimei.備考<>'' and urimei.備考<>null";
+            w_sqlstr = "update urimei_sum INNER JOIN urimei ON urimei_sum.締請求書番号=urimei.システム見積番号 set urimei_sum.備考 = urimei.備考 where urimei.備考<>'' and urimei.備考 is not null";
             rs.Open(w_sqlstr, cn, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockPessimistic, 0);
             
 

@@ -84,6 +84,8 @@ namespace hanbai200.Tests
 			Ui.Type(Ui.Get<TextBox>(f, "furikomi"), "440");
 			Ui.Type(Ui.Get<TextBox>(f, "PaymentMethod"), "0");
 			Ui.Type(Ui.Get<TextBox>(f, "BankAccount"), "1");
+			Ui.Type(Ui.Get<TextBox>(f, "PostingDate"), Ymd(M2, 20));
+			Ui.Type(Ui.Get<TextBox>(f, "Remarks"), "内金");
 			Ui.Click(f, "lab_bt_dentou");
 			TestEnv.WaitImport(tk);
 
@@ -99,6 +101,16 @@ namespace hanbai200.Tests
 			// the scanned invoice barcode (2008, the number in 8 digits, a check digit) of the paid invoice warns
 			Ui.Type(Ui.Get<TextBox>(f, "seikyuno"), "2008000010010");
 			Assert.Contains(Ui.Messages, s => s.Contains("上記内容で入金処理されています"));
+
+			// the invoice list of the bulk deposit shows the slip's bill date and note
+			Ui.Get<TabControl>(f, "tab_main").SelectedIndex = 1;
+			var yy = Ui.Get<ComboBox>(f, "cb_ichi_yyyy");
+			yy.SelectedIndex = yy.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(M1.ToString("yyyy")));
+			Ui.Get<ComboBox>(f, "cb_ichi_mm").SelectedIndex = M1.Month - 1;
+			Ui.Click(f, "lab_bt_ichichu");
+			var g = Ui.Get<DataGridView>(f, "Grid");
+			Assert.EndsWith(M2.ToString("MM") + "/20", (string)g[17, 0].Value);
+			Assert.Equal("内金", g[18, 0].Value);
 
 			Close(Open(m, "top_uriage", "bt_ent_seikyuu"), M1, M2);
 			Assert.Equal(new long[] { 11000, 0, 0, 0, 11000, 0 }, Totals(uri, "syuuri", "K1", M2));
