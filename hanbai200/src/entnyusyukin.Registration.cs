@@ -244,12 +244,12 @@ namespace hanbai200
 			string text3 = "";
 			if (get_kubun == "tou")
 			{
-				if (System.Convert.ToString(TransactionDate.Tag) == "")
+				if (System.Convert.ToString(TransactionDate.Tag) == "" || System.Convert.ToString(TransactionDate.Tag) == "0")
 				{
 					text = "支払日付";
 					text2 = "　,　";
 				}
-				if (System.Convert.ToString(InvoiceDate.Tag) == "")
+				if (System.Convert.ToString(InvoiceDate.Tag) == "" || System.Convert.ToString(InvoiceDate.Tag) == "0")
 				{
 					text = text + text2 + "計上日付";
 					text2 = "　,　";

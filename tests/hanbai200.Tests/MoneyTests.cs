@@ -157,6 +157,9 @@ namespace hanbai200.Tests
 			main m = Start(tk);
 			Form f = Open(m, "top_siire", "bt_ent_siharai");
 			Assert.Equal("支払入力", f.Text);
+			Ui.Type(Ui.Get<TextBox>(f, "CustomerCode"), "S1");
+			Ui.Key(f, Keys.F12);
+			Assert.Contains(Ui.Messages, s => s.Contains("支払日付") && s.Contains("計上日付") && s.Contains("が未入力です"));
 			Ui.Type(Ui.Get<TextBox>(f, "TransactionDate"), Ymd(M2, 20));
 			Ui.Type(Ui.Get<TextBox>(f, "InvoiceDate"), Ymd(M2, 20));
 			Ui.Type(Ui.Get<TextBox>(f, "CustomerCode"), "S1");
