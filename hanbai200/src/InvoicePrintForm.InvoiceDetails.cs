@@ -177,7 +177,7 @@ namespace hanbai200
             string sql_from = "select * from urimei,kokyaku";
             string wk_sql = " where (顧客番号=取引先番号) and (請求日付>=" + System.Convert.ToString(ki_ymd) + " and " + System.Convert.ToString(toi_ymd) + ">=請求日付) " + where_sql;
 
-            string sql_where = " and ((データー区分=1 or データー区分=2) and 取引方法=0 and " + wk_sql1 + ") " + wk_nyukinsql1;
+            string sql_where = " and (((データー区分=1 or データー区分=2) and 取引方法=0 and " + wk_sql1 + ") or データー区分=3) " + wk_nyukinsql1;
             string sql_order = "";
             string sql_from_order = " order by ソート番号 asc,請求日付 asc,システム売買番号 asc,行番号 asc";
             if (ck_sei_nyukin.Checked == false) sql_where = " and ((データー区分=1 or データー区分=2) and 取引方法=0 and " + wk_sql1 + wk_nyukinsql1 + ")";

@@ -224,6 +224,13 @@ namespace hanbai200.Tests
 			Assert.Equal(13L, Convert.ToInt64(no["対象システム売買番号"]));
 			Assert.Equal(22000.0, Convert.ToDouble(no["請求金額"]));
 			foreach (string t in new[] { "株式会社山田商店", no["請求書番号"].ToString(), "11,000", "20,000", "2,000", "22,000" }) Assert.Contains(t, pdf);
+
+			// the detail list of K1 shows the month's deposit too (入金も表示させる is checked)
+			var list = Ui.Get<DataGridView>(f, "hyou_list");
+			list.CurrentCell = list[1, Enumerable.Range(0, list.RowCount).First(r => (string)list[1, r].Value == "K1")];
+			Ui.Click(f, "bt_meisai");
+			var meisai = Ui.Get<DataGridView>(f, "hyou_meisai");
+			Assert.Contains(Enumerable.Range(0, meisai.RowCount), r => (string)meisai[4, r].Value == "入金" && (string)meisai[2, r].Value == "14");
 			m.Close();
 		}
 
