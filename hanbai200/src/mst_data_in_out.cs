@@ -589,7 +589,7 @@ namespace hanbai200
                         rs.Fields["画像3"].Value = Convert.ToString(hyou[28, i].Value);
                         rs.Fields["更新日"].Value = nitiji;
                         rs.Fields["セット商品"].Value = Convert.ToInt16(hyou[30, i].Value);
-                        rs.Update("システム番号", Convert.ToInt64(clfun.Val(hyou[1, i].Value)));
+                        rs.Update();
                         suu++;
                         lab_msg_in.Text = clfun.数字表示(suu)  + "件登録中";
                         Application.DoEvents();
@@ -1319,7 +1319,10 @@ namespace hanbai200
                             rs.AddNew("システム番号", Convert.ToInt64(hyou[1, i].Value));
                         }
 
-                        rs.Fields["システム番号"].Value = Convert.ToInt64(hyou[1, i].Value);
+                        if (suu_add == 0)
+                        {
+                            rs.Fields["システム番号"].Value = Convert.ToInt64(hyou[1, i].Value);
+                        }
                         rs.Fields["仕入先番号"].Value = Convert.ToString(hyou[2, i].Value).ToUpper();
                         rs.Fields["ソート番号"].Value = Convert.ToString(hyou[3, i].Value);
                         rs.Fields["仕入先名"].Value = Convert.ToString(hyou[4, i].Value);
@@ -1615,7 +1618,10 @@ namespace hanbai200
                             // データベースに新規登録
                             rs.AddNew("システム番号", Convert.ToInt64(clfun.Val(hyou[1, i].Value)));
                         }
-                        rs.Fields["システム番号"].Value = Convert.ToInt64(clfun.Val(hyou[1, i].Value));
+                        if (suu_add == 0)
+                        {
+                            rs.Fields["システム番号"].Value = Convert.ToInt64(clfun.Val(hyou[1, i].Value));
+                        }
                         rs.Fields["社員番号"].Value = Convert.ToString(hyou[2, i].Value);
                         rs.Fields["ソート番号"].Value = Convert.ToString(hyou[3, i].Value);
                         rs.Fields["社員名"].Value = Convert.ToString(hyou[4, i].Value);

@@ -283,7 +283,8 @@ namespace hanbai200.Tests
 				return x;
 			}
 			foreach (var (lab, name, table, key, col, code, before, after) in new[] { ("lab_mst_kokyaku", "mst_kokyaku", "kokyaku", "顧客番号", "顧客名", "5", "顧客A", "顧客A改"),
-				("lab_mst_syouhin", "mst_syouhin", "syouhin", "商品番号", "販売単価税抜", "50", "5000", "5500") })
+				("lab_mst_syouhin", "mst_syouhin", "syouhin", "商品番号", "販売単価税抜", "50", "5000", "5500"),
+				("lab_mst_siiresaki", "mst_siiresaki", "siiresaki", "仕入先番号", "仕入先名", "11", "仕入先b", "仕入先b改"), ("lab_mst_syain", "mst_syain", "syain", "社員番号", "社員名", "10", "山田　太郎", "山田　次郎") })
 			{
 				Form f = Open(m, "top_uriage", lab, name);
 				path = System.IO.Path.Combine(tk, table + ".txt");
@@ -291,18 +292,20 @@ namespace hanbai200.Tests
 				var lines = System.IO.File.ReadAllLines(path, sjis).ToList();
 				Assert.StartsWith("\"システム番号\",", lines[0]);
 
-				// the file changes one record and adds a copy of it under a new number (system number left empty)
+				// the file changes one record (its system number left empty: the record keeps its own) and adds a copy of it under a new number (system number left empty)
+				string sys = One(tk, "select システム番号 from " + table + " where " + key + "='" + code + "'");
 				int k = Array.IndexOf(lines[0].Split(','), "\"" + key + "\""), c = Array.IndexOf(lines[0].Split(','), "\"" + col + "\"");
 				int r = lines.FindIndex(l => l.Split(',')[k] == "\"" + code + "\"");
 				string[] v = lines[r].Split(','), n = (string[])v.Clone();
 				Assert.Equal("\"" + before + "\"", v[c]);
-				v[c] = "\"" + after + "\"";
+				v[c] = "\"" + after + "\""; v[0] = "\"\"";
 				n[0] = n[1] = "\"\""; n[k] = "\"NEW1\"";
 				lines[r] = string.Join(",", v); lines.Add(string.Join(",", n));
 				System.IO.File.WriteAllLines(path, lines, sjis);
 
 				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd"); Ui.Click(io, "lab_bt_end_in");
 				Assert.Equal(after, One(tk, "select " + col + " from " + table + " where " + key + "='" + code + "'"));
+				Assert.Equal(sys, One(tk, "select システム番号 from " + table + " where " + key + "='" + code + "'"));
 				Assert.Equal(before, One(tk, "select " + col + " from " + table + " where " + key + "='NEW1'"));
 				Ui.Click(f, "lab_bt_end");
 			}
