@@ -1279,6 +1279,13 @@ namespace hanbai200
             btfocus.Focus();
             Application.DoEvents();
 
+            if (cb_komento.SelectedIndex == -1)
+            {
+                MessageBox.Show("コメント種類 が未入力です", "未入力",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+                return;
+            }
 
             string MDSD;
             MDSD = Convert.ToString(cb_komento.SelectedIndex);

@@ -156,6 +156,9 @@ namespace hanbai200.Tests
 			Assert.Equal("翌月払", One(tk, "select 表示内容 from bikou where 名称='支払条件'"));
 			Pick(f, "hyou", 0, "支払条件"); Ui.Click(f, "lab_bt_del");
 			Assert.Equal(0, Count(tk, "select * from bikou where 名称='支払条件'"));
+			Cell(f, "hyou_komelist", 1, 0, "毎度ありがとうございます"); Ui.Click(f, "lab_bt_tou_komento");   // no comment type chosen: refused
+			Assert.Contains("コメント種類", Ui.Messages.Last());
+			Assert.Equal(0, Count(tk, "select * from bikou_komento where データー区分<0"));
 			Ui.Get<ComboBox>(f, "cb_komento").SelectedIndex = 6; Cell(f, "hyou_komelist", 1, 0, "毎度ありがとうございます"); Ui.Click(f, "lab_bt_tou_komento");
 			Assert.Equal("毎度ありがとうございます", One(tk, "select 表示内容 from bikou_komento where データー区分=6"));
 
