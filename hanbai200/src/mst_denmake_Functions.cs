@@ -481,13 +481,13 @@ namespace hanbai200
 			String hide = clfun.Val(Convert.ToString(txt_main_den.Text));
 			
 			int ro = 0;
-			//登録行数取得
+			//登録最終行取得
 			for(int ii = 0; ii < DetailGrid.RowCount-1;ii ++){
 
 				if(Convert.ToString(DetailGrid[8,ii].Value) != ""
 					&& Convert.ToString(DetailGrid[8,ii].Value) != null
 				){
-					ro++;
+					ro = ii;
 				}
 			}
 			
