@@ -68,7 +68,7 @@ namespace hanbai200
             clfun.VoucherDetails.消費税率[get_row] = System.Convert.ToDecimal(clfun.Val(clfun.MasterTable[11]));
 
             //ポイント
-            clfun.VoucherDetails.ポイント[get_row] = System.Convert.ToInt64(clfun.Val(clfun.MasterTable[12]));
+            clfun.VoucherDetails.ポイント[get_row] = System.Convert.ToInt64(clfun.Val(clfun.MasterTable[18]));
 
             //発注から入ってきた時の数量のセット
             if (clfun.g_kihon.gamenno == 201)

@@ -181,6 +181,11 @@ namespace hanbai200.Tests
 			TestEnv.WaitImport(tk);
 			var line = Rows(tk, "select * from urimei where データー区分=1 and 明細区分=1 and 数量=4").Single();
 			Assert.Equal(new[] { 105.0, 63 }, new[] { "単価", "仕入単価" }.Select(c => Convert.ToDouble(line[c])));
+
+			// a product with a base quantity of 1.5 and no points: the line's ポイント is not its quantity
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "insert into syouhin (システム番号,商品番号,ソート番号,商品名,販売単価税抜,販売単価税込,仕入単価税抜,仕入単価税込,販売単位,税区分,税率,在庫管理,基準数量,備考番号１,備考番号２,ポイント対象,セット商品) values (13,'P300','P3000000000000000000','米',400,420,300,315,'kg',0,1,0,1.5,0,0,1,0)");
+			Enter(f, tk, "88", "K100", "P300", "2");
+			Assert.Equal(0L, Rows(tk, "select ポイント from urimei where 商品番号='P300'").Single()["ポイント"]);
 			m.Close();
 		}
 
