@@ -968,7 +968,7 @@ namespace hanbai200
 				}
 			}
 			long hatno = 番号取得(ken_cnt, "");
-			long hatno_sys = 番号取得(ken_cnt, "");
+			long hatno_sys = 番号取得(ken_cnt, "システム");
 			伝票登録trnファイル転送(hatno, hatno_sys, ken_cnt);
 			全クリア処理();
 			ReceiveFileHelper.受信プログラム起動();

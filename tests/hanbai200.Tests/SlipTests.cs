@@ -307,6 +307,8 @@ namespace hanbai200.Tests
 			var rows = Rows(tk, "select * from hamimei where データー区分=14 order by 取引先番号, 明細区分, 行番号");
 			Assert.Equal(new[] { "1:10/50", "1:10/52", "1:10/", "2:11/50", "2:11/" }, rows.Select(r => r["予約番号"] + ":" + r["取引先番号"] + "/" + r["商品番号"]));
 			Assert.Equal(new[] { 7000.0, 750, 7750, 2000, 2000 }, Col(rows, "小計"));
+			Assert.Equal(new[] { 1.0, 1, 1, 2, 2 }, Col(rows, "システム予約番号"));
+			Assert.Equal(new[] { "2", "2" }, TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名 in ('発注番号','システム発注番号')").Select(r => Convert.ToString(r["値"])));
 			Assert.Equal("急ぎ", rows[1]["備考"]);
 			m.Close();
 		}
