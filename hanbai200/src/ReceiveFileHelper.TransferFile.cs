@@ -364,6 +364,7 @@ namespace hanbai200
             }
             catch (Exception)
             {
+                if (dbConnected.State != (int)ADODB.ObjectStateEnum.adStateClosed) { dbConnected.Close(); }
                 throw;
             }
 

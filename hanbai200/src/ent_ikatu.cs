@@ -1230,6 +1230,7 @@ namespace hanbai200
 			}
 			catch (Exception)
 			{
+				if (b_con.State != (int)ADODB.ObjectStateEnum.adStateClosed) { b_con.Close(); }
 				throw;
 			}
 
