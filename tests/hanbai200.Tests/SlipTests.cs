@@ -181,6 +181,11 @@ namespace hanbai200.Tests
 			TestEnv.WaitImport(tk);
 			var line = Rows(tk, "select * from urimei where データー区分=1 and 明細区分=1 and 数量=4").Single();
 			Assert.Equal(new[] { 105.0, 63 }, new[] { "単価", "仕入単価" }.Select(c => Convert.ToDouble(line[c])));
+
+			// a product with a base quantity of 1.5 and no points: the line's ポイント is not its quantity
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "insert into syouhin (システム番号,商品番号,ソート番号,商品名,販売単価税抜,販売単価税込,仕入単価税抜,仕入単価税込,販売単位,税区分,税率,在庫管理,基準数量,備考番号１,備考番号２,ポイント対象,セット商品) values (13,'P300','P3000000000000000000','米',400,420,300,315,'kg',0,1,0,1.5,0,0,1,0)");
+			Enter(f, tk, "88", "K100", "P300", "2");
+			Assert.Equal(0L, Rows(tk, "select ポイント from urimei where 商品番号='P300'").Single()["ポイント"]);
 			m.Close();
 		}
 
@@ -302,6 +307,8 @@ namespace hanbai200.Tests
 			var rows = Rows(tk, "select * from hamimei where データー区分=14 order by 取引先番号, 明細区分, 行番号");
 			Assert.Equal(new[] { "1:10/50", "1:10/52", "1:10/", "2:11/50", "2:11/" }, rows.Select(r => r["予約番号"] + ":" + r["取引先番号"] + "/" + r["商品番号"]));
 			Assert.Equal(new[] { 7000.0, 750, 7750, 2000, 2000 }, Col(rows, "小計"));
+			Assert.Equal(new[] { 1.0, 1, 1, 2, 2 }, Col(rows, "システム予約番号"));
+			Assert.Equal(new[] { "2", "2" }, TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名 in ('発注番号','システム発注番号')").Select(r => Convert.ToString(r["値"])));
 			Assert.Equal("急ぎ", rows[1]["備考"]);
 			m.Close();
 		}
