@@ -87,6 +87,10 @@ namespace hanbai200
             {
                 s_group = 設定SQL_グループ(1, 0, 1, 1);
             }
+            if (s_group.IndexOf("syain") != -1)
+            {
+                s_fromcol = 設定SQL_FROMテーブル設定(s_fromcol, "syain");
+            }
 
             設定見出表示_クリア();
             設定見出表示_条件();
