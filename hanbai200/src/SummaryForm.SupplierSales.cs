@@ -554,9 +554,8 @@ namespace hanbai200
 
                     行番号設定(1, 0);
 
-                    集計_仕入別売上明細表_印字処理(z);
+                    集計_仕入別売上明細表_印字処理(ref z);
                     
-                    z = 1;
                     this.ResultGrid.Columns[0].Frozen = false;
                     this.ResultGrid.Rows[0].Frozen = false;
 
@@ -615,7 +614,7 @@ namespace hanbai200
             {
                 Field1TextBox.Text = "【仕入先番号：" + zsiirecd + "】　" + zsiirena;
 
-                集計_仕入別売上明細表_印字処理(z);
+                集計_仕入別売上明細表_印字処理(ref z);
             }
 
             行番号設定(1, 0);
@@ -623,7 +622,7 @@ namespace hanbai200
         }
 
 
-        private void 集計_仕入別売上明細表_印字処理(int flg_printset)
+        private void 集計_仕入別売上明細表_印字処理(ref int flg_printset)
         {
             pdialog_syu.PrinterSettings = PrinterConfig;
             SummaryPrintDocument.PrinterSettings = PrinterConfig;
