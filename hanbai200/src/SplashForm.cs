@@ -143,7 +143,7 @@ namespace hanbai200 {
                         clfun.g_kihon.svpath = ストメッ2;
                         continue;
                     }
-                    clfun.g_kihon.svpath = ストメッ2.Substring(0, ストメッ2.IndexOf("\\zaldalia\\tk") + 9);
+                    clfun.g_kihon.svpath = ストメッ2.Substring(0, ストメッ2.IndexOf("\\tk") + 3);
                     continue;
                 } else {
                     this.Tag = "9";
