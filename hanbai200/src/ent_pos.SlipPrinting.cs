@@ -547,9 +547,9 @@ namespace hanbai200
                     break;
             }
 
-            // ji_syurui is reset to 1 after the title has been chosen, so pages after the first of
-            // the same document print the default title.
-            ent_pos.print_flg.ji_syurui = 1;
+            // ji_syurui is reset to 1 on the document's last page, so every page keeps the chosen
+            // title and a later print falls back to the default unless a caller sets it again.
+            if (ent_pos.print_flg.DetailCount + num5 >= ent_pos.print_flg.mei_cunt) ent_pos.print_flg.ji_syurui = 1;
             this.print_印刷実行_文字(s, 20.0, 70.0, 11.0, "L", 11, "Black", sender, e);
             s = "P-" + System.Convert.ToString(ent_pos.print_flg.page_su);
             this.print_印刷実行_文字(s, 105.0, 135.0, 15.0, "R", 11, "Black", sender, e);

@@ -143,6 +143,14 @@ namespace hanbai200.Tests
 			Assert.Contains(Ui.Messages, s => s.StartsWith("この伝票を削除します"));
 			TestEnv.WaitImport(tk);
 			Assert.Empty(TestEnv.Rows(uri, "select * from urimei"));
+
+			// an A5 invoice of 13 lines keeps its title on its second page
+			Ui.Get<CheckBox>(box.FindForm(), "billingCheckBox").Checked = true;
+			for (int i = 0; i < 13; i++) Ui.Type(box, "10000001");
+			Ui.Type(box, "");
+			t0 = DateTime.Now;
+			Ui.Type(box, "");
+			Assert.Equal(2, Pdf(t0, "請求書").Split(new[] { "請求書" }, StringSplitOptions.None).Length - 1);
 		}
 
 		[Fact]
