@@ -747,14 +747,16 @@ namespace hanbai200
             // sales method and slip type. Every line is priced again with these settings. The sale
             // type becomes the sales method followed by "1", which the code marks as credit sale.
             clfun.マスター取得("kokyaku", get_atai, "売上伝票タイプ");
+            // A code that finds no customer leaves the slip as it is (the box is emptied as after
+            // any lookup); an empty code clears the customer.
+            if (get_atai != "" && (clfun.MasterTable[1] == "" || clfun.MasterTable[1] == null)) { posent.Text = ""; return sw_jd; }
             c_tax_hasu[0] = Convert.ToInt16(clfun.MasterTable[5]);
             c_tax_keisan[0] = Convert.ToInt16(clfun.MasterTable[6]);
             c_tax_kubun[0] = Convert.ToInt16(clfun.MasterTable[4]);
             c_hanbaihou[0] = Convert.ToInt16(clfun.MasterTable[7]);
             c_uri_den[0] = Convert.ToInt16(clfun.MasterTable[15]);
 
-            // This returns 1 only when a customer was found. If nothing is found, the slip fields
-            // are still overwritten with whatever MasterTable holds.
+            // This returns 1 only when a customer was found.
             if (clfun.MasterTable[1] != "" && clfun.MasterTable[1] != null)
             {
                 sw_jd = 1;
@@ -789,6 +791,7 @@ namespace hanbai200
             {
                 sw_jd = 1;
             }
+            if (sw_jd == 0 && get_atai != "") { posent.Text = ""; return sw_jd; }
             clfun.g_den_top.社員番号 = clfun.MasterTable[1];
             clfun.g_den_top.社員名 = clfun.MasterTable[2];
             lab_syain_midasi.Tag = clfun.g_den_top.社員番号;

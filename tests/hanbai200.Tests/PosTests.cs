@@ -74,9 +74,14 @@ namespace hanbai200.Tests
 		public void SaleOfThreeItemsPaidByCardAndCashShowsChangeImportsAndPrintsReceipt()
 		{
 			Start(points: true);
+			TestEnv.Exec(uri, "insert into syain (システム番号,社員番号,社員名) values (1,'01','鈴木')");
 			File.WriteAllBytes(Path.Combine(tk, "hanbai200", "data", "img", "img_logo80.bmp"), Png);   // the shop's logo on the receipt
 			var box = Pos(slip: 2, mode: 1);
 			Key(box, "1001", Keys.F2);
+			Key(box, "01", Keys.F4);
+			Ui.Type(box, "4999999999999");   // 13 digits, no product, customer or staff: the slip keeps its own
+			Assert.Equal("山田商店", Text(box, "koname"));
+			Assert.Equal("01：鈴木", Text(box, "lab_syain"));
 			Ui.Type(box, "10000001");
 			Ui.Type(box, "3");
 			Ui.Type(box, "10000002");
