@@ -74,9 +74,14 @@ namespace hanbai200.Tests
 		public void SaleOfThreeItemsPaidByCardAndCashShowsChangeImportsAndPrintsReceipt()
 		{
 			Start(points: true);
+			TestEnv.Exec(uri, "insert into syain (システム番号,社員番号,社員名) values (1,'01','鈴木')");
 			File.WriteAllBytes(Path.Combine(tk, "hanbai200", "data", "img", "img_logo80.bmp"), Png);   // the shop's logo on the receipt
 			var box = Pos(slip: 2, mode: 1);
 			Key(box, "1001", Keys.F2);
+			Key(box, "01", Keys.F4);
+			Ui.Type(box, "4999999999999");   // 13 digits, no product, customer or staff: the slip keeps its own
+			Assert.Equal("山田商店", Text(box, "koname"));
+			Assert.Equal("01：鈴木", Text(box, "lab_syain"));
 			Ui.Type(box, "10000001");
 			Ui.Type(box, "3");
 			Ui.Type(box, "10000002");
@@ -143,6 +148,14 @@ namespace hanbai200.Tests
 			Assert.Contains(Ui.Messages, s => s.StartsWith("この伝票を削除します"));
 			TestEnv.WaitImport(tk);
 			Assert.Empty(TestEnv.Rows(uri, "select * from urimei"));
+
+			// an A5 invoice of 13 lines keeps its title on its second page
+			Ui.Get<CheckBox>(box.FindForm(), "billingCheckBox").Checked = true;
+			for (int i = 0; i < 13; i++) Ui.Type(box, "10000001");
+			Ui.Type(box, "");
+			t0 = DateTime.Now;
+			Ui.Type(box, "");
+			Assert.Equal(2, Pdf(t0, "請求書").Split(new[] { "請求書" }, StringSplitOptions.None).Length - 1);
 		}
 
 		[Fact]
