@@ -225,7 +225,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(HeadOfficeCode.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店表示番号";
@@ -234,7 +234,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_name.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店社名";
@@ -243,7 +243,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_yubin.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店郵便番号";
@@ -252,7 +252,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_kenmei.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店県名";
@@ -261,7 +261,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_add1.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店住所１";
@@ -270,7 +270,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_add2.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店住所２";
@@ -279,7 +279,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(HeadOfficePhone.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店電話番号";
@@ -288,7 +288,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(HeadOfficeFax.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店ＦＡＸ番号";
@@ -297,7 +297,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_busyo.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店担当部署";
@@ -306,7 +306,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(h_tantousya.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店担当者";
@@ -315,7 +315,7 @@ namespace hanbai200
 				cn++;
 			}
 
-			cp = Convert.ToString(sihonkin.Text).Trim();
+			cp = Convert.ToString(HeadOfficeHonorific.Text).Trim();
 			if(cp != "")
 			{
 				表示[cn,0] = "本店敬称";
