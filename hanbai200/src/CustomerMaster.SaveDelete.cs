@@ -19,6 +19,7 @@ namespace hanbai200
 		{
 			int needsClosingReset = 0;
 			string oldBillingCode = "";
+			string billingCode = "";
 			short oldClosingDay = 0;
 			short oldTaxCalculation = 0;
 			short oldTaxRounding = 0;
@@ -116,7 +117,15 @@ namespace hanbai200
 						return;
 					}
 				}
+				// read before the transaction: f_dread adds a missing setting on a connection of its own
+				string defaultQuoteType = clfun.f_dread("han_kihon", "共通売上伝票_見積", "", 1);
+				string defaultOrderType = clfun.f_dread("han_kihon", "共通売上伝票_受注", "", 2);
+				string defaultInvoiceType = clfun.f_dread("han_kihon", "共通売上伝票_請求", "", 2);
+				string defaultSalesType = clfun.f_dread("han_kihon", "共通売上伝票_売上", "", 3);
 				conn.Open(connectionString, "", "", 0);
+				conn.BeginTrans();
+				try
+				{
 				selectPart = "delete * from kokyaku ";
 				wherePart = "where 顧客番号=?";
 				sql = selectPart + wherePart;
@@ -183,10 +192,6 @@ namespace hanbai200
 				recordset.Fields["売上伝票タイプ"].Value = System.Convert.ToInt64(clfun.マスターリスト取得(this.type_uriage.SelectedItem, 100));
 				recordset.Fields["受注伝票タイプ"].Value = System.Convert.ToInt64(clfun.マスターリスト取得(this.type_jyuchu.SelectedItem, 100));
 				recordset.Fields["見積書タイプ"].Value = System.Convert.ToInt64(clfun.マスターリスト取得(this.type_mitumori.SelectedItem, 100));
-				string defaultQuoteType = clfun.f_dread("han_kihon", "共通売上伝票_見積", "", 1);
-				string defaultOrderType = clfun.f_dread("han_kihon", "共通売上伝票_受注", "", 2);
-				string defaultInvoiceType = clfun.f_dread("han_kihon", "共通売上伝票_請求", "", 2);
-				string defaultSalesType = clfun.f_dread("han_kihon", "共通売上伝票_売上", "", 3);
 				if (clfun.Val(recordset.Fields["請求書タイプ"].Value) == "0")
 				{
 					recordset.Fields["請求書タイプ"].Value = System.Convert.ToInt64(clfun.Val(defaultInvoiceType));
@@ -230,7 +235,7 @@ namespace hanbai200
 				recordset.Fields["担当事業所"].Value = clfun.マスターリスト取得(RuntimeHelpers.GetObjectValue(this.tantou_jigyousyo.SelectedItem), 100);
 				recordset.Fields["更新日"].Value = ReceiveFileHelper.当日日付();
 				recordset.Fields["検索電話番号"].Value = clfun.文字検索電話番号作成(System.Convert.ToString(recordset.Fields["電話番号"].Value));
-				string billingCode = clfun.IsGetString(recordset.Fields["請求表示番号"].Value);
+				billingCode = clfun.IsGetString(recordset.Fields["請求表示番号"].Value);
 				if (exists == 1 && System.Convert.ToString(clfun.IsGetString(recordset.Fields["請求表示番号"].Value)) != oldBillingCode)
 				{
 					needsClosingReset = 1;
@@ -249,7 +254,18 @@ namespace hanbai200
 				}
 				recordset.Update("システム番号", System.Convert.ToInt64(this.SystemNumber.Text));
 				recordset.Close();
-				conn.Close();
+				conn.CommitTrans();
+				}
+				catch
+				{
+					conn.RollbackTrans();
+					throw;
+				}
+				finally
+				{
+					if (recordset.State != (int)ADODB.ObjectStateEnum.adStateClosed) { if (recordset.EditMode != ADODB.EditModeEnum.adEditNone) { recordset.CancelUpdate(); } recordset.Close(); }
+					conn.Close();
+				}
 				this.リスト再表示処理("tou", System.Convert.ToString(this.CustomerCode.Text), System.Convert.ToString(this.name.Text));
 				this.簡易登録番号取得();
 				this.画面クリア処理();

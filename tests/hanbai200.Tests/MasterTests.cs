@@ -79,6 +79,11 @@ namespace hanbai200.Tests
 			Ui.Click(f, "lab_bt_cls"); Ui.Click(f, "lab_bt_list");
 			Ui.Type(Ui.Get<Control>(f, "h_name"), "本社"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
 			Assert.Equal("本社,本社", One(tk, "select group_concat(trim(本店社名)) from kokyaku where 顧客番号 in ('K1','K2')"));
+			// a capital of 3,000,000,000 does not fit 資本金 and the save fails; the customer stays as it was
+			Ui.Click(f, "lab_bt_cls"); Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "sihonkin"), "3000000000");
+			Assert.ThrowsAny<Exception>(() => Ui.Click(f, "lab_bt_tou"));
+			Assert.Equal("一番改", One(tk, "select group_concat(顧客名) from kokyaku where 顧客番号='K1'"));
 			m.Close();
 		}
 
