@@ -755,7 +755,7 @@ namespace hanbai200
 
         {
             int wk1 = 0;
-            int wk2 = 1;
+            int wk2 = 4;
             int wk_gl1 = 0;
             int wk_gl2 = 0;
             if (gl1.SelectedIndex != -1)

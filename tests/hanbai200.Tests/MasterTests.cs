@@ -92,8 +92,13 @@ namespace hanbai200.Tests
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "insert into gl (区分,名称,GL1,GL2,GL3) values (4,'社員A-1',1,1,0)");
 			Crud(tk, Open(m, "top_siire", "lab_mst_siiresaki", "mst_siiresaki"), "siiresaki", "仕入先番号", "仕入先名", "S", "仕入先");
-			Crud(tk, Open(m, "top_uriage", "lab_mst_syain", "mst_syain"), "syain", "社員番号", "社員名", "E", "社員");
+			Form e = Open(m, "top_uriage", "lab_mst_syain", "mst_syain");
+			Crud(tk, e, "syain", "社員番号", "社員名", "E", "社員");
+			// the first group 社員A offers the employee groups (区分 4) under it, not the customer group 客A-1
+			var g1 = Ui.Get<ComboBox>(e, "gl1"); g1.SelectedIndex = 1; Ui.Call(g1, "OnSelectionChangeCommitted", EventArgs.Empty);
+			Assert.Equal("社員A-1", string.Join(",", Ui.Get<ComboBox>(e, "gl2").Items.Cast<object>().Select(x => Convert.ToString(x).Substring(0, 40).Trim()).Where(x => x != "")));
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
 			Crud(tk, f, "syouhin", "商品番号", "商品名", "P", "商品");
 
