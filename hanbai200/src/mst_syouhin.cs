@@ -647,6 +647,9 @@ namespace hanbai200
 
             //----------消去してまた接続----------
             cn.Open(pro);
+            cn.BeginTrans();
+            try
+            {
 
             //----------既存データを消す----------
             sql01 = "delete * from syouhin ";
@@ -706,7 +709,18 @@ namespace hanbai200
 
 
             rs.Close();
-            cn.Close();
+            cn.CommitTrans();
+            }
+            catch
+            {
+                cn.RollbackTrans();
+                throw;
+            }
+            finally
+            {
+                if (rs.State != (int)ADODB.ObjectStateEnum.adStateClosed) { if (rs.EditMode != ADODB.EditModeEnum.adEditNone) { rs.CancelUpdate(); } rs.Close(); }
+                cn.Close();
+            }
 
             //リスト再表示
             リスト再表示処理("tou", Convert.ToString(cd.Text), Convert.ToString(name.Text));

@@ -125,6 +125,11 @@ namespace hanbai200.Tests
 			};
 			Ui.Click(f, "bt_hachu_su");
 			Assert.Equal("12", One(tk, "select 発注数量 from siire_set where 商品番号='P1' and 仕入先番号='S1'"));
+			// a SYS number of 3000000000 does not fit システム番号 and the save fails; the product stays as it was
+			Ui.Type(Ui.Get<Control>(f, "cd"), "P1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "sysno"), "3000000000");
+			Assert.ThrowsAny<Exception>(() => Ui.Click(f, "lab_bt_tou"));
+			Assert.Equal("一番改", One(tk, "select group_concat(商品名) from syouhin where 商品番号='P1'"));
 			m.Close();
 		}
 
