@@ -75,6 +75,15 @@ namespace hanbai200.Tests
 			Ui.Type(Ui.Get<Control>(f, "cd1"), "C1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "D2"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
 			Assert.Contains("一括変更の処理が終わりました", Ui.Messages.Last());
 			Assert.Equal("C1 D2,C1 D2", One(tk, "select group_concat(trim(付加番号１) || ' ' || trim(付加番号２)) from kokyaku where 顧客番号 in ('K1','K2')"));
+			// the head-office name of the batch change is written to 本店社名 from its own box
+			Ui.Click(f, "lab_bt_cls"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "h_name"), "本社"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
+			Assert.Equal("本社,本社", One(tk, "select group_concat(trim(本店社名)) from kokyaku where 顧客番号 in ('K1','K2')"));
+			// a capital of 3,000,000,000 does not fit 資本金 and the save fails; the customer stays as it was
+			Ui.Click(f, "lab_bt_cls"); Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "sihonkin"), "3000000000");
+			Assert.ThrowsAny<Exception>(() => Ui.Click(f, "lab_bt_tou"));
+			Assert.Equal("一番改", One(tk, "select group_concat(顧客名) from kokyaku where 顧客番号='K1'"));
 			m.Close();
 		}
 
@@ -83,8 +92,13 @@ namespace hanbai200.Tests
 		{
 			string tk = TestEnv.NewTk();
 			main m = Ui.Start(tk);
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "insert into gl (区分,名称,GL1,GL2,GL3) values (4,'社員A-1',1,1,0)");
 			Crud(tk, Open(m, "top_siire", "lab_mst_siiresaki", "mst_siiresaki"), "siiresaki", "仕入先番号", "仕入先名", "S", "仕入先");
-			Crud(tk, Open(m, "top_uriage", "lab_mst_syain", "mst_syain"), "syain", "社員番号", "社員名", "E", "社員");
+			Form e = Open(m, "top_uriage", "lab_mst_syain", "mst_syain");
+			Crud(tk, e, "syain", "社員番号", "社員名", "E", "社員");
+			// the first group 社員A offers the employee groups (区分 4) under it, not the customer group 客A-1
+			var g1 = Ui.Get<ComboBox>(e, "gl1"); g1.SelectedIndex = 1; Ui.Call(g1, "OnSelectionChangeCommitted", EventArgs.Empty);
+			Assert.Equal("社員A-1", string.Join(",", Ui.Get<ComboBox>(e, "gl2").Items.Cast<object>().Select(x => Convert.ToString(x).Substring(0, 40).Trim()).Where(x => x != "")));
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
 			Crud(tk, f, "syouhin", "商品番号", "商品名", "P", "商品");
 
@@ -111,6 +125,11 @@ namespace hanbai200.Tests
 			};
 			Ui.Click(f, "bt_hachu_su");
 			Assert.Equal("12", One(tk, "select 発注数量 from siire_set where 商品番号='P1' and 仕入先番号='S1'"));
+			// a SYS number of 3000000000 does not fit システム番号 and the save fails; the product stays as it was
+			Ui.Type(Ui.Get<Control>(f, "cd"), "P1"); Ui.Click(f, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(f, "sysno"), "3000000000");
+			Assert.ThrowsAny<Exception>(() => Ui.Click(f, "lab_bt_tou"));
+			Assert.Equal("一番改", One(tk, "select group_concat(商品名) from syouhin where 商品番号='P1'"));
 			m.Close();
 		}
 
