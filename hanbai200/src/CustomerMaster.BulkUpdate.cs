@@ -211,7 +211,7 @@ namespace hanbai200
 			if(cp != "")
 			{
 				表示[cn,0] = "従業員数";
-				表示[cn,1] = cp;
+				表示[cn,1] = clfun.Val(cp);
 				表示[cn,2] = cp;
 				cn++;
 			}
@@ -220,7 +220,7 @@ namespace hanbai200
 			if(cp != "")
 			{
 				表示[cn,0] = "資本金";
-				表示[cn,1] = cp;
+				表示[cn,1] = clfun.Val(cp);
 				表示[cn,2] = cp;
 				cn++;
 			}

@@ -75,10 +75,11 @@ namespace hanbai200.Tests
 			Ui.Type(Ui.Get<Control>(f, "cd1"), "C1"); Ui.Type(Ui.Get<Control>(f, "cd2"), "D2"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
 			Assert.Contains("一括変更の処理が終わりました", Ui.Messages.Last());
 			Assert.Equal("C1 D2,C1 D2", One(tk, "select group_concat(trim(付加番号１) || ' ' || trim(付加番号２)) from kokyaku where 顧客番号 in ('K1','K2')"));
-			// the head-office name of the batch change is written to 本店社名 from its own box
+			// the head-office name of the batch change is written to 本店社名 from its own box, and the capital shown as 1,000,000 as a number
 			Ui.Click(f, "lab_bt_cls"); Ui.Click(f, "lab_bt_list");
-			Ui.Type(Ui.Get<Control>(f, "h_name"), "本社"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
+			Ui.Type(Ui.Get<Control>(f, "h_name"), "本社"); Ui.Type(Ui.Get<Control>(f, "sihonkin"), "1000000"); Ui.Click(f, "lab_bt_ika"); Ui.Click(f, "bt_ika_ok");
 			Assert.Equal("本社,本社", One(tk, "select group_concat(trim(本店社名)) from kokyaku where 顧客番号 in ('K1','K2')"));
+			Assert.Equal("1000000,1000000", One(tk, "select group_concat(資本金) from kokyaku where 顧客番号 in ('K1','K2')"));
 			// a capital of 3,000,000,000 does not fit 資本金 and the save fails; the customer stays as it was
 			Ui.Click(f, "lab_bt_cls"); Ui.Type(Ui.Get<Control>(f, "cd"), "K1"); Ui.Click(f, "lab_bt_list");
 			Ui.Type(Ui.Get<Control>(f, "sihonkin"), "3000000000");
