@@ -103,18 +103,24 @@ namespace hanbai200.Tests
 			Assert.Contains(Ui.Messages, s => s.Contains("上記内容で入金処理されています"));
 
 			// the invoice list of the bulk deposit shows the slip's bill date and note
-			Ui.Get<TabControl>(f, "tab_main").SelectedIndex = 1;
-			var yy = Ui.Get<ComboBox>(f, "cb_ichi_yyyy");
-			yy.SelectedIndex = yy.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(M1.ToString("yyyy")));
-			Ui.Get<ComboBox>(f, "cb_ichi_mm").SelectedIndex = M1.Month - 1;
-			Ui.Click(f, "lab_bt_ichichu");
-			var g = Ui.Get<DataGridView>(f, "Grid");
+			var g = BulkList(f);
 			Assert.EndsWith(M2.ToString("MM") + "/20", (string)g[17, 0].Value);
 			Assert.Equal("内金", g[18, 0].Value);
 
 			Close(Open(m, "top_uriage", "bt_ent_seikyuu"), M1, M2);
 			Assert.Equal(new long[] { 11000, 0, 0, 0, 11000, 0 }, Totals(uri, "syuuri", "K1", M2));
 			m.Close();
+		}
+
+		/// <summary>The bulk deposit tab listing the invoices closed in M1.</summary>
+		static DataGridView BulkList(Form f)
+		{
+			Ui.Get<TabControl>(f, "tab_main").SelectedIndex = 1;
+			var yy = Ui.Get<ComboBox>(f, "cb_ichi_yyyy");
+			yy.SelectedIndex = yy.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(M1.ToString("yyyy")));
+			Ui.Get<ComboBox>(f, "cb_ichi_mm").SelectedIndex = M1.Month - 1;
+			Ui.Click(f, "lab_bt_ichichu");
+			return Ui.Get<DataGridView>(f, "Grid");
 		}
 
 		[Fact]
@@ -126,12 +132,7 @@ namespace hanbai200.Tests
 			Import(tk, new[] { "1", "50", "K1", "20260101000000", close, "1001", "11", "11000" }, new[] { "1", "50", "K2", "20260101000000", close, "1002", "12", "5500" });
 			main m = Start(tk);
 			Form f = Open(m, "top_uriage", "bt_ent_nyukin");
-			Ui.Get<TabControl>(f, "tab_main").SelectedIndex = 1;
-			var yy = Ui.Get<ComboBox>(f, "cb_ichi_yyyy");
-			yy.SelectedIndex = yy.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(M1.ToString("yyyy")));
-			Ui.Get<ComboBox>(f, "cb_ichi_mm").SelectedIndex = M1.Month - 1;
-			Ui.Click(f, "lab_bt_ichichu");
-			var g = Ui.Get<DataGridView>(f, "Grid");
+			var g = BulkList(f);
 			Assert.Equal(new[] { "K1", "K2" }, new[] { g[1, 0].Value, g[1, 1].Value });
 			Assert.Equal(new[] { "11,000", "5,500" }, new[] { g[5, 0].Value, g[5, 1].Value });
 			for (int r = 0; r < 2; r++)
