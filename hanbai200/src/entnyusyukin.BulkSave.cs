@@ -599,8 +599,12 @@ namespace hanbai200
                         Grid[0, w_yichi].Value = "変更";
                     }
                     Grid[w_xichi, w_yichi].Value = clfun.dateent(txttmp, 99, 0);
-                    Grid[6, w_yichi].Value = clfun.数字表示(Convert.ToString(Grid[5, w_yichi].Value));
-                    Grid[12, w_yichi].Value = clfun.数字表示(Convert.ToString(Grid[5, w_yichi].Value));
+                    //金額未入力の行は請求額を入金へ、入力済みの金額は残して合計を再計算
+                    if (Convert.ToDecimal(clfun.Val(Grid[12, w_yichi].Value)) == 0)
+                    {
+                        Grid[6, w_yichi].Value = clfun.数字表示(Convert.ToString(Grid[5, w_yichi].Value));
+                    }
+                    一括表_合計計算処理(w_yichi);
                     if (w_xichi == 17 && (Convert.ToString(Grid[4, w_yichi].Value) == "" || Convert.ToString(Grid[4, w_yichi].Value) == null))
                     {
                         Grid[0, w_yichi].Value = "";

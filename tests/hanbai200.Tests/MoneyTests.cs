@@ -135,11 +135,12 @@ namespace hanbai200.Tests
 			var g = BulkList(f);
 			Assert.Equal(new[] { "K1", "K2" }, new[] { g[1, 0].Value, g[1, 1].Value });
 			Assert.Equal(new[] { "11,000", "5,500" }, new[] { g[5, 0].Value, g[5, 1].Value });
+			Action<int, int> click = (c, r) => { g.CurrentCell = g[c, r]; Ui.Call(g, "OnCellClick", new DataGridViewCellEventArgs(c, r)); };
+			// K2 takes 500 off and pays 5,000 before its date cell is clicked: the date keeps both
+			foreach (var a in new[] { new[] { 8, 500 }, new[] { 6, 5000 } }) { click(a[0], 1); Ui.Get<TextBox>(f, "txt_ichi_ent").Text = a[1].ToString(); }
 			for (int r = 0; r < 2; r++)
-			{
-				g.CurrentCell = g[4, r];
-				Ui.Call(g, "OnCellClick", new DataGridViewCellEventArgs(4, r));
-			}
+				click(4, r);
+			Assert.Equal(new[] { "5,000", "500", "5,500" }, new[] { g[6, 1].Value, g[8, 1].Value, g[12, 1].Value });
 			Ui.Click(f, "lab_bt_ichitou");
 			TestEnv.WaitImport(tk);
 
