@@ -460,7 +460,7 @@ namespace hanbai200
                 }
                 else
                 {
-                    cb_ichi_dd.Items.Add(Convert.ToString(ptbl.Fields["締日"].Value).PadRight(20) + Convert.ToString(ptbl.Fields["締日"].Value).PadRight(2, '0'));
+                    cb_ichi_dd.Items.Add(Convert.ToString(ptbl.Fields["締日"].Value).PadRight(20) + Convert.ToString(ptbl.Fields["締日"].Value).PadLeft(2, '0'));
                 }
                 ptbl.MoveNext();
             }

@@ -129,7 +129,8 @@ namespace hanbai200.Tests
 			string tk = Tk(), uri = TestEnv.Db(tk, "uridata"), close = Ymd(M1, 31);
 			Import(tk, Slip(1, 11, Ymd(M1, 10), "K1", 10000, 1000));
 			Import(tk, Slip(1, 12, Ymd(M1, 12), "K2", 5000, 500));
-			Import(tk, new[] { "1", "50", "K1", "20260101000000", close, "1001", "11", "11000" }, new[] { "1", "50", "K2", "20260101000000", close, "1002", "12", "5500" });
+			Import(tk, new[] { "1", "50", "K1", "20260101000000", close, "1001", "11", "11000" }, new[] { "1", "50", "K2", "20260101000000", Ymd(M1, 5), "1002", "12", "5500" });
+			TestEnv.Exec(uri, "update kokyaku set 締日=5 where 顧客番号='K2'");
 			main m = Start(tk);
 			Form f = Open(m, "top_uriage", "bt_ent_nyukin");
 			var g = BulkList(f);
@@ -149,6 +150,12 @@ namespace hanbai200.Tests
 			Assert.Equal(new[] { "K1", "K2" }, rows.Select(r => r["取引先番号"]));
 			Assert.Equal(new[] { 11000.0, 5500.0 }, rows.Select(r => Convert.ToDouble(r["仕入税込小計"])));
 			Assert.Equal(new[] { 0L, 1L }, rows.Select(r => Convert.ToInt64(r["取引方法"])));
+
+			// the cutoff day 5 lists K2's invoice closed on the 5th alone
+			var dd = Ui.Get<ComboBox>(f, "cb_ichi_dd");
+			dd.SelectedIndex = dd.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith("5 "));
+			Ui.Click(f, "lab_bt_ichichu");
+			Assert.Equal(new object[] { 2, "K2" }, new[] { g.RowCount, g[1, 0].Value });
 			m.Close();
 		}
 
