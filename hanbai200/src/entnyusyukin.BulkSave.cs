@@ -25,7 +25,7 @@ namespace hanbai200
             decimal w_gokeil;
             string w_seisysymd;
             string w_seisyno;
-            Int64 w_seikyusyono = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddhhmmss"));
+            Int64 w_seikyusyono = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddHHmmss"));
             int i = 0;
             int ii = 0;
             w_syouhinhyousidage = "";
