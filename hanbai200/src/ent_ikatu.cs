@@ -1608,7 +1608,7 @@ namespace hanbai200
 					{
 						if (Convert.ToString(Convert.ToDouble(clfun.Val(hyou[28, SelectedRowIndex].Value)) + Convert.ToDouble(clfun.Val(hyou[29, SelectedRowIndex].Value))) != kin)
 						{
-							if (Convert.ToString(Convert.ToDouble(hyou[28, SelectedRowIndex].Value) + Convert.ToDouble(hyou[29, SelectedRowIndex].Value)) != kin)
+							if (Convert.ToString(Convert.ToDouble(clfun.Val(hyou[28, SelectedRowIndex].Value)) + Convert.ToDouble(clfun.Val(hyou[29, SelectedRowIndex].Value))) != kin)
 							{
 								lab_den_make.Text = "明細を入力してください。終わったら「登録前確認」を押してください。";
 								bt_den_make_02.Visible = false;

@@ -310,6 +310,11 @@ namespace hanbai200.Tests
 			Assert.Equal(new[] { 1.0, 1, 1, 2, 2 }, Col(rows, "システム予約番号"));
 			Assert.Equal(new[] { "2", "2" }, TestEnv.Rows(TestEnv.Db(tk, "bangou_data"), "select 値 from bangou where 番号名 in ('発注番号','システム発注番号')").Select(r => Convert.ToString(r["値"])));
 			Assert.Equal("急ぎ", rows[1]["備考"]);
+			var grid = Ui.Get<DataGridView>(f, "hyou");   // a price typed in the first row before a product: cleared to ""
+			grid.CurrentCell = grid[4, 0];
+			Ui.Call(f, "hyou_CellClick", grid, new DataGridViewCellEventArgs(4, 0));
+			for (int i = 0; i < 2; i++) Ui.Type(Ui.Get<TextBox>(f, "txt_tanka"), "100", false);   // then typed again
+			Assert.Equal("", grid[28, 0].Value);
 			m.Close();
 		}
 	}
