@@ -9,7 +9,8 @@ namespace hanbai200
 	{
 		public static int 伝票明細最終行()
 		{
-			int result = 0;
+			// A full table yields its last row; the final slot stays empty, as printing reads the row after each line.
+			int result = clfun.DetailCapacity - 2;
             int num = clfun.DetailCapacity - 1;
             for (int i = 0; i < num; i++)
 			{

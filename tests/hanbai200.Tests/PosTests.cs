@@ -184,6 +184,13 @@ namespace hanbai200.Tests
 			Ui.Key(Ui.Get<TextBox>(box.FindForm(), "txt_sonota"), Keys.D1);
 			string pdf = Pdf(t0, "鈴木一郎");
 			foreach (string s in new[] { "領", "鈴木一郎", "1,050" }) Assert.Contains(s, pdf);
+
+			// a 200th item, past the 199 rows a slip holds, takes the last row, not the first
+			for (int i = 0; i < 200; i++) { box.Text = i < 199 ? "10000001" : "10000002"; Ui.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Enter)); }
+			Ui.Type(box, "");
+			Ui.Type(box, "");
+			TestEnv.WaitImport(tk);
+			Assert.Equal(199L, Convert.ToInt64(TestEnv.Rows(uri, "select 行番号 from urimei where 商品番号='10000002'").Single()["行番号"]));
 		}
 
 		[Fact]
