@@ -1410,6 +1410,7 @@ namespace hanbai200
             hyou_ikatu.AllowUserToResizeColumns = false;
             hyou_ikatu.AllowUserToResizeRows = false;
             hyou_ikatu.ReadOnly = true;
+            hyou_ikatu.AllowUserToAddRows = false;   // Mono は新規行に入れた値を保たない
             // その他書式設定
             hyou_ikatu.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; // ヘッダの高さ変更不可
             // 行選択時の色
