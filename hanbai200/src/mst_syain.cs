@@ -1331,7 +1331,7 @@ namespace hanbai200
             if (wkst != "")
             {
                 wkar[wkIn, 0] = "誕生日 ";
-                wkar[wkIn, 1] = wkst;
+                wkar[wkIn, 1] = clfun.datehtos(wkst);
                 wkar[wkIn, 2] = wkst;
                 wkIn++;
             }
@@ -1339,7 +1339,7 @@ namespace hanbai200
             if (wkst != "")
             {
                 wkar[wkIn, 0] = "入社日 ";
-                wkar[wkIn, 1] = wkst;
+                wkar[wkIn, 1] = clfun.datehtos(wkst);
                 wkar[wkIn, 2] = wkst;
                 wkIn++;
             }

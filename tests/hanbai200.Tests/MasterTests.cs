@@ -100,6 +100,10 @@ namespace hanbai200.Tests
 			// the first group 社員A offers the employee groups (区分 4) under it, not the customer group 客A-1
 			var g1 = Ui.Get<ComboBox>(e, "gl1"); g1.SelectedIndex = 1; Ui.Call(g1, "OnSelectionChangeCommitted", EventArgs.Empty);
 			Assert.Equal("社員A-1", string.Join(",", Ui.Get<ComboBox>(e, "gl2").Items.Cast<object>().Select(x => Convert.ToString(x).Substring(0, 40).Trim()).Where(x => x != "")));
+			// the batch change (一括変更) writes a birth date as the stored 19800115, not as the shown date
+			Ui.Click(e, "lab_bt_cls"); Ui.Click(e, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(e, "tanjyoubi"), "19800115"); Ui.Click(e, "lab_bt_ika"); Ui.Click(e, "bt_ika_ok");
+			Assert.Equal("19800115,19800115", One(tk, "select group_concat(誕生日) from syain where 社員番号 in ('E1','E2')"));
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
 			Crud(tk, f, "syouhin", "商品番号", "商品名", "P", "商品");
 
