@@ -804,7 +804,7 @@ namespace hanbai200
                             && Convert.ToString(hyou[43, i].Value) != "0"
                             && Convert.ToString(hyou[43, i].Value) != null)
                         {
-                            if (ReceiveFileHelper.存在_口座(Convert.ToInt64(hyou[43, i].Value)) == 0)
+                            if (ReceiveFileHelper.存在_口座(Convert.ToInt64(clfun.Val(hyou[43, i].Value))) == 0)
                             {
                                 msg = msg + "振込口座：口座存在なし,";
                             }

@@ -328,12 +328,16 @@ namespace hanbai200.Tests
 				v[c] = "\"" + after + "\""; v[0] = "\"\"";
 				n[0] = n[1] = "\"\""; n[k] = "\"NEW1\"";
 				lines[r] = string.Join(",", v); lines.Add(string.Join(",", n));
+				// customers: one more copy whose transfer account (振込口座) is text is a row error, not imported
+				if (table == "kokyaku") { string[] x = (string[])n.Clone(); x[k] = "\"NEW2\""; x[Array.IndexOf(lines[0].Split(','), "\"振込口座\"")] = "\"abc\""; lines.Add(string.Join(",", x)); }
 				System.IO.File.WriteAllLines(path, lines, sjis);
 
-				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd"); Ui.Click(io, "lab_bt_end_in");
+				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd");
+				string err = Convert.ToString(Ui.Get<DataGridView>(io, "hyou_err")[2, 0].Value); Ui.Click(io, "lab_bt_end_in");
 				Assert.Equal(after, One(tk, "select " + col + " from " + table + " where " + key + "='" + code + "'"));
 				Assert.Equal(sys, One(tk, "select システム番号 from " + table + " where " + key + "='" + code + "'"));
 				Assert.Equal(before, One(tk, "select " + col + " from " + table + " where " + key + "='NEW1'"));
+				if (table == "kokyaku") { Assert.Equal("", One(tk, "select 顧客名 from kokyaku where 顧客番号='NEW2'")); Assert.Contains("振込口座", err); }
 				Ui.Click(f, "lab_bt_end");
 			}
 			m.Close();
