@@ -100,6 +100,10 @@ namespace hanbai200.Tests
 			// the first group 社員A offers the employee groups (区分 4) under it, not the customer group 客A-1
 			var g1 = Ui.Get<ComboBox>(e, "gl1"); g1.SelectedIndex = 1; Ui.Call(g1, "OnSelectionChangeCommitted", EventArgs.Empty);
 			Assert.Equal("社員A-1", string.Join(",", Ui.Get<ComboBox>(e, "gl2").Items.Cast<object>().Select(x => Convert.ToString(x).Substring(0, 40).Trim()).Where(x => x != "")));
+			// the batch change (一括変更) writes a birth date as the stored 19800115, not as the shown date
+			Ui.Click(e, "lab_bt_cls"); Ui.Click(e, "lab_bt_list");
+			Ui.Type(Ui.Get<Control>(e, "tanjyoubi"), "19800115"); Ui.Click(e, "lab_bt_ika"); Ui.Click(e, "bt_ika_ok");
+			Assert.Equal("19800115,19800115", One(tk, "select group_concat(誕生日) from syain where 社員番号 in ('E1','E2')"));
 			Form f = Open(m, "top_uriage", "lab_mst_syouhin", "mst_syouhin");
 			Crud(tk, f, "syouhin", "商品番号", "商品名", "P", "商品");
 
@@ -324,12 +328,16 @@ namespace hanbai200.Tests
 				v[c] = "\"" + after + "\""; v[0] = "\"\"";
 				n[0] = n[1] = "\"\""; n[k] = "\"NEW1\"";
 				lines[r] = string.Join(",", v); lines.Add(string.Join(",", n));
+				// customers: one more copy whose transfer account (振込口座) is text is a row error, not imported
+				if (table == "kokyaku") { string[] x = (string[])n.Clone(); x[k] = "\"NEW2\""; x[Array.IndexOf(lines[0].Split(','), "\"振込口座\"")] = "\"abc\""; lines.Add(string.Join(",", x)); }
 				System.IO.File.WriteAllLines(path, lines, sjis);
 
-				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd"); Ui.Click(io, "lab_bt_end_in");
+				io = DataInOut(f, "file_in"); Ui.Get<CheckBox>(io, "cb_choufuku").Checked = true; Ui.Click(io, "bt_op_ofd");
+				string err = Convert.ToString(Ui.Get<DataGridView>(io, "hyou_err")[2, 0].Value); Ui.Click(io, "lab_bt_end_in");
 				Assert.Equal(after, One(tk, "select " + col + " from " + table + " where " + key + "='" + code + "'"));
 				Assert.Equal(sys, One(tk, "select システム番号 from " + table + " where " + key + "='" + code + "'"));
 				Assert.Equal(before, One(tk, "select " + col + " from " + table + " where " + key + "='NEW1'"));
+				if (table == "kokyaku") { Assert.Equal("", One(tk, "select 顧客名 from kokyaku where 顧客番号='NEW2'")); Assert.Contains("振込口座", err); }
 				Ui.Click(f, "lab_bt_end");
 			}
 			m.Close();
