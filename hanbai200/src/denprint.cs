@@ -1515,7 +1515,7 @@ namespace hanbai200
 						}
 						if (wk_w4 != "" && wk_w4 != null){
 							wk_w4=印刷表示変数(wk_w4,0,0);
-							if (wk_ginzatype != wk_w4){
+							if (wk_ginzatype == wk_w4){
 								break; 
 							}
 						}
@@ -1538,7 +1538,7 @@ namespace hanbai200
 						}
 						if (wk_w4 != "" && wk_w4 != null){
 							wk_w4=印刷表示変数(wk_w4,0,0);
-							if (wk_ginzatype != wk_w4){
+							if (wk_ginzatype == wk_w4){
 								break; 
 							}
 						}
@@ -1554,7 +1554,7 @@ namespace hanbai200
 						}
 						if (wk_w4 != "" && wk_w4 != null){
 							wk_w4=印刷表示変数(wk_w4,0,0);
-							if (wk_ginzatype != wk_w4){
+							if (wk_ginzatype == wk_w4){
 								break; 
 							}
 						}
@@ -1607,7 +1607,7 @@ namespace hanbai200
 					}
 					if (wk_w4 != "" && wk_w4 != null){
 						wk_w4=印刷表示変数(wk_w4,0,0);
-						if (wk_ginzatype != wk_w4){
+						if (wk_ginzatype == wk_w4){
 							wk_use=1; 
 						}
 					}

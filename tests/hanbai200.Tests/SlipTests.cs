@@ -214,6 +214,8 @@ namespace hanbai200.Tests
 		public void SlipPrintShowsCustomerLinesAndTotals()
 		{
 			string tk = NewTk();
+			// the customer's name is left out only where it equals the exclude condition's value
+			TestEnv.Exec(TestEnv.Db(tk, "set_den_data"), "update set_den_print set 否条件='【%取引先名%】',条件値='川田物産' where 表示内容='【%取引先名%】'");
 			main m = Ui.Start(tk);
 			Form f = Slip(m, tk, "top_uriage", "bt_ent_uriage", "K100", "P100", "3", "P200", "2");
 			DateTime since = DateTime.Now;
