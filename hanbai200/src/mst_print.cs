@@ -284,16 +284,16 @@ namespace hanbai200
                         if (gg1 != 0)
                         {
 
-                            strsql_b += " and (第１グループ=" + Convert.ToString(gg1);
+                            strsql_b += " and (GL1=" + Convert.ToString(gg1);
 
                             if (gg2 != 0)
                             {
-                                strsql_b += " and 第２グループ=" + Convert.ToString(gg2);
+                                strsql_b += " and GL2=" + Convert.ToString(gg2);
                             }
 
                             if (gg3 != 0)
                             {
-                                strsql_b += " and 第３グループ=" + Convert.ToString(gg3);
+                                strsql_b += " and GL3=" + Convert.ToString(gg3);
                             }
                             strsql_b += ")";
                         }
@@ -1196,6 +1196,8 @@ namespace hanbai200
                     pr_mstname = "グループマスター";
                     pl_kubun.Visible = true;
                     pl_gl.Visible = true;
+                    // The kind list reads 顧客, 仕入先, 商品, 社員, so index + 1 is the gl 区分.
+                    get_mst_num = Convert.ToString(cb_kubun.SelectedIndex + 1);
                     textbottun.Focus();
                     break;
 
@@ -1403,6 +1405,11 @@ namespace hanbai200
             mst_print.ken_mst.cd[1]="";
             mst_print.ken_mst.name[1]="";
             mst_print.ken_mst.sortno[1]="";
+            // The group master's first group list follows the kind.
+            if (Convert.ToString(lab_midasi.Tag) == "gl")
+            {
+                マスター項目表示("gl");
+            }
         }
 
         private void cd_st_Leave(object sender, System.EventArgs e)

@@ -282,6 +282,20 @@ namespace hanbai200.Tests
 				foreach (string e in expect) Assert.Contains(e, txt);
 				Ui.Click(f, "lab_bt_end");
 			}
+			// the group master, its suppliers' groups filtered by the first group
+			TestEnv.Exec(TestEnv.Db(tk, "uridata"), "insert into gl (区分,名称,GL1,GL2,GL3) values (2,'仕入甲',1,0,0),(2,'仕入乙',2,0,0)");
+			Form g = Open(m, "top_uriage", "lab_mst_gl", "mst_gl");
+			DateTime t = DateTime.Now;
+			Ui.OnForm["mst_print"] = p =>
+			{
+				Ui.Get<ComboBox>(p, "cb_kubun").SelectedIndex = 1;
+				var gl1 = Ui.Get<ComboBox>(p, "gl1"); gl1.SelectedIndex = gl1.FindString("仕入乙");
+				Pick(p, "hyou_list", 0, "名称"); Ui.Click(p, "lab_bt_print"); Ui.Click(p, "lab_bt_end");
+				return true;
+			};
+			Ui.Click(g, "lab_bt_print");
+			string gtxt = TestEnv.PdfText(t);
+			Assert.Contains("仕入乙", gtxt); Assert.DoesNotContain("仕入甲", gtxt);
 			m.Close();
 		}
 
