@@ -123,12 +123,12 @@ namespace hanbai200
                             }
                         }
 
-                        // 否条件 is tested the same way, by equality with 条件値, so when both
-                        // conditions are set, both must match 条件値 for the row to print.
+                        // When 否条件 is set, the row is skipped if its expanded value equals 条件値, so
+                        // when both conditions are set, the row prints only if 合条件 matches and 否条件 does not.
                         if (s2 != "" && s2 != null)
                         {
                             s2 = this.印刷表示変数(s2, 0, 0);
-                            if (s3 != s2)
+                            if (s3 == s2)
                             {
                                 break;
                             }
@@ -164,7 +164,7 @@ namespace hanbai200
                         if (s2 != "" && s2 != null)
                         {
                             s2 = this.印刷表示変数(s2, 0, 0);
-                            if (s3 != s2)
+                            if (s3 == s2)
                             {
                                 break;
                             }
@@ -186,7 +186,7 @@ namespace hanbai200
                         if (s2 != "" && s2 != null)
                         {
                             s2 = this.印刷表示変数(s2, 0, 0);
-                            if (s3 != s2)
+                            if (s3 == s2)
                             {
                                 break;
                             }
@@ -259,7 +259,7 @@ namespace hanbai200
                     if (s2 != "" && s2 != null)
                     {
                         s2 = this.印刷表示変数(s2, 0, 0);
-                        if (s3 != s2)
+                        if (s3 == s2)
                         {
                             num3 = 1;
                         }

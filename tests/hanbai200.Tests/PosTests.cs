@@ -162,6 +162,8 @@ namespace hanbai200.Tests
 		public void NameChangedWithF8IsPrintedOnTheReceiptFromTheOtherTab()
 		{
 			Start();
+			// the customer's name on the layout slip is left out only where it equals the exclude condition's value
+			TestEnv.Exec(TestEnv.Db(tk, "set_den_data"), "update set_den_print set 否条件='【%取引先名%】',条件値='川田物産' where データー区分=1 and 表示内容='【%取引先名%】'");
 			var box = Pos(slip: 0);
 			Key(box, "1001", Keys.F2);
 			Ui.Type(box, "10000003");
@@ -174,10 +176,12 @@ namespace hanbai200.Tests
 			};
 			Ui.Key(box, Keys.F8);
 			Assert.Equal("鈴木一郎", Ui.Get<Label>(box.FindForm(), "koname").Text);
+			var t1 = DateTime.Now;
 			Ui.Type(box, "");
 			Ui.Type(box, "");
 			TestEnv.WaitImport(tk);
 			Assert.Equal("鈴木一郎", TestEnv.Rows(uri, "select 取引先名 from urimei where 明細区分=2").Single()["取引先名"]);
+			Assert.Contains("売上伝票", Pdf(t1, "鈴木一郎"));
 
 			var t0 = DateTime.Now;
 			Ui.Key(box, Keys.F12 | Keys.Control);
